@@ -1,0 +1,87 @@
+using System.Windows.Forms;
+using Milestone.Business;
+using Milestone.Dialog;
+using Milestone.Utility;
+using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.CellType;
+using Milestone.DB;
+using FinancialConditionManagementSystemCommon;
+using FinancialConditionManagementSystemCommon.Business;
+using FinancialConditionManagementSystem;
+using FinancialConditionManagementSystem.Data;
+using FinancialConditionManagementSystem.Forms;
+//******************************
+// Serializable属性指定に必要
+using System.Xml.Serialization;
+using GrapeCity.ActiveReports;
+
+namespace FinancialConditionManagementSystem.Business.BorrowingsRepaymentSimulationList_Bz
+{
+	/// <summary>
+	/// BorrowingsRepaymentSimulationList_Load_Bz：クラス説明
+	/// </summary>
+    public class BorrowingsRepaymentSimulationList_Load_Bz : ControlProcessCommon
+	{
+		/// <summary>
+		/// 親画面
+		/// </summary>
+		public FinancialConditionManagementSystem.Forms.BorrowingsRepaymentSimulationList parentForm { get; set; }
+
+        #region メイン処理
+
+        /// <summary>
+        /// 初期処理
+        /// </summary>
+        public override void InitialProcess()
+		{
+			try
+			{
+				base.InitialProcess();
+				//①「＊＊＊」に取得データを空白にセット
+				//②スプレッド（ローン返済シミュレーション一覧    ）
+				//Sheets(0).RowCount ＝　0
+				//③「＊＊＊」のFSETをFalse
+
+				parentForm.txtLoanName.Text = "";
+				parentForm.txtBorrowingFinancialInstitution.Text = "";
+				parentForm.txtBranchName.Text = "";
+				parentForm.spdDebtRepaymentSimulationList.Sheets[0].RowCount = 0;
+				parentForm.btnDelete.Enabled = false;
+				parentForm.btnNewContinuation.Enabled = false;
+				parentForm.btnUpdate.Enabled = false;
+
+			}
+			catch
+			{
+				//呼出し元に例外をスローする
+				throw;
+			}
+		}
+
+		/// <summary>
+		/// メイン処理
+		/// </summary>
+		public override void MainProcess()
+		{
+			try
+			{
+				//親クラスのメインプロセスを呼び出す
+				base.MainProcess();
+
+				btnSearch_Click_Bz btnSearch_Click_Bz = new btnSearch_Click_Bz();
+				//呼出し元の情報を渡す
+				btnSearch_Click_Bz.parentForm = this.parentForm;
+
+				btnSearch_Click_Bz.ControlProsess();
+            }
+			catch
+			{
+				//呼出し元に例外をスローする
+				throw;
+			}
+		}
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,10 @@
+using FinancialConditionManagementSystemCommon.Business;
+
+namespace FinancialConditionManagementSystem.Business.FundingSimulationNewDataDialog_Bz
+{
+    public class original : ControlProcessCommon
+    {
+        public Forms.FundingSimulationNewDataDialog parentForm { get; set; }
+
+    }
+}

@@ -1,0 +1,10 @@
+using FinancialConditionManagementSystemCommon.Define.Message;
+using FinancialConditionManagementSystemCommon.Business;
+
+namespace FinancialConditionManagementSystem.Business.FundingSimulation_Bz
+{
+    public class original : ControlProcessCommon
+    {
+        public Forms.FundingSimulation parentForm { get; set; }
+    }
+}

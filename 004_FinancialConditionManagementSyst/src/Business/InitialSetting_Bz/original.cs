@@ -1,0 +1,12 @@
+using FinancialConditionManagementSystemCommon.Data;
+using FinancialConditionManagementSystemCommon.Define;
+using System.Windows.Forms;
+using FinancialConditionManagementSystemCommon.Business;
+
+namespace FinancialConditionManagementSystem.Business.InitialSetting_Bz
+{
+    public class original : FinancialConditionManagementSystemCommon.Business.ControlProcessCommon
+    {
+        public Forms.InitialSetting parentForm { get; set; }
+    }
+}

@@ -1,0 +1,55 @@
+using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.CellType;
+using Milestone.Business;
+using Milestone.DB;
+using Milestone.DB.Attribute;
+using Milestone.DB.Data;
+using Milestone.Dialog;
+using Milestone.Logger;
+using System.Windows.Forms;
+using Milestone.Reports;
+using FinancialConditionManagementSystem.DB;
+using FinancialConditionManagementSystem.Forms;
+using FinancialConditionManagementSystemCommon.Business;
+
+
+namespace FinancialConditionManagementSystem.Business.LeaseCompanyMaster_Bz
+{
+    /// <summary>
+    /// クリアボタン押下処理クラス
+    /// </summary>
+    public class btnClear_Click_Bz : ControlProcessCommon
+    {
+        public LeaseCompanyMaster parentForm { get; set; }
+        public override void MainProcess()
+        {
+            try
+            {
+                base.MainProcess();
+
+                StaticDataCommon.processMode = ProcessMode.Search;
+                parentForm.txtLeasingCompanyNameSearch.Text = "";
+                parentForm.txtBranchNameSearch.Text = "";
+                parentForm.txtLeasingCompanyName.Text = "";
+                parentForm.txtBranchName.Text = "";
+
+                //リース会社情報一覧クリア
+                SheetView sheetView = parentForm.spdLeaseCompanyMasterList.Sheets[0];
+                sheetView.Rows.Count = 0;
+
+                parentForm.lblMode.Text = "";
+                parentForm.lblLeaseCompanyMasterID.Text = "";
+
+                //リース会社情報一覧コントロール設定処理
+                LeaseCompanyMaster_Common_Bz leaseCompanyMaster_Common_Bz = new LeaseCompanyMaster_Common_Bz();
+                leaseCompanyMaster_Common_Bz.parentForm = parentForm;
+                leaseCompanyMaster_Common_Bz.ControlSettings();
+
+            }
+            catch
+            {
+                throw;
+            }
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.CellType;
+using Milestone.Business;
+using Milestone.DB;
+using Milestone.DB.Attribute;
+using Milestone.DB.Data;
+using Milestone.Dialog;
+using Milestone.Logger;
+using System.Windows.Forms;
+using Milestone.Reports;
+using FinancialConditionManagementSystem.DB;
+using FinancialConditionManagementSystem.Forms;
+using FinancialConditionManagementSystemCommon.Business;
+
+
+namespace FinancialConditionManagementSystem.Business.LeaseCompanyMaster_Bz
+{
+    /// <summary>
+    /// 訂正ボタン押下処理クラス
+    /// </summary>
+    public class btnUpdate_Click_Bz : ControlProcessCommon
+    {
+        public LeaseCompanyMaster parentForm { get; set; }
+        public override void InitialProcess()
+        {
+            try
+            {
+                base.InitialProcess();
+
+                //更新モード選択
+                StaticDataCommon.processMode = ProcessMode.Update;
+
+                //リース会社情報一覧コントロール設定処理
+                LeaseCompanyMaster_Common_Bz leaseCompanyMaster_Common_Bz = new LeaseCompanyMaster_Common_Bz();
+                leaseCompanyMaster_Common_Bz.parentForm = parentForm;
+                leaseCompanyMaster_Common_Bz.ControlSettings();
+
+            }
+            catch
+            {
+                throw;
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace FinancialConditionManagementSystem.Data {
+    /// <summary>
+    /// 資金名データ
+    /// </summary>
+    internal class T_FundingName_Data {
+        /// <summary>
+        /// 管理番号
+        /// </summary>
+        /// <remarks>
+        /// 0固定      ユーザーごとのデータ分割管理用
+        /// </remarks>
+        public string ManagementNumber { get; set; }
+        /// <summary>
+        /// 資金名ID
+        /// </summary>
+        /// <remarks>主キー：(T_Method.MethodID)動的計算</remarks>
+        public string FundingNameID { get; set; }
+        /// <summary>
+        /// 資金名
+        /// </summary>
+        public string FundingName { get; set; }
+        /// <summary>
+        /// 作成PC名
+        /// </summary>
+        public string MakePcName { get; set; }
+        /// <summary>
+        /// 作成PG名
+        /// </summary>
+        public string MakePgName { get; set; }
+        /// <summary>
+        /// 作成担当者
+        /// </summary>
+        public string MakePerson { get; set; }
+        /// <summary>
+        /// 作成日時
+        /// </summary>
+        public string MakeDateTime { get; set; }
+        /// <summary>
+        /// 更新PC名
+        /// </summary>
+        public string UpdPcName { get; set; }
+        /// <summary>
+        /// 更新PG名
+        /// </summary>
+        public string UpdPgName { get; set; }
+        /// <summary>
+        /// 更新担当者
+        /// </summary>
+        public string UpdPerson { get; set; }
+        /// <summary>
+        /// 更新日時
+        /// </summary>
+        public string UpdDateTime { get; set; }
+    }
+}
