@@ -7,10 +7,6 @@
  */
 using System;
 using System.Windows.Forms;
-
-using Milestone.Common.Classes;
-
-using Milestone.Common.Class;
 using Installer.Base;
 using Milestone.Dialog;
 

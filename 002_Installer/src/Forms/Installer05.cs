@@ -7,9 +7,6 @@
  */
 using System;
 using System.Windows.Forms;
-
-using Milestone.Common.Classes;
-
 using Installer.Base;
 using Milestone.Dialog;
 

@@ -6,11 +6,7 @@
  */
 using System;
 using System.Windows.Forms;
-
-using Milestone.Common.Classes;
-
 using Installer.Base;
-using Milestone.Common.Class;
 using Milestone.Dialog;
 
 namespace Installer.Forms

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Drawing.Imaging;
 using FinancialConditionManagementSystem.Data;
-using Milestone.TaxNumber;
-using Milestone.OracleManaged;
 using Milestone.Utility;
 using FinancialConditionManagementSystemCommon.Business;
 

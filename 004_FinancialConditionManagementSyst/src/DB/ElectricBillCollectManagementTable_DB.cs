@@ -5,6 +5,8 @@ using Milestone.DB;
 using Milestone.Utility;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystemCommon.Business;
+using SubjectIDEnum = FinancialConditionManagementSystemCommon.Business.SubjectID;
+using PlanPerformanceClassificationEnum = FinancialConditionManagementSystemCommon.Business.PlanPerformanceClassification;
 
 namespace FinancialConditionManagementSystem.DB
 {

@@ -1,6 +1,5 @@
 using FarPoint.Win.Spread;
 using FinancialConditionManagementSystem.Data;
-using FinancialConditionManagementSystem.Log;
 using FinancialConditionManagementSystemCommon.Business;
 using FinancialConditionManagementSystemCommon.Data;
 using System;

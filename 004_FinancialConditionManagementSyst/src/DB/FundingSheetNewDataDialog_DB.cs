@@ -5,8 +5,6 @@ using System.Data;
 using Milestone.DB;
 using System.Windows.Forms;
 using FinancialConditionManagementSystemCommon.Business;
-using FinancialConditionManagementSystemCommon.MultipurposeForm;
-using FinancialConditionManagementSystemCommon.Class;
 using FinancialConditionManagementSystem.Data;
 
 namespace FinancialConditionManagementSystem.DB

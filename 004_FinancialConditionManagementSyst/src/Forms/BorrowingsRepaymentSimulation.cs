@@ -5,9 +5,6 @@ using System.Data.SqlTypes;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using Milestone.Common;
-using Milestone.CommonCtl;
-
 namespace FinancialConditionManagementSystem.Forms
 {
   /// <summary>

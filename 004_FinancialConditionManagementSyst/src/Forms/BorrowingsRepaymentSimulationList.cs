@@ -6,7 +6,6 @@
  * parentForm can read and change them. Cancel alone is handled here, by closing the form.
  */
 using FinancialConditionManagementSystem.Business.BorrowingsRepaymentSimulationList_Bz;
-using FinancialConditionManagementSystem.Business.EconomicMarketFluctuationMonitoringList_Bz;
 using FinancialConditionManagementSystemCommon.Business;
 using System;
 using System.Windows.Forms;

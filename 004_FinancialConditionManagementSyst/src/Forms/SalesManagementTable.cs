@@ -3,17 +3,13 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FinancialConditionManagementSystemCommon.Forms;
-using FinancialConditionManagementSystemCommon.Object;
 using FinancialConditionManagementSystem.Data;
 using System.Data.SqlClient;
 using Milestone.DB;
 using Milestone.Dialog;
-using Milestone.Excel;
 using FinancialConditionManagementSystemCommon;
 using FinancialConditionManagementSystem.Business.SalesManagementTable_Bz;
 using Milestone.Business;
-using FinancialConditionManagementSystem.Data.SalesManagementTable_Data;
-
 namespace FinancialConditionManagementSystem.Forms
 {
     public partial class SalesManagementTable : FinancialConditionManagementSystemFormCommon

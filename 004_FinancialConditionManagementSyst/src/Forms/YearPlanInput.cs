@@ -2,7 +2,6 @@ using Milestone.Dialog;
 using System;
 using System.Windows.Forms;
 using FinancialConditionManagementSystem.Business.YearPlanInput_Bz;
-using FinancialConditionManagementSystem.Common;
 using FinancialConditionManagementSystemCommon.Forms;
 using Milestone.Business;
 

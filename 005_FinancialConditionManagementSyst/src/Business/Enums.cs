@@ -10,7 +10,39 @@ namespace FinancialConditionManagementSystemCommon.Business
         EditMode = 5,                        //編集モード
         BrowsingMode = 6,                    //参照モード
         SplitProcessMode = 7,                  //分割
-        NewContinuationProcessMode = 8                   //新規(連続)
+        NewContinuationProcessMode = 8,                   //新規(連続)
+        //別名 (同じ意味の既存メンバーに合わせる)
+        New = NewProcessMode, NEW = NewProcessMode, NewMode = NewProcessMode, 新規 = NewProcessMode, Insert = NewProcessMode, InsertMode = NewProcessMode, Add = NewProcessMode, ADD = NewProcessMode, createMode = NewProcessMode, NewSheet = NewProcessMode,
+        Update = UpdProcessMode, UPDATE = UpdProcessMode, UpdateMode = UpdProcessMode,
+        Delete = DelProcessMode, DELETE = DelProcessMode, Del = DelProcessMode, deleteMode = DelProcessMode, 削除 = DelProcessMode, DeleteSheet = DelProcessMode,
+        Search = SrcProcessMode, SEARCH = SrcProcessMode, SearchMode = SrcProcessMode, InquirySearch = SrcProcessMode,
+        BillCopy = CpyProcessMode, CopyInsert = CpyProcessMode, AddCopy = CpyProcessMode,
+        Edit = EditMode, EDIT = EditMode, onEdit = EditMode, ChangeMode = EditMode, ModifySheet = EditMode, Input = EditMode, 入力編集 = EditMode, 手形編集 = EditMode,
+        View = BrowsingMode, VIEW = BrowsingMode, ViewMode = BrowsingMode, Reference = BrowsingMode, REFERENCE = BrowsingMode, 参照 = BrowsingMode, 照会 = BrowsingMode, Inquiry = BrowsingMode, READ_ONLY = BrowsingMode, Display = BrowsingMode, DisplayMode = BrowsingMode, Preview = BrowsingMode,
+        Split = SplitProcessMode,
+        NewContine = NewContinuationProcessMode, Continuation = NewContinuationProcessMode,
+        //既存メンバーに当たらない処理モード
+        Init = 9, INIT = Init, 初期表示 = Init,   //初期表示
+        Nomal = 10,
+        None = 11,
+        Confirm = 12,   //確定
+        Tree = 13,
+        Summary = 14,
+        Submenu = 15,
+        Select = 16,   //選択
+        EXECUTION = 17,   //実行
+        EditCancel = 18,   //編集取消
+        onSave = 19,   //保存
+        deleteComp = 20,   //削除完了
+        PERFORMANCE = 21,   //実績
+        SimulationReference = 22,
+        SimulationUpdate = 23,
+        SimulationInput = 24,
+        SimulationDelete = 25,
+        SituationVerification = 26,   //状況確認
+        過去月表示 = 27,
+        再再表示 = 28,
+        登録後表示 = 29
     }
 
     /// <summary>
@@ -20,7 +52,14 @@ namespace FinancialConditionManagementSystemCommon.Business
     {
         ALL = 0,                  //すべて
         New = 1,                  //新規
-        Individual = 2            //制御年度で復元
+        Individual = 2,            //制御年度で復元
+        FullBackUp = 3,           //全件バックアップ
+        MainDataModeByMenu = 4,   //メニューからの本体データ
+        CapturePlanModeByMenu = 5,//メニューからの計画取込
+        Menu = 6,                 //メニューから
+        None = 7,                 //指定なし
+        Import = 8,               //新規取込
+        Restore_ch_pc = 9         //他のPCへ復元
     }
 
     /// <summary>
@@ -78,8 +117,11 @@ namespace FinancialConditionManagementSystemCommon.Business
         , AddItem41 = 66, AddItem42 = 67, AddItem43 = 68, AddItem44 = 69, AddItem45 = 70
         , AddItem46 = 71, AddItem47 = 72, AddItem48 = 73, AddItem49 = 74, AddItem50 = 75
         , AddItem51 = 76, AddItem52 = 77, AddItem53 = 78, AddItem54 = 79, AddItem55 = 80
-        , AddItem56 = 81, AddItem57 = 82, AddItem58 = 83, AddItem59 = 84, AddItem60 = 85
-
+        , AddItem56 = 81, AddItem57 = 82, AddItem58 = 83, AddItem59 = 84, AddItem60 = 85,
+        Deposit = DepositDeposit,               //科目ID - 預金預入
+        BILLET_COLLECT = BillCollection,        //科目ID - 手形回収・割引
+        BILLET_PAYMENT = BillPickingUp,         //科目ID - 手形振出
+        ElectricBill = ElectricBillCollection   //科目ID - 電子手形回収・割引
     }
 
     /// <summary>
@@ -88,7 +130,9 @@ namespace FinancialConditionManagementSystemCommon.Business
     public enum PlanPerformanceClassification
     {
         Plan = 0,       //計画
-        Performance = 1 //実績
+        Performance = 1, //実績
+        Planning = Plan, PERFORMANCE = Performance,
+        NONE = 2            //指定なし
     }
 
     /// <summary>
@@ -99,7 +143,8 @@ namespace FinancialConditionManagementSystemCommon.Business
         SalesManagement = 1,           //売上、仕入システム
         PaymentManagement = 2,         //売上、仕入システム(現金明細)
         BillCollect = 3,              //手形回収
-        BillPayment = 4               //手形支払
+        BillPayment = 4,              //手形支払
+        SBAIL = SalesManagement, PAYMENT = PaymentManagement, CBAIL = BillCollect, BILL = BillPayment
     }
 
     /// <summary>
@@ -111,7 +156,49 @@ namespace FinancialConditionManagementSystemCommon.Business
         PlanYear = 1,          // - 計画 - 年
         PerformanceMonth = 2,  // - 実績 - 月
         PerformanceYear = 3,   // - 実績 - 年
-        Simulation = 4          // - シミュレーション
+        Simulation = 4,          // - シミュレーション
+        //画面間で受け渡すデータ区分
+        FundingData = 5,
+        Year = 6,
+        Monthly = 7,
+        FundingInfo = 8,
+        AnnualFundingSheet = 9,
+        YEARLY_INPUT = 10,
+        MonthData = 11,
+        PERFORMANCE = 12,
+        資金繰り表 = 13,
+        BillPaymentManagementTable = 14,
+        BillAccordPlanInput = 15,
+        MonthlyFundingSheet = 16,
+        SimulationFundingSheet = 17,
+        MONTH_INPUT = 18,
+        BILLCOLLECTIONTABLE = 19,
+        BillCollectDialog = 20,
+        DateBook = 21,
+        Yearly = 22,
+        STORE = 23,
+        BillCollectManagementTable = 24,
+        YoteiKaishuKanri = 25,
+        KakuteiDaoshuKanri = 26,
+        JissekiKaishuKanri = 27,
+        なし = 28,
+        NONE = 29,
+        MonthPlanData = 30,
+        YearData = 31,
+        BillAccordResultInput = 32,
+        Menu = 33,
+        FundingSheetDataSet = 34,
+        FUNDING_CONFIRM = 35,
+        SIMULATION_CONTENTS = 36,
+        FUNDING_SHEET = 37,
+        SIMULATION = 38,
+        Day = 39,
+        Month = 40,
+        CollectionOfPayment = 41,
+        ExpectedToReceive = 42,
+        ID000 = 43,
+        ID001 = 44,
+        SalesManagementTable = 45
     }
 
     /// <summary>
@@ -121,7 +208,11 @@ namespace FinancialConditionManagementSystemCommon.Business
     {
         PreviousTerm = 0,  //上旬
         MediumTerm = 1,    //中旬
-        LateTerm = 2       //下旬
+        LateTerm = 2,       //下旬
+        //別名
+        PL = PreviousTerm, FirstHalf = PreviousTerm, UpTo10th = PreviousTerm, first = PreviousTerm, FIRST = PreviousTerm, FIRST_TERM_OF_MONTH = PreviousTerm, 前半 = PreviousTerm, 営業 = PreviousTerm,
+        BS = MediumTerm, MiddlePeriod = MediumTerm, UpTo20th = MediumTerm, second = MediumTerm, MIDDLE = MediumTerm, MIDDLE_TERM_OF_MONTH = MediumTerm, 後半 = MediumTerm, 公共 = MediumTerm,
+        CF = LateTerm, LaterPeriod = LateTerm, Others = LateTerm, third = LateTerm, LAST = LateTerm, LAST_TERM_OF_MONTH = LateTerm, 末日 = LateTerm, 物件 = LateTerm
     }
 
     /// <summary>
@@ -130,7 +221,8 @@ namespace FinancialConditionManagementSystemCommon.Business
     public enum BillSelectTypeID
     {
         SelectTypeSheet = 0,                  //手形
-        SelectTypeEle = 1,                    //電子手形
+        SelectTypeEle = 1,                    //電子手形,
+        BILL = SelectTypeSheet, In = SelectTypeSheet   //手形
     }
 
 }

@@ -105,6 +105,12 @@ namespace FinancialConditionManagementSystemCommon.Business
             set;
         }
 
+        /// <summary>バックアップ復元種別の値</summary>
+        public static class BackupRestoreMode_Enum
+        {
+            public const BackupRestoreMode Restore_ch_pc = FinancialConditionManagementSystemCommon.Business.BackupRestoreMode.Restore_ch_pc;
+        }
+
 
         #endregion
 

@@ -201,7 +201,7 @@ namespace FinancialConditionManagementSystemCommon.Const
         /// <summary>
         /// 資金繰表内容コピー
         /// </summary>
-        public const string FundingContentCopy_ID = "public const string";
+        public const string FundingContentCopy_ID = "FundingContentCopy";
 
         /// <summary>
         /// 売上入金支払管理票

@@ -207,7 +207,7 @@ namespace Milestone.DB
                 {
                     if (connectStr == null)
                     {
-                        connectStr = "Data Source=" + sqliteFilename;
+                        connectStr = "Data Source=" + sqliteFilename.Replace('\\', System.IO.Path.DirectorySeparatorChar);
                     }
 
                     sqliteConnection = new SqliteConnection();

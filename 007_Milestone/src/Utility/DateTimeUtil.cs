@@ -8,6 +8,15 @@ namespace Milestone.Utility
     /// </summary>
     public class DateTimeUtil
     {
+        /// <summary>
+        /// 日付文字列の変換モード
+        /// </summary>
+        public enum MODE_CHANGE_DATE_STR
+        {
+            DisplayInputDate = 0,   //表示用
+            DataInputDate = 1       //システム用
+        }
+
 
         /// <summary>
         /// コンストラクタ
@@ -412,5 +421,13 @@ namespace Milestone.Utility
 
         }
 
+    }
+
+    /// <summary>
+    /// 日付文字列の変換モード (ChangeDateStr の第2引数)
+    /// </summary>
+    public static class Date_format
+    {
+        public const int Format3 = 1;       //システム用 (yyyyMMdd)
     }
 }

@@ -5,6 +5,15 @@ namespace Milestone.Utility
 {
     public class StringUtil
     {
+        /// <summary>
+        /// 金額文字列の変換モード
+        /// </summary>
+        public enum MODE_CHANGE_KINGAKU_STR
+        {
+            DisplayYEN = 0,     //表示用
+            DataYEN = 1         //システム用
+        }
+
 
         /// <summary>
         /// コンストラクタ
@@ -56,16 +65,16 @@ namespace Milestone.Utility
         /// 金額系文字列変換
         /// </summary>
         /// <param name="targetStr">変換対象文字列</param>
-        /// <param name="chgFlg">変換モード 0:表示用 1:システム用</param>
+        /// <param name="numericCan">変換モード 0:表示用 1:システム用</param>
         /// <returns></returns>
-        public string ChangeKingakuStr(string targetStr, int chgFlg)
+        public string ChangeKingakuStr(string targetStr, int numericCan)
         {
 
             if (targetStr == "") return "";
 
             string outStr;
 
-            if (chgFlg == 0)
+            if (numericCan == 0)
             {
                 outStr = string.Format("{0:#,0}", decimal.Parse(targetStr));
             }
@@ -376,5 +385,15 @@ namespace Milestone.Utility
             }
         }
 
+    }
+}
+
+namespace Milestone.Common
+{
+    /// <summary>
+    /// 文字列ユーティリティ (Milestone.Utility.StringUtil と同じもの)
+    /// </summary>
+    public class StringUtil : Milestone.Utility.StringUtil
+    {
     }
 }

@@ -72,7 +72,7 @@ namespace Milestone.Utility
                 rSort = fullPath.Substring(ll, 1);
                 if (otpFlg) rtn = rSort + rtn;
 
-                if (rSort.Equals("\\"))
+                if (rSort.Equals("\\") || rSort.Equals(System.IO.Path.DirectorySeparatorChar.ToString()))
                 {
 
                     otpFlg = true;

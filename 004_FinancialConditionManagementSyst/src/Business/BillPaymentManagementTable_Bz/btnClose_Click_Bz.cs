@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Resources;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystem.Forms;
 using Milestone.Dialog;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Resources;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystem.Forms;
 using Milestone.Dialog;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Resources;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystem.Forms;
 using Milestone.Dialog;

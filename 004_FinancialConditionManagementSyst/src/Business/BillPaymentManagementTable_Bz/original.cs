@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Milestone.Dialog;
-using Resources;
 using FarPoint.Win.Spread;
 using FinancialConditionManagementSystemCommon.Business;
 using FinancialConditionManagementSystem.Data;

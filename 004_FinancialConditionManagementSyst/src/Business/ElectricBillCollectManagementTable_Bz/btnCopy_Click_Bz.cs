@@ -1,11 +1,7 @@
 using System;
 using Milestone.Business;
-using Milestone.Data;
 using Milestone.Utility;
 using FinancialConditionManagementSystemCommon.Business;
-using Milestone.System.Property;
-using Milestone.System;
-
 namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagementTable_Bz
 {
     public class btnCopy_Click_Bz : FinancialConditionManagementSystemCommon.Business.ControlProcessCommon

@@ -1,5 +1,4 @@
 using Milestone.Business;
-using Milestone.Data;
 using Milestone.Utility;
 using FinancialConditionManagementSystemCommon.Business;
 

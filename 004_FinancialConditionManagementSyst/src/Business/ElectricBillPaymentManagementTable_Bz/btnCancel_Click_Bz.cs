@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Milestone;
-using Milestone.Control;
 using Milestone.Business;
 using Milestone.Dialog;
 using Milestone.DB;

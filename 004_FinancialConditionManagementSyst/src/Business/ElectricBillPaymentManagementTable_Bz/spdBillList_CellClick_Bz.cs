@@ -1,6 +1,5 @@
 using System;
 using Milestone.Business;
-using Milestone.Data;
 using Milestone.Utility;
 using FinancialConditionManagementSystemCommon.Business;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using Milestone;
-using Milestone.Control;
 using Milestone.Business;
 using Milestone.Dialog;
 using Milestone.DB;

@@ -1,4 +1,3 @@
-using FinancialConditionManagementSystemCommon.Business.Processing;
 using Milestone.Business;
 using Milestone.Dialog;
 using Milestone.DB;

@@ -1,4 +1,3 @@
-using FinancialConditionManagementSystemCommon.Business.Processing;
 using System;
 using System.Drawing;
 using Milestone.Business;

@@ -1,7 +1,6 @@
 using System;
 using FinancialConditionManagementSystemCommon.Data;
 using System.Data;
-using FinancialConditionManagementSystemCommon.Define;
 using FinancialConditionManagementSystemCommon.Business;
 using System.Diagnostics;
 using System.Windows.Forms;

@@ -1,4 +1,6 @@
 using FinancialConditionManagementSystemCommon.Business;
+using FundingItem = FinancialConditionManagementSystemCommon.Business.SubjectID;
+using FundingItemType = FinancialConditionManagementSystemCommon.Business.StartScreenID;
 using FinancialConditionManagementSystem.Data;
 using Milestone.Dialog;
 using System;

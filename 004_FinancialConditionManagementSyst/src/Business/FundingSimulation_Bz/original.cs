@@ -1,4 +1,3 @@
-using FinancialConditionManagementSystemCommon.Define.Message;
 using FinancialConditionManagementSystemCommon.Business;
 
 namespace FinancialConditionManagementSystem.Business.FundingSimulation_Bz

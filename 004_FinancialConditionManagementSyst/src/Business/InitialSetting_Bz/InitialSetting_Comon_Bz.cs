@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using FinancialConditionManagementSystemCommon.Define.Message;
 using FinancialConditionManagementSystemCommon.Business;
 
 namespace FinancialConditionManagementSystem.Business.InitialSetting_Bz

@@ -1,5 +1,4 @@
 using FinancialConditionManagementSystemCommon.Data;
-using FinancialConditionManagementSystemCommon.Define;
 using System.Windows.Forms;
 using FinancialConditionManagementSystemCommon.Business;
 

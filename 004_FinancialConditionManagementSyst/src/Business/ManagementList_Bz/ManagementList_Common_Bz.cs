@@ -1,8 +1,6 @@
 using System.Drawing;
 using Milestone.DB;
 using Milestone.Business;
-using Milestone.Data;
-using Milestone.Validation;
 using Milestone.Dialog;
 using Milestone.Utility;
 using FinancialConditionManagementSystemCommon.Data;

@@ -1,11 +1,8 @@
 using System;
 using System.Data;
 using Milestone.Business;
-using Milestone.Data;
-using Milestone.Validation;
 using Milestone.Dialog;
 using Milestone.Utility;
-using Milestone.Business.Data;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystemCommon.Data;
 using FinancialConditionManagementSystemCommon.Business;

@@ -1,9 +1,6 @@
-using Milestone.Data;
 using Milestone.Business;
-using Milestone.Validation;
 using Milestone.Dialog;
 using Milestone.Utility;
-using Milestone.Business.Data;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystemCommon.Data;
 using FinancialConditionManagementSystemCommon.Business;

@@ -1,9 +1,6 @@
 using Milestone.Business;
-using Milestone.Data;
-using Milestone.Business.Data;
 using Milestone.DB;
 using Milestone.Dialog;
-using Milestone.Validation;
 using Milestone.Utility;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystemCommon.Data;

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using Milestone.Business;
-using Milestone.Data;
-using Milestone.Validation;
 using Milestone.Dialog;
 using Milestone.Utility;
-using Milestone.Business.Data;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystemCommon.Data;
 using FinancialConditionManagementSystemCommon.Business;

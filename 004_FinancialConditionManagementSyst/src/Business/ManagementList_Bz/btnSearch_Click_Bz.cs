@@ -1,11 +1,8 @@
 using System;
 using System.Data;
 using System.Drawing;
-using Milestone.Data;
 using Milestone.Business;
 using Milestone.Dialog;
-using Milestone.Business.Data;
-using Milestone.Validation;
 using Milestone.DB;
 using Milestone.Utility;
 using FinancialConditionManagementSystem.Data;

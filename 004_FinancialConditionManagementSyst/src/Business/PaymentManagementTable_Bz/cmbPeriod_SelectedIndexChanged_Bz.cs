@@ -11,8 +11,6 @@ using FinancialConditionManagementSystem.Business.SalesManagementTable_Bz;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystem.DB;
 using System.Data;
-using FinancialConditionManagementSystem.Control;
-
 namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
 {
     /// <summary>

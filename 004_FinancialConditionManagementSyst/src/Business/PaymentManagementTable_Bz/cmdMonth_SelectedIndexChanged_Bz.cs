@@ -8,8 +8,6 @@ using Milestone.Dialog;
 using FinancialConditionManagementSystem.Business.SalesManagementTable_Bz;
 using FinancialConditionManagementSystem.Data;
 using FinancialConditionManagementSystem.DB;
-using FinancialConditionManagementSystem.Control;
-
 namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
 {
     /// <summary>

@@ -1,0 +1,9 @@
+namespace FinancialConditionManagementSystem.Forms
+{
+    partial class BillCollectManagementCopyDialog
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

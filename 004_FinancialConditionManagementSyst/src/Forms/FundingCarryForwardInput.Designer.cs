@@ -1,0 +1,9 @@
+namespace FinancialConditionManagementSystem.Forms
+{
+    partial class FundingCarryForwardInput
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace FinancialConditionManagementSystem.Forms
+{
+    partial class FundingConfirm
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

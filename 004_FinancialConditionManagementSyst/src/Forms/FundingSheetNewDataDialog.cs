@@ -1,0 +1,10 @@
+namespace FinancialConditionManagementSystem.Forms
+{
+    public partial class FundingSheetNewDataDialog : FinancialConditionManagementSystemCommon.Forms.FinancialConditionManagementSystemFormCommon
+    {
+        public FundingSheetNewDataDialog()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace FinancialConditionManagementSystem.Forms
+{
+    public partial class FundingSimulationNewDataDialog : FinancialConditionManagementSystemCommon.Forms.FinancialConditionManagementSystemFormCommon
+    {
+        public FundingSimulationNewDataDialog()
+        {
+            InitializeComponent();
+        }
+    }
+}

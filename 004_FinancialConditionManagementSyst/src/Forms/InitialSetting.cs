@@ -1,0 +1,10 @@
+namespace FinancialConditionManagementSystem.Forms
+{
+    public partial class InitialSetting : FinancialConditionManagementSystemCommon.Forms.FinancialConditionManagementSystemFormCommon
+    {
+        public InitialSetting()
+        {
+            InitializeComponent();
+        }
+    }
+}
