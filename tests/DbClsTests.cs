@@ -28,5 +28,19 @@ namespace Tests
             DbCls.Rollback();
             Assert.Equal("1", Scalar("SELECT COUNT(*) FROM T_FundingName"));
         }
+    
+        [Fact]
+        public void SqlServerUpdateFromRunsOnSqlite()
+        {
+            DbCls.DbOpen();
+            DbCls.sqlStr = "INSERT INTO T_Funding (FundingNameID, FundingID, DepositWithdrawalYM, PeriodTerm) VALUES (1, 1, '202404', 0), (1, 2, '202405', 0)";
+            DbCls.ExecuteNonQuery();
+            DbCls.sqlStr = "UPDATE T_Funding SET T_Funding.[CashSales] = S.SUM_Amount, T_Funding.UpdPgName = 'x' FROM T_Funding INNER JOIN "
+                + "(SELECT 1 AS FundingNameID, '202405' AS DepositWithdrawalYM, SUM(5) AS SUM_Amount) AS S ON T_Funding.FundingNameID = S.FundingNameID AND T_Funding.DepositWithdrawalYM = S.DepositWithdrawalYM";
+            Assert.Equal(1, DbCls.ExecuteNonQuery());
+            DbCls.sqlStr = "UPDATE T_Funding SET T_Funding.UpdPgName = 'y' FROM T_Funding WHERE FundingID = 1";
+            Assert.Equal(1, DbCls.ExecuteNonQuery());
+            Assert.Equal("-y,5x", Scalar("SELECT group_concat(IFNULL(CashSales, '-') || UpdPgName) FROM (SELECT * FROM T_Funding ORDER BY FundingID)"));
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 
 namespace Milestone.DB
 {
@@ -759,6 +760,7 @@ namespace Milestone.DB
                 }
                 if (DatabaseType == "3")
                 {
+                    sqlStr = ToSqliteUpdate(sqlStr);
 
                     if (sqliteCommand != null)
                     {
@@ -793,6 +795,28 @@ namespace Milestone.DB
             {
                 throw;
             }
+        }
+
+        /// <summary>
+        /// SQL Server 形式の「UPDATE 表 SET 表.列 = … FROM 表 INNER JOIN (…) AS 別名 ON …」と
+        /// 「UPDATE 表 SET 表.列 = … FROM 表 WHERE …」を SQLite の UPDATE … FROM の形にする
+        /// </summary>
+        private static string ToSqliteUpdate(string sql)
+        {
+            Match update = Regex.Match(sql, @"^\s*UPDATE\s+(\w+)\s+SET\s", RegexOptions.IgnoreCase);
+            Match from = update.Success ? Regex.Match(sql, @"\sFROM\s+" + update.Groups[1].Value + @"\s+(INNER\s+JOIN|WHERE)\s", RegexOptions.IgnoreCase) : Match.Empty;
+            if (!from.Success)
+            {
+                return sql;
+            }
+            string table = update.Groups[1].Value;
+            string set = Regex.Replace(sql.Substring(0, from.Index), @"(\sSET|,)(\s*)" + table + @"\.", "$1$2", RegexOptions.IgnoreCase);
+            string rest = sql.Substring(from.Index + from.Length);
+            if (from.Groups[1].Value.ToUpper() == "WHERE")
+            {
+                return set + " WHERE " + rest;
+            }
+            return set + " FROM " + new Regex(@"\)\s*AS\s+(\w+)\s+ON\s", RegexOptions.IgnoreCase | RegexOptions.RightToLeft).Replace(rest, ") AS $1 WHERE ", 1);
         }
 
         public static long ExecuteNonQueryIdentity()

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Tests
+{
+    /// <summary>
+    /// 画面の操作: コードが開くモーダル画面 (メッセージボックスを含む) へ、積んだ順に応答する
+    /// </summary>
+    public static class Ui
+    {
+        private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+        private static readonly HashSet<Form> seen = new HashSet<Form>();
+        private static Timer timer;
+
+        /// <summary>開いたメッセージの本文 (応答の無かった画面は "未応答:" を付けて閉じる)</summary>
+        public static List<string> Messages { get; } = new List<string>();
+
+        /// <summary>次に開くモーダル画面への応答を積む</summary>
+        public static void Answer(params Action<Form>[] steps)
+        {
+            if (timer == null)
+            {
+                timer = new Timer { Interval = 30 };
+                timer.Tick += (s, e) => Poll();
+                timer.Start();
+            }
+            foreach (var step in steps)
+            {
+                answers.Enqueue(step);
+            }
+        }
+
+        /// <summary>応答: その結果で閉じる</summary>
+        public static Action<Form> Close(DialogResult result) => f => f.DialogResult = result;
+        public static Action<Form> Yes => Close(DialogResult.Yes);
+        public static Action<Form> No => Close(DialogResult.No);
+        public static Action<Form> OK => Close(DialogResult.OK);
+
+        /// <summary>応答: 型が T の画面を操作する</summary>
+        public static Action<Form> On<T>(Action<T> action) where T : Form => f => action((T)f);
+
+        public static void Reset()
+        {
+            answers.Clear();
+            Messages.Clear();
+        }
+
+        /// <summary>画面を表示して Load を走らせる</summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            Answer();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Field<T>(object target, string name) =>
+            (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+
+        private static void Poll()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Modal || !f.Visible || seen.Contains(f))
+                {
+                    continue;
+                }
+                seen.Add(f);
+                string text = f.GetType().Name == "MessageBoxForm" ? Field<string>(f, "msgbox_text") : f.Text;
+                if (answers.Count == 0)
+                {
+                    Messages.Add("未応答:" + text);
+                    f.DialogResult = DialogResult.Cancel;
+                    continue;
+                }
+                Messages.Add(text);
+                answers.Dequeue()(f);
+            }
+        }
+    }
+}
