@@ -25,6 +25,11 @@ namespace Installer.Common
         {
             try
             {
+                // WScript.Shell は Windows の COM 部品 (Mono では生成時にプロセスごと異常終了する)
+                if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+                {
+                    throw new PlatformNotSupportedException("WScript.Shell");
+                }
                 string lnkPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDesktopDirectory), "KIN-MIRAI.lnk");
                 string target = @"C:\FinancialConditionManagementSystem\FinancialConditionManagementSystem.exe";
                 // The CLSID selects a COM class whose CreateShortcut returns a shortcut object

@@ -8,6 +8,9 @@
  * exceptions on to its caller.
  */
 using System;
+using System.Configuration;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Text;
 using Milestone.DB;
@@ -22,6 +25,20 @@ namespace Installer.Common
     internal class Common_DB
     {
         /// <summary>
+        /// SQLite ファイル: インストーラーの設定「DataBase File Name」(実行ファイルのフォルダからの相対パス可)、
+        /// 無ければ導入先の固定パス
+        /// </summary>
+        public static string FileName
+        {
+            get
+            {
+                KeyValueConfigurationElement setting = ConfigurationManager.OpenExeConfiguration(typeof(Common_DB).Assembly.Location).AppSettings.Settings[CommonConst.DATABASE_FILE_NAME];
+                return setting == null ? "C:\\FinancialConditionManagementSystem" + @"\" + "FinancialConditionManagementSystem.dat"
+                                       : Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, setting.Value));
+            }
+        }
+
+        /// <summary>
         /// DB OPEN
         /// </summary>
         public void Open()
@@ -34,7 +51,7 @@ namespace Installer.Common
                 // DbCls members are set through the class name, so they are static and stay in
                 // effect for every later DbCls call; they must be set before DbOpen.
                 DbCls.DatabaseType = "3";
-                DbCls.sqliteFilename = "C:\\FinancialConditionManagementSystem" + @"\" + "FinancialConditionManagementSystem.dat";
+                DbCls.sqliteFilename = FileName;
                 DbCls.DbOpen();
             }
             catch
@@ -240,6 +257,37 @@ namespace Installer.Common
             {
                 throw;
             }
+        }
+
+        /// <summary>
+        /// テーブルを作成する (本体同梱のスキーマ Schema.sql、既存のテーブルはそのまま)
+        /// </summary>
+        public void CreateTables()
+        {
+            Open();
+
+            DbCls.sqlStr = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"));
+            DbCls.ExecuteNonQuery();
+
+            //DB クローズ
+            Close();
+        }
+
+        /// <summary>
+        /// 試用期間の取得
+        /// </summary>
+        /// <returns>試用期間の行 (Value1 開始日, Value2 終了日)</returns>
+        public DataSet SelectTrialPeriod()
+        {
+            Open();
+
+            DbCls.sqlStr = "SELECT Value1, Value2 FROM M_Segment WHERE LargeSegment = '0' AND MediumSegment = '0' AND SmallSegment = '0' AND SegmentCode = '0'";
+            DbCls.ExecuteSelect();
+
+            //DB クローズ
+            Close();
+
+            return DbCls.dataSet;
         }
 
         /// <summary>

@@ -15,7 +15,6 @@ using GrapeCity.ActiveReports.Rendering.Tools;
 using GrapeCity.ActiveReports.Rendering.Common;
 using GrapeCity.ActiveReports.Rendering.Export;
 using GrapeCity.ActiveReports.Rendering.Image;
-using GrapeCity.ActiveReports.Rendering.Patterns;
 using System.Runtime.CompilerServices;
 using GrapeCity.ActiveReports.Export.Image.Page;
 using GrapeCity.Documents.Imaging.Windows;

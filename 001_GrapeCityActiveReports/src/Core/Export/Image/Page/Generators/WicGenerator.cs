@@ -7,7 +7,6 @@
  * WicTiffGenerator appends each finished page to a GcWicTiffWriter, converting to 1-bit pixels for
  * Ccitt3.
  */
-using GrapeCity.Documents.Common;
 using GrapeCity.Documents.DX.Direct2D;
 using GrapeCity.Documents.DX.WIC;
 using GrapeCity.Documents.Drawing;
@@ -24,8 +23,6 @@ using GrapeCity.ActiveReports.Rendering.Image;
 using GrapeCity.ActiveReports.Extensibility.Rendering;
 using GrapeCity.ActiveReports.Drawing.Core;
 using GrapeCity.ActiveReports.Rendering.Tools;
-using GrapeCity.Documents.DX.Windows;
-using GrapeCity.DX;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 
