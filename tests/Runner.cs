@@ -23,6 +23,7 @@ namespace Tests
                 object target = null;
                 try
                 {
+                    Ui.Reset();
                     target = x.m.IsStatic ? null : Activator.CreateInstance(x.t);
                     x.m.Invoke(target, null);
                     passed++;

@@ -21,12 +21,6 @@ namespace Tests
         /// <summary>次に開くモーダル画面への応答を積む</summary>
         public static void Answer(params Action<Form>[] steps)
         {
-            if (timer == null)
-            {
-                timer = new Timer { Interval = 30 };
-                timer.Tick += (s, e) => Poll();
-                timer.Start();
-            }
             foreach (var step in steps)
             {
                 answers.Enqueue(step);
@@ -44,6 +38,12 @@ namespace Tests
 
         public static void Reset()
         {
+            if (timer == null)
+            {
+                timer = new Timer { Interval = 30 };
+                timer.Tick += (s, e) => Poll();
+                timer.Start();
+            }
             answers.Clear();
             Messages.Clear();
         }
@@ -51,7 +51,6 @@ namespace Tests
         /// <summary>画面を表示して Load を走らせる</summary>
         public static T Show<T>(T form) where T : Form
         {
-            Answer();
             form.Show();
             Application.DoEvents();
             return form;

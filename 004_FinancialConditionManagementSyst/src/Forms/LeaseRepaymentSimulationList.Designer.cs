@@ -28,6 +28,7 @@ namespace FinancialConditionManagementSystem.Forms
             this.btnCancel = new System.Windows.Forms.Button();
             this.btnUpdate = new System.Windows.Forms.Button();
             this.btnNew = new System.Windows.Forms.Button();
+            this.btnNewContinuation = new System.Windows.Forms.Button();
             this.btnDelete = new System.Windows.Forms.Button();
             this.spdLeaseRepaymentSimulationList = new FarPoint.Win.Spread.FpSpread();
             this.spdLeaseRepaymentSimulationList_Sheet1 = new FarPoint.Win.Spread.SheetView();
@@ -69,7 +70,7 @@ namespace FinancialConditionManagementSystem.Forms
             // btnNew
             // 
             this.btnNew.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btnNew.Location = new System.Drawing.Point(930, 596);
+            this.btnNew.Location = new System.Drawing.Point(814, 596);
             this.btnNew.Name = "btnNew";
             this.btnNew.Size = new System.Drawing.Size(110, 41);
             this.btnNew.TabIndex = 8;
@@ -77,10 +78,21 @@ namespace FinancialConditionManagementSystem.Forms
             this.btnNew.UseVisualStyleBackColor = true;
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
+            // btnNewContinuation
+            // 
+            this.btnNewContinuation.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnNewContinuation.Location = new System.Drawing.Point(930, 596);
+            this.btnNewContinuation.Name = "btnNewContinuation";
+            this.btnNewContinuation.Size = new System.Drawing.Size(110, 41);
+            this.btnNewContinuation.TabIndex = 9;
+            this.btnNewContinuation.Text = "新規\r\n（継続）";
+            this.btnNewContinuation.UseVisualStyleBackColor = true;
+            this.btnNewContinuation.Click += new System.EventHandler(this.btnNewContinuation_Click);
+            // 
             // btnDelete
             // 
             this.btnDelete.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btnDelete.Location = new System.Drawing.Point(814, 596);
+            this.btnDelete.Location = new System.Drawing.Point(698, 596);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(110, 41);
             this.btnDelete.TabIndex = 7;
@@ -399,6 +411,7 @@ namespace FinancialConditionManagementSystem.Forms
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnUpdate);
             this.Controls.Add(this.btnNew);
+            this.Controls.Add(this.btnNewContinuation);
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.spdLeaseRepaymentSimulationList);
             this.Controls.Add(this.btnClear);
@@ -422,6 +435,7 @@ namespace FinancialConditionManagementSystem.Forms
 
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnNew;
+        private System.Windows.Forms.Button btnNewContinuation;
         private FarPoint.Win.Spread.SheetView spdLeaseRepaymentSimulationList_Sheet1;
         private System.Windows.Forms.Button btnClear;
         private System.Windows.Forms.Button btnSearch;

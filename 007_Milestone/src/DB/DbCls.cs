@@ -804,7 +804,7 @@ namespace Milestone.DB
         private static string ToSqliteUpdate(string sql)
         {
             Match update = Regex.Match(sql, @"^\s*UPDATE\s+(\w+)\s+SET\s", RegexOptions.IgnoreCase);
-            Match from = update.Success ? Regex.Match(sql, @"\sFROM\s+" + update.Groups[1].Value + @"\s+(INNER\s+JOIN|WHERE)\s", RegexOptions.IgnoreCase) : Match.Empty;
+            Match from = update.Success ? Regex.Match(sql, @"\sFROM\s+" + update.Groups[1].Value + @"(?:\s+AS\s+(\w+))?\s+(INNER\s+JOIN|WHERE)\s", RegexOptions.IgnoreCase) : Match.Empty;
             if (!from.Success)
             {
                 return sql;
@@ -812,7 +812,12 @@ namespace Milestone.DB
             string table = update.Groups[1].Value;
             string set = Regex.Replace(sql.Substring(0, from.Index), @"(\sSET|,)(\s*)" + table + @"\.", "$1$2", RegexOptions.IgnoreCase);
             string rest = sql.Substring(from.Index + from.Length);
-            if (from.Groups[1].Value.ToUpper() == "WHERE")
+            if (from.Groups[1].Success)
+            {
+                // 「FROM 表 AS 別名」の別名は更新する表そのもの
+                rest = Regex.Replace(rest, @"\b" + from.Groups[1].Value + @"\.", table + ".");
+            }
+            if (from.Groups[2].Value.ToUpper() == "WHERE")
             {
                 return set + " WHERE " + rest;
             }

@@ -1185,7 +1185,7 @@ namespace FinancialConditionManagementSystem.Business.BackupRestore_Bz
                             m_CompanyInfomation_Data.UpdPerson = column[VersionChange + 19];    //更新者(Form)
                             m_CompanyInfomation_Data.UpdDateTime = column[VersionChange + 20];    //更新日付(Form)	
                         }
-                        else if ("1.3" == backVersion[0])
+                        else if ("1.3" == backVersion[0] || "1.4" == backVersion[0])
                         {
                             m_CompanyInfomation_Data.LastCaptureDateTime = column[VersionChange + 12];
                             m_CompanyInfomation_Data.LastCaptureDataFileName = column[VersionChange + 13];

@@ -239,7 +239,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
 
                     }
 
-                    if (this.contents_Data.dataID != DataID.DateBook)
+                    if (this.contents_Data.dataID == DataID.Monthly)
                     {
                         if (string.IsNullOrEmpty(this.parentForm.lblOldDiscountDate.Text) == true)
                         {
@@ -546,7 +546,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 //振出日
                 pBillCollectData.IssueDate = this.parentForm.txtIssueDate.Text.Trim();
                 //振出人ID
-                pBillCollectData.CashierID = (int)this.parentForm.cmbCashier.SelectedValue;
+                pBillCollectData.CashierID = Convert.ToInt32(this.parentForm.cmbCashier.SelectedValue);
                 //手形材料
                 pBillCollectData.BillMaterials = this.parentForm.txtBillMaterials.Text;
                 //金額
@@ -568,7 +568,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                     //割引金額
                     pBillCollectData.DiscountAmount = long.Parse(stringUtil.ChangeKingakuStr(this.parentForm.txtDiscountAmount.Text.Trim(), 1));
                     //割引金融機関ID
-                    pBillCollectData.DiscountFinancialInstitutionID = (int)this.parentForm.cmbDiscountFinancialInstitution.SelectedValue;
+                    pBillCollectData.DiscountFinancialInstitutionID = Convert.ToInt32(this.parentForm.cmbDiscountFinancialInstitution.SelectedValue);
 
                 }
                 //割引情報なし
@@ -591,7 +591,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                     //譲渡日
                     pBillCollectData.TransferDate = this.parentForm.txtTransferDate.Text;
                     //譲渡先ID
-                    pBillCollectData.TransferID = (int)this.parentForm.cmbTransfer.SelectedValue;
+                    pBillCollectData.TransferID = Convert.ToInt32(this.parentForm.cmbTransfer.SelectedValue);
                 }
                 //譲渡情報なし
                 else
@@ -890,7 +890,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 }
 
                 //手形モードを参照モードに変更
-                StaticDataCommon.BillMode = FinancialConditionManagementSystemCommon.Business.ProcessMode.Reference;
+                StaticDataCommon.BillMode = FinancialConditionManagementSystemCommon.Business.ProcessMode.SearchMode;
 
                 readCommon_Bz.parentForm = this.parentForm;
                 readCommon_Bz.contents_Data = this.contents_Data;

@@ -139,7 +139,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 // スプレッドシート
                 SheetView sheet = this.parentForm.spdBillList.Sheets[0];
                 // 手形帳照会モードの場合
-                if (StaticDataCommon.BillMode == ProcessMode.SimulationReference)
+                if (StaticDataCommon.BillMode == ProcessMode.SearchMode)
                 {
                     // 検索手形梨を編集可能にする
                     this.parentForm.txtSearchBillNumber.Enabled = true;
@@ -248,7 +248,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                     this.parentForm.txtTransferDate.BackColor = Color.White;
                 }
                 // 手形帳追加モードか手形帳修正モードの場合
-                if (StaticDataCommon.BillMode == ProcessMode.SimulationInput || StaticDataCommon.BillMode == ProcessMode.SimulationUpdate)
+                if (StaticDataCommon.BillMode == ProcessMode.InsertMode || StaticDataCommon.BillMode == ProcessMode.ChangeMode)
                 {
                     // 検索手形梨を編集不可にする
                     this.parentForm.txtSearchBillNumber.Enabled = false;

@@ -169,7 +169,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 #endregion
 
                 #region スクリーンの初期設定
-                StaticDataCommon.BillMode = ProcessMode.ViewMode;
+                StaticDataCommon.BillMode = ProcessMode.SearchMode;
                 common_Bz.parentForm = parentForm;
                 common_Bz.contents_Data = contents_Data;
                 common_Bz.ControlSettings();

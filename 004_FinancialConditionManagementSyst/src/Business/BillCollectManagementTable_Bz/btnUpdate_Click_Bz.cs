@@ -26,7 +26,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
             {
                 base.MainProcess();
 
-                StaticDataCommon.BillMode = ProcessMode.UpdateMode;
+                StaticDataCommon.BillMode = ProcessMode.ChangeMode;
 
                 BillCollectManagementTable_Common_Bz commonBz = new BillCollectManagementTable_Common_Bz();
                 commonBz.contents_Data = this.contents_Data;

@@ -27,7 +27,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
             {
                 //参照モードの場合は抜ける
                 if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.BillMode !=
-                    FinancialConditionManagementSystemCommon.Business.ProcessMode.ADD)
+                    FinancialConditionManagementSystemCommon.Business.ProcessMode.SearchMode)
                 {
                     this.controlFlg = false;
                     return;

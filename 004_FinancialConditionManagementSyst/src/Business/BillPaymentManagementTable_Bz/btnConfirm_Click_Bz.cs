@@ -336,7 +336,7 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
                 billPayment_Data.SettlementDate = parentForm.txtSettlementDate.Text.Trim();
                 billPayment_Data.PaymentDate = parentForm.txtPaymentDate.Text.Trim();
                 billPayment_Data.IssueDate = parentForm.txtIssueDate.Text.Trim();
-                billPayment_Data.ReceiverID = (int)parentForm.cmbReceiver.SelectedValue;
+                billPayment_Data.ReceiverID = Convert.ToInt32(parentForm.cmbReceiver.SelectedValue);
                 billPayment_Data.BillMaterials = parentForm.txtBillMaterials.Text;
                 billPayment_Data.Amount = long.Parse(stringUtil.ChangeKingakuStr(parentForm.txtAmount.Text.Trim(), 1));
 
@@ -445,7 +445,7 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
                     sheetView.Cells[RowNo, 7].Text = parentForm.txtAmount.Text;
                 }
 
-                StaticDataCommon.BillMode = ProcessMode.Nomal;
+                StaticDataCommon.BillMode = ProcessMode.View;
                 billPaymentManagementTable_Common_Bz.parentForm = parentForm;
                 billPaymentManagementTable_Common_Bz.contents_Data = contents_Data;
                 // 画面制御

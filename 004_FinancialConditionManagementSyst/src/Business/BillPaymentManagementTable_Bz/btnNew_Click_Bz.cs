@@ -80,7 +80,7 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
                 base.MainProcess();
                 
                 //新規登録モード
-                StaticDataCommon.BillMode = ProcessMode.New;
+                StaticDataCommon.BillMode = ProcessMode.onSave;
 
                 //コントロール表示燈を変更
                 BillPaymentManagementTable_Common_Bz commonClass = new BillPaymentManagementTable_Common_Bz();

@@ -61,7 +61,7 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
 
             try
             {
-                if (StaticDataCommon.BillMode != ProcessMode.Nomal)
+                if (StaticDataCommon.BillMode != ProcessMode.View)
                 {
                     this.controlFlg = false;
                     return;

@@ -156,7 +156,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
 
             try
             {
-                if (StaticDataCommon.BillMode != ProcessMode.Confirm) 
+                if (StaticDataCommon.BillMode != ProcessMode.参照) 
                 { 
                     base.controlFlg = false;
                     return;

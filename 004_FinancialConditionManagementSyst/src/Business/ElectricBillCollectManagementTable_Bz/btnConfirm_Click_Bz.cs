@@ -453,7 +453,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                 billData.SettlementDate = parentForm.txtSettlementDate.Text.Trim();
                 billData.PaymentDate = parentForm.txtPaymentDate.Text.Trim();
                 billData.IssueDate = parentForm.txtIssueDate.Text.Trim();
-                billData.CashierID = (int)parentForm.cmbCashier.SelectedValue;
+                billData.CashierID = Convert.ToInt32(parentForm.cmbCashier.SelectedValue);
                 billData.BillMaterials = parentForm.txtBillMaterials.Text;
                 billData.Amount = long.Parse(stringUtil.ChangeKingakuStr(parentForm.txtAmount.Text.Trim(), 1));
                 if (!string.IsNullOrEmpty(parentForm.txtSplitAmount.Text))
@@ -472,7 +472,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                     billData.DepositWithdrawalYMD = parentForm.txtDiscountDate.Text.Trim().Replace("/", "");
                     billData.DiscountDate = parentForm.txtDiscountDate.Text.Trim();
                     billData.DiscountAmount = long.Parse(stringUtil.ChangeKingakuStr(parentForm.txtDiscountAmount.Text.Trim(), 1));
-                    billData.DiscountFinancialInstitutionID = (int)parentForm.cmbDiscountFinancialInstitution.SelectedValue;
+                    billData.DiscountFinancialInstitutionID = Convert.ToInt32(parentForm.cmbDiscountFinancialInstitution.SelectedValue);
                 }
                 else
                 {
@@ -484,7 +484,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                 if (parentForm.chkTransfer.Checked)
                 {
                     billData.TransferDate = parentForm.txtTransferDate.Text.Trim();
-                    billData.TransferID = (int)parentForm.cmbTransfer.SelectedValue;
+                    billData.TransferID = Convert.ToInt32(parentForm.cmbTransfer.SelectedValue);
                 }
                 else
                 {

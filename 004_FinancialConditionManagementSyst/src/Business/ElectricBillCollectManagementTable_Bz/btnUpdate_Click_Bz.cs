@@ -36,7 +36,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
 
                 StringUtil stringUtil = new StringUtil();
 
-                StaticDataCommon.BillMode = ProcessMode.手形編集;
+                StaticDataCommon.BillMode = ProcessMode.Update;
                 ElectricBillCollectManagementTable_Common_Bz electricBillCollectManagementTable_Common_Bz = new ElectricBillCollectManagementTable_Common_Bz();
 
                 electricBillCollectManagementTable_Common_Bz.contents_Data = this.contents_Data;

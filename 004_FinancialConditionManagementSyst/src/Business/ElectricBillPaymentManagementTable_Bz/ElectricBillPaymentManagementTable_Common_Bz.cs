@@ -145,7 +145,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 SheetView sheetView = parentForm.spdBillList.Sheets[0];
 
                 //請求モードの取得
-                if (StaticDataCommon.BillMode == ProcessMode.InquirySearch)
+                if (StaticDataCommon.BillMode == ProcessMode.VIEW)
                 {
                     //検索条件:請求書入力
                     parentForm.txtSearchBillNumber.Enabled = true;

@@ -53,7 +53,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 ElectricBillPaymentManagementTable_DB electricBillPaymentManagementTable_DB = new ElectricBillPaymentManagementTable_DB();
 
                 //キャンセルモード設定
-                StaticDataCommon.BillMode = ProcessMode.EditCancel;
+                StaticDataCommon.BillMode = ProcessMode.VIEW;
 
                 //状態を初期値に戻す
                 ElectricBillPaymentManagementTable_Common_Bz electricBillPaymentManagementTable_Common_Bz = new ElectricBillPaymentManagementTable_Common_Bz();

@@ -355,7 +355,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 eP_d.SettlementDate = parentForm.txtSettlementDate.Text.Trim();
                 eP_d.PaymentDate = parentForm.txtPaymentDate.Text.Trim();
                 eP_d.IssueDate = parentForm.txtIssueDate.Text.Trim();
-                eP_d.ReceiverID =(int) parentForm.cmbReceiver.SelectedValue;
+                eP_d.ReceiverID = Convert.ToInt32(parentForm.cmbReceiver.SelectedValue);
                 eP_d.BillMaterials = parentForm.txtBillMaterials.Text;
                 eP_d.Amount = Int64.Parse(s.ChangeKingakuStr(parentForm.txtAmount.Text.Trim(), 1));
 
@@ -493,7 +493,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 }
 
                 //入力モードに戻す
-                StaticDataCommon.BillMode = ProcessMode.Input;
+                StaticDataCommon.BillMode = ProcessMode.VIEW;
 
                 pC_Bz.parentForm = parentForm;
                 pC_Bz.contents_Data = contents_Data;

@@ -181,7 +181,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 }
 
                 //入力モードに戻す
-                StaticDataCommon.BillMode = ProcessMode.Input;
+                StaticDataCommon.BillMode = ProcessMode.VIEW;
 
                 pC_Bz.parentForm = parentForm;
                 pC_Bz.contents_Data = contents_Data;

@@ -50,7 +50,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
             {
                 base.MainProcess();
 
-                StaticDataCommon.BillMode = ProcessMode.UPDATE;
+                StaticDataCommon.BillMode = ProcessMode.Edit;
                 ElectricBillPaymentManagementTable_Common_Bz electricBillPaymentManagementTable_Common_Bz
                     = new ElectricBillPaymentManagementTable_Common_Bz();
 

@@ -46,7 +46,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
 
             try
             {
-                if (StaticDataCommon.BillMode != ProcessMode.EXECUTION)
+                if (StaticDataCommon.BillMode != ProcessMode.VIEW)
                 {
                     //登録モード以外は何もしない
                     this.controlFlg = false;

@@ -54,7 +54,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                     Process currentProcess = Process.GetCurrentProcess();
                     int currentProcessId = currentProcess.Id;
 
-                    Process[] processes = Process.GetProcesses();
+                    Process[] processes = Process.GetProcessesByName(appName);
 
                     foreach (Process p in processes)
                     {

@@ -97,8 +97,8 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                 //====================
                 // 処理区分のチェック
                 //====================
-                //参照モードの場合
-                if (StaticDataCommon.processMode == ProcessMode.Preview)
+                //参照モード・新規 (読み込むデータ無し) の場合
+                if (StaticDataCommon.processMode == ProcessMode.Preview || StaticDataCommon.processMode == ProcessMode.New || StaticDataCommon.processMode == ProcessMode.Continuation)
                 {
                     controlFlg = false;
                     return;

@@ -46,7 +46,7 @@ namespace FinancialConditionManagementSystem.Business.ManagementList_Bz
                 Process currentProcess = Process.GetCurrentProcess();
                 int currentId = currentProcess.Id;
                 //実行中のプロセスをすべて取得
-                Process[] processes = Process.GetProcesses();
+                Process[] processes = Process.GetProcessesByName(assemblyName);
                 foreach (Process p in processes)
                 {
                     //同じアセンブリで、自分自身のプロセスでないものがあれば

@@ -169,7 +169,7 @@ namespace FinancialConditionManagementSystem.Business.SalesPaymentManagementCopy
 
 
                 //締め済みチェック
-                string DepositWithdrawalYM=parentForm.txtCopyYear.Text + "/" + int.Parse(parentForm.txtCopyMonth.Text).ToString("00");
+                string DepositWithdrawalYM=parentForm.txtCopyYear.Text + int.Parse(parentForm.txtCopyMonth.Text).ToString("00");
                 if (ProcessCommon.isConfirmYM(DepositWithdrawalYM))
                 {
                     DialogMessage.ShowWarningMessage("指定した年月は締め処理済みのため、複写できません。", "", parentForm.Text);
