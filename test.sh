@@ -3,4 +3,4 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build FinancialConditionManagementSystem.slnx -nologo -v q
-MONO_IOMAP=all xvfb-run -a mono tests/bin/Debug/Tests.exe "$@"
+LANG=ja_JP.UTF-8 MONO_IOMAP=all xvfb-run -a mono tests/bin/Debug/Tests.exe "$@"

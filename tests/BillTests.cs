@@ -19,6 +19,8 @@ namespace Tests
     /// </summary>
     public class BillTests : TestDb, IDisposable
     {
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+
         public BillTests()
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("ja-JP");
@@ -44,6 +46,9 @@ namespace Tests
         {
             dialogs.ForEach(d => d.Dispose());
             dialogs.Clear();
+            Thread.CurrentThread.CurrentCulture = culture;
+            StaticDataCommon.ManagementNumber = 0;
+            StaticDataCommon.FundingNameID = 0;
             Dispose();
         }
 

@@ -32,10 +32,11 @@ namespace Tests
             config.AppSettings.Settings.Add(Installer.Common.CommonConst.DATABASE_FILE_NAME, fileName);
             config.Save();
             new Installer.Common.Common_DB().InsertTrialPeriod(DateTime.Today.ToString("yyyy/MM/dd"), DateTime.Today.AddDays(30).ToString("yyyy/MM/dd"));
+            Milestone.DB.DbCls.DbOpen();
         }
 
-        /// <summary>初期設定画面へ入力して登録する応答</summary>
-        internal static Action<Form> Setting(string company, string funding, string period = "1") => Ui.On<InitialSetting>(f =>
+        /// <summary>初期設定画面へ入力する</summary>
+        private static void Fill(InitialSetting f, string company, string funding, string period)
         {
             f.txtCompanyName.Text = company;
             if (f.txtFundingName.Enabled && funding != "")
@@ -47,7 +48,16 @@ namespace Tests
                 f.txtPeriod.Text = period;
                 f.txtClosingDate.Text = "31";
             }
-            f.btnRegistration.PerformClick();
+        }
+
+        /// <summary>応答の中でボタンを押す (押した先で開くモーダル画面にも応答できるよう、応答の後で押す)</summary>
+        internal static void Click(Button button) => button.FindForm().BeginInvoke((Action)button.PerformClick);
+
+        /// <summary>モーダルで開いた初期設定画面へ入力して登録する応答</summary>
+        internal static Action<Form> Setting(string company, string funding) => Ui.On<InitialSetting>(f =>
+        {
+            Fill(f, company, funding, "1");
+            Click(f.btnRegistration);
         });
 
         /// <summary>初期設定画面を開いて登録する (期変更する時は先に期・締め日変更を押す)</summary>
@@ -59,7 +69,8 @@ namespace Tests
                 f.btnChgPeriod.PerformClick();
             }
             Ui.Answer(Ui.OK);
-            Setting(company, funding, period)(f);
+            Fill(f, company, funding, period);
+            f.btnRegistration.PerformClick();
             f.Dispose();
         }
 
@@ -89,9 +100,8 @@ namespace Tests
         public void FirstRun_NewSetting_MenuShowsSheet()
         {
             Trial(FileName);
-            Ui.Answer(Ui.On<InitialSelect>(f => f.btnNew.PerformClick()), Setting("株式会社テスト", "本社資金繰り"), Ui.OK);
+            Ui.Answer(Ui.On<InitialSelect>(f => Click(f.btnNew)), Setting("株式会社テスト", "本社資金繰り"), Ui.OK);
             var menu = Menu();
-            System.Console.WriteLine("DEBUG " + string.Join("\n", Ui.Messages));
             Assert.Equal(new[] { "初回起動", "初期設定", "登録が完了しました。" }, Ui.Messages);
             Assert.Equal("株式会社テスト|1|31|0", Scalar("SELECT CompanyName || '|' || AccountingPeriod || '|' || ClosingDate || '|' || ClosingDateClassification FROM M_CompanyInfomation"));
             Assert.Equal(new DateTime(2024, 4, 1), DateTime.Parse(Scalar("SELECT AccountingPeriodDate FROM M_CompanyInfomation")));
@@ -128,7 +138,8 @@ namespace Tests
             Assert.True(f.txtPeriod.Enabled);
             Assert.Equal("変更\r\nキャンセル", f.btnChgPeriod.Text);
             Ui.Answer(Ui.OK);
-            Setting("会社", "第2期", "2")(f);
+            Fill(f, "会社", "第2期", "2");
+            f.btnRegistration.PerformClick();
 
             Assert.False(f.Visible);
             Assert.Equal("2", Scalar("SELECT COUNT(*) FROM T_FundingName"));
@@ -193,7 +204,7 @@ namespace Tests
             Assert.Equal(1, sheet.RowCount);
             Assert.Equal("000002", sheet.Cells[0, 0].Text);
 
-            Ui.Answer(Ui.On<InitialSetting>(f => f.btnRegistration.PerformClick()), Ui.Yes, Ui.OK);
+            Ui.Answer(Ui.On<InitialSetting>(f => Click(f.btnRegistration)), Ui.Yes, Ui.OK);
             list.btnDel.PerformClick();
             Assert.Equal("削除が完了しました。", Ui.Messages.Last());
             Assert.Equal(0, sheet.RowCount);

@@ -41,6 +41,16 @@ namespace Tests
 
         private FundingSheet Sheet() => Ui.Show(new FundingSheet { contents_Data = new Contents_Data { dataID = DataID.Menu } });
 
+        /// <summary>画面と、この画面を親に開いた画面 (その子も) を破棄する (終了時のファイナライザーに破棄させない)</summary>
+        private static void Close(Form f)
+        {
+            foreach (Form owned in f.OwnedForms)
+            {
+                Close(owned);
+            }
+            f.Dispose();
+        }
+
         private static string Cell(FundingSheet f, int row, int column) => f.spdFundingList.Sheets[0].Cells[row, column].Text;
 
         private static void DoubleClick(FundingSheet f, int row, int column) =>
@@ -141,7 +151,7 @@ namespace Tests
             Assert.Equal("0", Count("T_Funding", "AccountingPeriod = 3"));
             Assert.Equal("0", Count("T_SalesPaymentManagement", "DepositWithdrawalYM = '202604'"));
             Assert.Equal(new[] { "2", "1" }, f.cmbPeriod.Items.Cast<string>());
-            f.Dispose();
+            Close(f);
         }
 
         [Fact]
@@ -193,7 +203,7 @@ namespace Tests
             Ui.Answer(On<OutpuSelectDialog>(d => { Ui.Answer(Ui.Close(DialogResult.OK)); Ui.Field<Button>(d, "btnSelect").PerformClick(); d.Close(); }));
             f.btnPrint.PerformClick();
             Assert.Equal("資金繰り表印刷", Ui.Messages.Last());
-            f.Dispose();
+            Close(f);
         }
 
         [Fact]
@@ -222,7 +232,7 @@ namespace Tests
             f.btnConfirm.PerformClick();
             Assert.Equal(new[] { "締め処理", "必須入力項目が未入力です。" }, Ui.Messages);
             Assert.Equal("0", Count("T_Funding", "ConfirmFlg = 'true'"));
-            f.Dispose();
+            Close(f);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Tests
@@ -37,10 +38,17 @@ namespace Tests
                 finally
                 {
                     (target as IDisposable)?.Dispose();
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        form.Dispose();
+                    }
                 }
             }
             Console.WriteLine(passed + " passed, " + failed + " failed");
-            return failed == 0 ? 0 : 1;
+            Console.Out.Flush();
+            // 閉じた画面の後始末 (Mono の終了処理) で終了コードが変わらないよう、ここで終える
+            Environment.Exit(failed == 0 ? 0 : 1);
+            return 1;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
 using System.Threading;
@@ -65,12 +66,29 @@ namespace Tests
         {
             try { action(f); }
             catch (Exception ex) { failure = failure ?? ex; }
-            finally { if (f.Visible) f.Close(); }
+            finally
+            {
+                dialogs.Add(f);
+                if (f.Visible) f.Close();
+            }
         }));
 
+        private readonly List<Form> dialogs = new List<Form>();
+
+        /// <summary>画面内の失敗を投げ直す。閉じた画面は所有関係を解いて破棄する
+        /// (Mono: 所有者付きのまま終了時にファイナライズされると GDI+ の例外で落ちる)</summary>
         private void Done()
         {
-            Console.WriteLine(string.Join("|", Ui.Messages));
+            foreach (Form dialog in dialogs)
+            {
+                foreach (Form owned in dialog.OwnedForms)
+                {
+                    owned.Owner = null;
+                }
+                dialog.Owner = null;
+                dialog.Dispose();
+            }
+            dialogs.Clear();
             if (failure != null) throw new Exception("画面内の失敗", failure);
         }
 
@@ -235,7 +253,6 @@ namespace Tests
             form.btnConfirm.PerformClick();
             Assert.Equal(1, sv.RowCount);
             form.Close();
-            Console.WriteLine(string.Join("|", Ui.Messages));
             Assert.Equal("あおば信金 北口支店 false,みどり銀行 本店 true", Scalar("SELECT group_concat(FinancialInstitutionName || ' ' || FinancialInstitutionBranchName || ' ' || IFNULL(DeleteFlg, '-')) FROM (SELECT * FROM M_FinancialInstitution ORDER BY FinancialInstitutionID DESC)"));
         }
     
@@ -315,6 +332,8 @@ namespace Tests
             var list = Ui.Show(new LeaseRepaymentSimulationList());
             Ui.Answer(Within<LeaseRepaymentSimulation>(f =>
             {
+                f.cmbLeasingCompany.SelectedIndex = 1;
+                f.cmbBranchName.SelectedIndex = 1;
                 f.txtLeaseNumber.Text = "L-001";
                 f.txtLeaseName.Text = "複合機";
                 f.txtLeasePrice.Text = "120,000";
@@ -323,6 +342,7 @@ namespace Tests
                 f.txtLeaseStartDateMonth.Text = "4";
                 f.radNumberDesignation.Checked = true;
                 f.txtNumberDesignation.Text = "3";
+                Ui.Answer(Ui.Yes);
                 f.btnCalculation.PerformClick();
                 SheetView sv = f.spdLeaseList.Sheets[0];
                 Assert.Equal("48,000 / 144,000 / 3", f.lblLeaseFeeMonth.Text + " / " + f.lblLeaseFee.Text + " / " + sv.RowCount);
@@ -343,7 +363,148 @@ namespace Tests
             Assert.Equal("3", Scalar("SELECT COUNT(*) FROM T_LeaseSimulationList"));
             SheetView rows = list.spdLeaseRepaymentSimulationList.Sheets[0];
             Assert.Equal("L-001 複合機 みらいリース", rows.Cells[0, 0].Text + " " + rows.Cells[0, 1].Text + " " + rows.Cells[0, 2].Text);
+
+            // 一覧から修正 (登録内容を読み込む)・新規（継続）・削除
+            Ui.Answer(Within<LeaseRepaymentSimulation>(f =>
+            {
+                Assert.Equal("複合機 / 48000 / 3", f.txtLeaseName.Text + " / " + f.lblLeaseFeeMonth.Text + " / " + f.spdLeaseList.Sheets[0].RowCount);
+                f.txtLeaseName.Text = "複合機（本社）";
+                Ui.Answer(Ui.OK);
+                f.btnRegistration.PerformClick();
+            }));
+            list.btnUpdate.PerformClick();
+            Done();
+            Assert.Equal("複合機（本社）", rows.Cells[0, 1].Text);
+            Ui.Answer(Within<LeaseRepaymentSimulation>(f => Assert.True(f.txtLeaseName.Enabled && f.txtLeaseName.Text == "")));
+            Click(list, "btnNewContinuation");
+            Ui.Answer(Within<LeaseRepaymentSimulation>(f =>
+            {
+                Assert.Equal("削除", f.btnRegistration.Text);
+                Ui.Answer(Ui.Yes);
+                f.btnRegistration.PerformClick();
+            }));
+            list.btnDelete.PerformClick();
+            Done();
+            Assert.Equal(0, rows.RowCount);
+            Assert.Equal("0 0", Scalar("SELECT (SELECT COUNT(*) FROM T_LeaseSimulation) || ' ' || (SELECT COUNT(*) FROM T_LeaseSimulationList)"));
             list.Close();
+        }
+    
+        // ------------------------------------------------------------ 借入返済シミュレーション・画面項目設定
+
+        [Fact]
+        public void BorrowingsListShowsTheChosenLoan()
+        {
+            Exec("INSERT INTO M_FinancialInstitution (ManagementNumber, FinancialInstitutionID, FinancialInstitutionName, FinancialInstitutionBranchName, DeleteFlg) VALUES (1, 1, @p0, @p1, 'false')", "みどり銀行", "本店");
+            Exec("INSERT INTO T_LoansRepaymentSimulation (FundingNameID, LoansRepaymentSimulationNumber, LoanName, LoanFinancialInstitutionID, LoanAmountAll, LoanAmountRemainder) VALUES (1, 'B-01', @p0, 1, 3000000, 1800000)", "運転資金");
+            var list = Ui.Show(new BorrowingsRepaymentSimulationList());
+            SheetView sv = list.spdDebtRepaymentSimulationList.Sheets[0];
+            Assert.Equal("B-01 運転資金 みどり銀行", sv.Cells[0, 0].Text + " " + sv.Cells[0, 1].Text + " " + sv.Cells[0, 2].Text);
+            list.spdDebtRepaymentSimulationList.PerformCellClick(0, 1);
+            Ui.Answer(Within<BorrowingsRepaymentSimulation>(f =>
+            {
+                Assert.Equal("B-01 運転資金 みどり銀行 3,000,000 1,800,000", string.Join(" ", f.txtBorrowingsRepaymentSimulationNumber.Text,
+                    f.txtLoanName.Text, f.cmbBorrowingFinancialInstitution.Text, f.txtAllBorrowingAmount.Text, f.txtBalanceBorrowingAmount.Text));
+                // 既定の選択肢は組ごとに一つずつ
+                Assert.True(f.radRepaymentMethodAverage.Checked && f.radRepaymentFrequency.Checked && f.radEndOfMonth.Checked && f.radAdvance.Checked);
+            }));
+            list.btnUpdate.PerformClick();
+            list.Close();
+            Done();
+        }
+
+        [Fact]
+        public void DispSettingNamesAnAdditionalItemThatYearPlanInputThenOffers()
+        {
+            var setting = Ui.Show(new DispSetting());
+            Ui.Field<CheckBox>(setting, "chkAddItem26").Checked = true;
+            Ui.Answer(Ui.OK);
+            Click(setting, "btnRegistration");                       // 名前が無い: 警告して開いたまま
+            Assert.True(setting.Visible);
+            Ui.Field<TextBox>(setting, "txtAddItem26").Text = "補助金収入";
+            Ui.Answer(Ui.OK);
+            Click(setting, "btnRegistration");
+            Assert.False(setting.Visible);
+            Assert.Equal("True 補助金収入", Scalar("SELECT AddItemFlg || ' ' || AddItemName FROM M_AddItem WHERE SubjectID = 26"));
+            Assert.Equal("追加項目にチェックがされていますが、項目名が設定されていません。", Ui.Messages[0]);
+
+            var plan = Ui.Show(new YearPlanInput());
+            Button item = Ui.Field<Button>(plan, "btnAddItem01");
+            Assert.Equal("補助金収入 26", item.Text + " " + item.Tag);
+            Ui.Answer(Within<SalesManagementTable>(f => Assert.Equal("補助金収入(年次入力)", f.Text)));
+            item.PerformClick();
+            plan.Close();
+            Done();
+        }
+    
+        // ------------------------------------------------------------ 規則: 金額・日付の変換、会計期・月度・旬、入力チェック
+
+        [Fact]
+        public void AmountAndDateStringsConvertBetweenDisplayAndData()
+        {
+            var su = new Milestone.Utility.StringUtil();
+            Assert.Equal("1,234,567 1234567 ", su.ChangeKingakuStr("1234567", 0) + " " + su.ChangeKingakuStr("1,234,567", 1) + " " + su.ChangeKingakuStr("", 0));
+            Assert.True(su.CheckNumString("1,200"));
+            Assert.False(su.CheckNumString("12.5"));
+            Assert.False(su.CheckNumString("abc"));
+            Assert.Equal("04", su.GetCutStringRight("004", 2));
+            var du = new Milestone.Utility.DateTimeUtil();
+            Assert.Equal("2026/04/05 20260405", du.ChangeDateStr("20260405", 0) + " " + du.ChangeDateStr("2026/4/5", 1));
+            Assert.False(du.CheckDateFormat("2026/02/30"));
+            Assert.Equal(new DateTime(2024, 2, 29), du.GetLastDayOfMonth(new DateTime(2024, 2, 3)));
+
+            // 金額・日付のテキストボックス: 入る時はデータ形式、出る時は表示形式
+            var pc = new ProcessCommon { textBox = new TextBox { Text = "1,500" } };
+            pc.MoneyTextBoxEnter();
+            Assert.Equal("1500", pc.textBox.Text);
+            pc.MoneyTextBoxLeave();
+            Assert.Equal("1,500", pc.textBox.Text);
+            pc.textBox.Text = "20260405";
+            pc.DateTextBoxLeave();
+            Assert.Equal("2026/04/05", pc.textBox.Text);
+            pc.DateTextBoxEnter();
+            Assert.Equal("20260405", pc.textBox.Text);
+        }
+
+        [Fact]
+        public void AccountingPeriodsMonthsAndTermsFollowTheClosingDay()
+        {
+            var pc = new ProcessCommon();
+            string start = "", end = "";
+            pc.getPeriodStartYMD(2, ref start, ref end);
+            Assert.Equal((Year + 1) + "0101-" + (Year + 1) + "1231", start + "-" + end);
+            Assert.Equal(2, pc.getAccountingPeriodFromTaregtDate((Year + 1) + "0301"));
+            Assert.Equal(Ym(3), pc.getYMPeriodFromPeriodAndMonth(1, "3"));
+            Assert.Equal(PeriodTerm.MediumTerm, pc.getPeriodTermFromTargetDate(Year + "0415"));
+
+            Exec("UPDATE M_CompanyInfomation SET ClosingDate = 20");      // 20日締め: 4/21～5/20 が 5月度
+            Assert.Equal(Ym(4) + " " + Ym(5), pc.getMonthlyFromTaregtDate(Year + "0420") + " " + pc.getMonthlyFromTaregtDate(Year + "0421"));
+            pc.getMonthlyRange(Ym(5), ref start, ref end);
+            Assert.Equal(Year + "0421-" + Year + "0520", start + "-" + end);
+            Assert.Equal(PeriodTerm.PreviousTerm, pc.getPeriodTermFromTargetDate(Year + "0425"));
+
+            Exec("UPDATE T_Funding SET ConfirmFlg = 'true' WHERE DepositWithdrawalYM = @p0", Ym(2));
+            Assert.True(pc.isConfirmYM(Ym(2)));
+            Assert.False(pc.isConfirmYM(Ym(3)));
+        }
+
+        [Fact]
+        public void SalesTableRefusesMissingWrongAndOutOfMonthEntries()
+        {
+            var form = Ui.Show(new SalesManagementTable { contents_Data = Month(0, 4) });
+            FpSpread spd = form.spdContentsList;
+            spd.PerformEdit(0, 2, "金額なし");
+            Ui.Answer(Ui.OK, Ui.OK, Ui.OK);
+            form.btnRegistrarion.PerformClick();
+            Assert.Equal(System.Drawing.Color.Red, spd.Sheets[0].Cells[0, 1].BackColor);
+            spd.PerformEdit(0, 1, Year + "0431");
+            spd.PerformEdit(0, 3, "100");
+            form.btnRegistrarion.PerformClick();
+            spd.PerformEdit(0, 1, Year + "0501");
+            form.btnRegistrarion.PerformClick();
+            form.Close();
+            Assert.Equal(new[] { "必須入力項目が未入力です。", "日付入力項目に入力された値が正しくありません。", "入力した日付は、指定した年月度の日付ではありません。" }, Ui.Messages);
+            Assert.Equal("0", Scalar("SELECT COUNT(*) FROM T_SalesPaymentManagement"));
         }
     }
 }

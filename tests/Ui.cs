@@ -76,7 +76,8 @@ namespace Tests
                     continue;
                 }
                 Messages.Add(text);
-                answers.Dequeue()(f);
+                Action<Form> step = answers.Dequeue();
+                f.BeginInvoke((Action)(() => step(f)));
             }
         }
     }

@@ -296,7 +296,7 @@ namespace FinancialConditionManagementSystem.DB
                     sb.Append("    NULL, ");
                     sb.Append("    NULL, ");
                 }
-                sb.Append("    false, ");
+                sb.Append("    'false', ");
                 sb.Append("    '" + StaticDataCommon.pcName + "', ");
                 sb.Append("    'InitialSetting', ");
                 sb.Append("    '" + StaticDataCommon.userName + "', ");

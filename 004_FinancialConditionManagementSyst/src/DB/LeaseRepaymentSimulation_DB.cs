@@ -808,6 +808,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("AND T_Funding2.FundingNameID = SUM_SalesPaymentManagement.FundingNameID ");
                 sb.Append("AND T_Funding2.DepositWithdrawalYM = SUM_SalesPaymentManagement.DepositWithdrawalYM ");
                 sb.Append("AND T_Funding2.PeriodTerm = SUM_SalesPaymentManagement.PeriodTerm ");
+                sb.Append("WHERE T_Funding.ManagementNumber = T_Funding2.ManagementNumber AND T_Funding.FundingNameID = T_Funding2.FundingNameID AND T_Funding.DepositWithdrawalYM = T_Funding2.DepositWithdrawalYM AND T_Funding.PeriodTerm = T_Funding2.PeriodTerm ");
 
                 DbCls.sqlStr = sb.ToString();
                 var rowsAffected = DbCls.ExecuteNonQuery();

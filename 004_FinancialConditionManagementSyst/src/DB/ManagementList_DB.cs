@@ -111,7 +111,7 @@ namespace FinancialConditionManagementSystem.DB
                 {
                     if (managementList_Data.ManagementNumber != 0)
                     {
-                        sb.Append(" AND M_CompanyInfomation.ManagementNumber = " + managementList_Data.ManagementNumber.ToString());
+                        sb.Append(" AND M_CompanyInfomation.ManagementNumber = " + managementList_Data.ManagementNumber.ToString() + " ");
                     }
                     if (!string.IsNullOrEmpty(managementList_Data.CompanyName))
                     {
@@ -238,7 +238,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    NULL, ");
                 sb.Append("    " + SqlNumber(m_Segment_Data.SortBy) + ", ");
                 sb.Append("    '" + EscapeSql(m_Segment_Data.Remark) + "', ");
-                sb.Append("    false, ");
+                sb.Append("    'false', ");
                 sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'ManagementList', ");
                 sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");

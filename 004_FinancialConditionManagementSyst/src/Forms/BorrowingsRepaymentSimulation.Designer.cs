@@ -29,6 +29,10 @@ namespace FinancialConditionManagementSystem.Forms
     {
       this.lblTitle = new System.Windows.Forms.Label();
       this.grpRepaymentAmountCalculation = new System.Windows.Forms.GroupBox();
+      this.pnlRepaymentMethod = new System.Windows.Forms.Panel();
+      this.pnlRepaymentFrequency = new System.Windows.Forms.Panel();
+      this.pnlRepaymentDate = new System.Windows.Forms.Panel();
+      this.pnlTransferSpecifiedDateSetting = new System.Windows.Forms.Panel();
       this.btnClear = new System.Windows.Forms.Button();
       this.btnCalculation = new System.Windows.Forms.Button();
       this.lblConditionChangeDate = new System.Windows.Forms.Label();
@@ -108,6 +112,39 @@ namespace FinancialConditionManagementSystem.Forms
       this.lblTitle.TabIndex = 0;
       this.lblTitle.Text = "借入金　返済シミュレーション";
       // 
+      // pnlRepaymentMethod (ラジオボタンの組)
+      // 
+      this.pnlRepaymentMethod.Controls.Add(this.radRepaymentMethodAverage);
+      this.pnlRepaymentMethod.Controls.Add(this.radRepaymentMethodEquality);
+      this.pnlRepaymentMethod.Location = new System.Drawing.Point(174, 255);
+      this.pnlRepaymentMethod.Name = "pnlRepaymentMethod";
+      this.pnlRepaymentMethod.Size = new System.Drawing.Size(186, 20);
+      // 
+      // pnlRepaymentFrequency (ラジオボタンの組)
+      // 
+      this.pnlRepaymentFrequency.Controls.Add(this.radRepaymentFrequency);
+      this.pnlRepaymentFrequency.Controls.Add(this.radRepaymentPeriod);
+      this.pnlRepaymentFrequency.Controls.Add(this.radRepaymentCompletionDate);
+      this.pnlRepaymentFrequency.Location = new System.Drawing.Point(35, 293);
+      this.pnlRepaymentFrequency.Name = "pnlRepaymentFrequency";
+      this.pnlRepaymentFrequency.Size = new System.Drawing.Size(122, 111);
+      // 
+      // pnlRepaymentDate (ラジオボタンの組)
+      // 
+      this.pnlRepaymentDate.Controls.Add(this.radEndOfMonth);
+      this.pnlRepaymentDate.Controls.Add(this.radDesignatedDate);
+      this.pnlRepaymentDate.Location = new System.Drawing.Point(810, 255);
+      this.pnlRepaymentDate.Name = "pnlRepaymentDate";
+      this.pnlRepaymentDate.Size = new System.Drawing.Size(74, 46);
+      // 
+      // pnlTransferSpecifiedDateSetting (ラジオボタンの組)
+      // 
+      this.pnlTransferSpecifiedDateSetting.Controls.Add(this.radAdvance);
+      this.pnlTransferSpecifiedDateSetting.Controls.Add(this.radCarryForward);
+      this.pnlTransferSpecifiedDateSetting.Location = new System.Drawing.Point(810, 336);
+      this.pnlTransferSpecifiedDateSetting.Name = "pnlTransferSpecifiedDateSetting";
+      this.pnlTransferSpecifiedDateSetting.Size = new System.Drawing.Size(154, 50);
+      // 
       // grpRepaymentAmountCalculation
       // 
       this.grpRepaymentAmountCalculation.Controls.Add(this.txtLoanName);
@@ -116,17 +153,12 @@ namespace FinancialConditionManagementSystem.Forms
       this.grpRepaymentAmountCalculation.Controls.Add(this.lblConditionChangeDate);
       this.grpRepaymentAmountCalculation.Controls.Add(this.lblRepaymentStartDate);
       this.grpRepaymentAmountCalculation.Controls.Add(this.lblDateOfBorrowing);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radRepaymentMethodEquality);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radRepaymentCompletionDate);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radRepaymentPeriod);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radRepaymentFrequency);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radDesignatedDate);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radAdvance);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radCarryForward);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radEndOfMonth);
+      this.grpRepaymentAmountCalculation.Controls.Add(this.pnlRepaymentFrequency);
+      this.grpRepaymentAmountCalculation.Controls.Add(this.pnlTransferSpecifiedDateSetting);
+      this.grpRepaymentAmountCalculation.Controls.Add(this.pnlRepaymentDate);
       this.grpRepaymentAmountCalculation.Controls.Add(this.lblTransferSpecifiedDateSetting);
       this.grpRepaymentAmountCalculation.Controls.Add(this.lblRepaymentDate);
-      this.grpRepaymentAmountCalculation.Controls.Add(this.radRepaymentMethodAverage);
+      this.grpRepaymentAmountCalculation.Controls.Add(this.pnlRepaymentMethod);
       this.grpRepaymentAmountCalculation.Controls.Add(this.lblRepaymentMethod);
       this.grpRepaymentAmountCalculation.Controls.Add(this.lblBalanceBorrowingAmountYen);
       this.grpRepaymentAmountCalculation.Controls.Add(this.lblBalanceBorrowingAmount);
@@ -232,7 +264,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radRepaymentMethodEquality.AutoSize = true;
       this.radRepaymentMethodEquality.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radRepaymentMethodEquality.Location = new System.Drawing.Point(270, 255);
+      this.radRepaymentMethodEquality.Location = new System.Drawing.Point(96, 0);
       this.radRepaymentMethodEquality.Name = "radRepaymentMethodEquality";
       this.radRepaymentMethodEquality.Size = new System.Drawing.Size(90, 20);
       this.radRepaymentMethodEquality.TabIndex = 15;
@@ -244,7 +276,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radRepaymentCompletionDate.AutoSize = true;
       this.radRepaymentCompletionDate.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radRepaymentCompletionDate.Location = new System.Drawing.Point(35, 384);
+      this.radRepaymentCompletionDate.Location = new System.Drawing.Point(0, 91);
       this.radRepaymentCompletionDate.Name = "radRepaymentCompletionDate";
       this.radRepaymentCompletionDate.Size = new System.Drawing.Size(122, 20);
       this.radRepaymentCompletionDate.TabIndex = 21;
@@ -256,7 +288,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radRepaymentPeriod.AutoSize = true;
       this.radRepaymentPeriod.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radRepaymentPeriod.Location = new System.Drawing.Point(35, 336);
+      this.radRepaymentPeriod.Location = new System.Drawing.Point(0, 43);
       this.radRepaymentPeriod.Name = "radRepaymentPeriod";
       this.radRepaymentPeriod.Size = new System.Drawing.Size(90, 20);
       this.radRepaymentPeriod.TabIndex = 18;
@@ -268,7 +300,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radRepaymentFrequency.AutoSize = true;
       this.radRepaymentFrequency.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radRepaymentFrequency.Location = new System.Drawing.Point(35, 293);
+      this.radRepaymentFrequency.Location = new System.Drawing.Point(0, 0);
       this.radRepaymentFrequency.Name = "radRepaymentFrequency";
       this.radRepaymentFrequency.Size = new System.Drawing.Size(90, 20);
       this.radRepaymentFrequency.TabIndex = 16;
@@ -280,7 +312,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radDesignatedDate.AutoSize = true;
       this.radDesignatedDate.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radDesignatedDate.Location = new System.Drawing.Point(810, 281);
+      this.radDesignatedDate.Location = new System.Drawing.Point(0, 26);
       this.radDesignatedDate.Name = "radDesignatedDate";
       this.radDesignatedDate.Size = new System.Drawing.Size(74, 20);
       this.radDesignatedDate.TabIndex = 25;
@@ -292,7 +324,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radAdvance.AutoSize = true;
       this.radAdvance.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radAdvance.Location = new System.Drawing.Point(810, 336);
+      this.radAdvance.Location = new System.Drawing.Point(0, 0);
       this.radAdvance.Name = "radAdvance";
       this.radAdvance.Size = new System.Drawing.Size(154, 20);
       this.radAdvance.TabIndex = 27;
@@ -304,7 +336,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radCarryForward.AutoSize = true;
       this.radCarryForward.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radCarryForward.Location = new System.Drawing.Point(810, 366);
+      this.radCarryForward.Location = new System.Drawing.Point(0, 30);
       this.radCarryForward.Name = "radCarryForward";
       this.radCarryForward.Size = new System.Drawing.Size(154, 20);
       this.radCarryForward.TabIndex = 28;
@@ -316,7 +348,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radEndOfMonth.AutoSize = true;
       this.radEndOfMonth.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radEndOfMonth.Location = new System.Drawing.Point(810, 255);
+      this.radEndOfMonth.Location = new System.Drawing.Point(0, 0);
       this.radEndOfMonth.Name = "radEndOfMonth";
       this.radEndOfMonth.Size = new System.Drawing.Size(58, 20);
       this.radEndOfMonth.TabIndex = 24;
@@ -348,7 +380,7 @@ namespace FinancialConditionManagementSystem.Forms
       // 
       this.radRepaymentMethodAverage.AutoSize = true;
       this.radRepaymentMethodAverage.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-      this.radRepaymentMethodAverage.Location = new System.Drawing.Point(174, 255);
+      this.radRepaymentMethodAverage.Location = new System.Drawing.Point(0, 0);
       this.radRepaymentMethodAverage.Name = "radRepaymentMethodAverage";
       this.radRepaymentMethodAverage.Size = new System.Drawing.Size(90, 20);
       this.radRepaymentMethodAverage.TabIndex = 14;
@@ -949,5 +981,9 @@ namespace FinancialConditionManagementSystem.Forms
     public System.Windows.Forms.RadioButton radCarryForward;
     public System.Windows.Forms.RadioButton radEndOfMonth;
     public System.Windows.Forms.TextBox txtBalanceBorrowingAmount;
+    private System.Windows.Forms.Panel pnlRepaymentMethod;
+    private System.Windows.Forms.Panel pnlRepaymentFrequency;
+    private System.Windows.Forms.Panel pnlRepaymentDate;
+    private System.Windows.Forms.Panel pnlTransferSpecifiedDateSetting;
   }
 }

@@ -44,6 +44,7 @@ namespace FinancialConditionManagementSystem.Forms
         Business.BorrowingsRepaymentSimulation_Bz.BorrowingsRepaymentSimulation_Load_Bz _Bz =
           new Business.BorrowingsRepaymentSimulation_Bz.BorrowingsRepaymentSimulation_Load_Bz();
         _Bz.parentForm = this;
+        _Bz.LoansRepaymentSimulationID = this.LoansRepaymentSimulationID;
         _Bz.ControlProsess();
       }
       catch

@@ -159,6 +159,7 @@ namespace FinancialConditionManagementSystem.Forms
             this.txtManagementNumber.Name = "txtManagementNumber";
             this.txtManagementNumber.Size = new System.Drawing.Size(80, 23);
             this.txtManagementNumber.TabIndex = 2;
+            this.txtManagementNumber.Text = "000000";
             // 
             // lblCompanyName
             // 

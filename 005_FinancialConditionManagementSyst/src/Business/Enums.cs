@@ -16,11 +16,12 @@ namespace FinancialConditionManagementSystemCommon.Business
         Update = UpdProcessMode, UPDATE = UpdProcessMode, UpdateMode = UpdProcessMode,
         Delete = DelProcessMode, DELETE = DelProcessMode, Del = DelProcessMode, deleteMode = DelProcessMode, 削除 = DelProcessMode, DeleteSheet = DelProcessMode,
         Search = SrcProcessMode, SEARCH = SrcProcessMode, SearchMode = SrcProcessMode, InquirySearch = SrcProcessMode,
-        BillCopy = CpyProcessMode, CopyInsert = CpyProcessMode, AddCopy = CpyProcessMode,
+        BillCopy = CpyProcessMode, AddCopy = CpyProcessMode,
         Edit = EditMode, EDIT = EditMode, onEdit = EditMode, ChangeMode = EditMode, ModifySheet = EditMode, Input = EditMode, 入力編集 = EditMode, 手形編集 = EditMode,
         View = BrowsingMode, VIEW = BrowsingMode, ViewMode = BrowsingMode, Reference = BrowsingMode, REFERENCE = BrowsingMode, 参照 = BrowsingMode, 照会 = BrowsingMode, Inquiry = BrowsingMode, READ_ONLY = BrowsingMode, Display = BrowsingMode, DisplayMode = BrowsingMode, Preview = BrowsingMode,
         Split = SplitProcessMode,
         NewContine = NewContinuationProcessMode, Continuation = NewContinuationProcessMode,
+        CopyInsert = NewContinuationProcessMode,   //新規(連続): リース返済一覧の「新規(連続)」で設定し、登録画面は登録後も新規のまま読む
         //既存メンバーに当たらない処理モード
         Init = 9, INIT = Init, 初期表示 = Init,   //初期表示
         Nomal = 10,
@@ -53,13 +54,13 @@ namespace FinancialConditionManagementSystemCommon.Business
         ALL = 0,                  //すべて
         New = 1,                  //新規
         Individual = 2,            //制御年度で復元
-        FullBackUp = 3,           //全件バックアップ
+        FullBackUp = ALL,         //全件バックアップ (全システム。管理一覧から)
         MainDataModeByMenu = 4,   //メニューからの本体データ
         CapturePlanModeByMenu = 5,//メニューからの計画取込
         Menu = 6,                 //メニューから
-        None = 7,                 //指定なし
-        Import = 8,               //新規取込
-        Restore_ch_pc = 9         //他のPCへ復元
+        None = ALL,               //指定なし (管理一覧の「バックアップ／リストア」: 会社を選ばない全システム)
+        Import = MainDataModeByMenu, //新規取込 (本体データを新しい管理番号で取り込む)
+        Restore_ch_pc = ALL       //他のPCへ復元 (全管理番号を対象)
     }
 
     /// <summary>
@@ -167,12 +168,12 @@ namespace FinancialConditionManagementSystemCommon.Business
         MonthData = FUNDING_SHEET,
         PERFORMANCE = FundingData,
         資金繰り表 = FundingData,
-        BillPaymentManagementTable = 14,
-        BillAccordPlanInput = 15,
+        BillPaymentManagementTable = FUNDING_SHEET,   //月次 (資金繰り表から。手形支払一覧で読む)
+        BillAccordPlanInput = FUNDING_SHEET,          //月次 (資金繰り表から。電子手形支払一覧で読む)
         MonthlyFundingSheet = FUNDING_SHEET,
         SimulationFundingSheet = Simulation,
         MONTH_INPUT = FUNDING_SHEET,
-        BILLCOLLECTIONTABLE = 19,
+        BILLCOLLECTIONTABLE = BillCollectDialog,      //手形回収一覧からの複写
         BillCollectDialog = 20,
         DateBook = 21,
         Yearly = FundingData,
@@ -194,9 +195,9 @@ namespace FinancialConditionManagementSystemCommon.Business
         SIMULATION = Simulation,
         Day = 39,
         Month = FUNDING_SHEET,
-        CollectionOfPayment = 41,
+        CollectionOfPayment = FUNDING_SHEET,          //月次 (入金日/割引日でその月に絞る)
         ExpectedToReceive = 42,
-        ID000 = 43,
+        ID000 = FUNDING_SHEET,                        //月次 (入金日/割引日でその月に絞る)
         ID001 = 44,
         SalesManagementTable = 45
     }

@@ -578,6 +578,8 @@ namespace Milestone.DB
                 }
                 if (DatabaseType == "3")
                 {
+                    // SQL Server の文字列連結「列 + '文字' + 列」を SQLite の || にする
+                    sqlStr = Regex.Replace(sqlStr, @"\+\s*('[^']*')\s*\+", "|| $1 ||");
                     if (sqliteCommand != null)
                     {
                         sqliteCommand = null;

@@ -111,6 +111,26 @@ namespace FinancialConditionManagementSystem.Business.BorrowingsRepaymentSimulat
 			{
 				//親クラスのメインプロセスを呼び出す
 				base.MainProcess();
+				//一覧で選ばれた借入を表示
+				if (!string.IsNullOrEmpty(LoansRepaymentSimulationID))
+				{
+					BorrowingsRepaymentSimulation_DB dataDB = new BorrowingsRepaymentSimulation_DB();
+					dataDB.LoansRepaymentSimulationID = LoansRepaymentSimulationID;
+					dataDB.getLoansSimulationData();
+					using (DataSet ds = dataDB.dataSet)
+					{
+						if (ds.Tables[0].Rows.Count > 0)
+						{
+							DataRow row = ds.Tables[0].Rows[0];
+							StringUtil stringUtil = new StringUtil();
+							parentForm.txtBorrowingsRepaymentSimulationNumber.Text = row["LoansRepaymentSimulationNumber"].ToString();
+							parentForm.txtLoanName.Text = row["LoanName"].ToString();
+							parentForm.cmbBorrowingFinancialInstitution.SelectedValue = row["LoanFinancialInstitutionID"];
+							parentForm.txtAllBorrowingAmount.Text = stringUtil.ChangeKingakuStr(row["LoanAmountAll"].ToString(), 0);
+							parentForm.txtBalanceBorrowingAmount.Text = stringUtil.ChangeKingakuStr(row["LoanAmountRemainder"].ToString(), 0);
+						}
+					}
+				}
 			}
 			catch
 			{

@@ -200,6 +200,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                 btnRegistration_Click_Bz.parentForm = parentForm;
                 // 登録処理
                 btnRegistration_Click_Bz.MainProcess();
+                if (ProcessMode.Insert == StaticDataCommon.processMode || ProcessMode.Continuation == StaticDataCommon.processMode) StaticDataCommon.processMode = ProcessMode.Update;   // 登録済み: 以後は更新
 
                 // **** 以下は資金繰り表の登録 **** //
 

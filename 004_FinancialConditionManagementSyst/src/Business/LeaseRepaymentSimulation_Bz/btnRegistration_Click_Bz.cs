@@ -661,7 +661,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                 #region "[リース返済シミュレーション]新規登録"
 
                 if (ProcessMode.Insert == StaticDataCommon.processMode
-                 || ProcessMode.CopyInsert == StaticDataCommon.processMode)
+                 || ProcessMode.CopyInsert == StaticDataCommon.processMode || ProcessMode.Continuation == StaticDataCommon.processMode)
                 {
                     // [リース返済シミュレーション]新規登録
                     newId = newId + 1;
