@@ -41,13 +41,11 @@ namespace Tests
 
         private FundingSheet Sheet() => Ui.Show(new FundingSheet { contents_Data = new Contents_Data { dataID = DataID.Menu } });
 
-        /// <summary>画面と、この画面を親に開いた画面 (その子も) を破棄する (終了時のファイナライザーに破棄させない)</summary>
+        /// <summary>画面を破棄する。先に、この画面を親に開いて閉じた画面を親のあるうちにファイナライザーで片付ける</summary>
         private static void Close(Form f)
         {
-            foreach (Form owned in f.OwnedForms)
-            {
-                Close(owned);
-            }
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             f.Dispose();
         }
 

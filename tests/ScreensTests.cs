@@ -115,12 +115,16 @@ namespace Tests
             Assert.Equal(2, spd.Sheets[0].RowCount);
             spd.PerformEdit(1, 1, Year + "/04/25");
             spd.PerformEdit(1, 3, "3000");
+            spd.PerformCellClick(0, 2);
+            Assert.True(spd.PerformKey(Keys.Control | Keys.C));          // 摘要を Ctrl+C / Ctrl+V で写す
+            spd.PerformCellClick(1, 2);
+            Assert.True(spd.PerformKey(Keys.Control | Keys.V));
             Assert.Equal("15,000", form.lblTotalAmount.Text.Replace("円", "").Trim());
             Ui.Answer(Ui.OK);
             form.btnRegistrarion.PerformClick();
             form.Close();
 
-            Assert.Equal("店頭売上12000 0," + "3000 2", Scalar("SELECT group_concat(IFNULL(Contents,'') || Amount || ' ' || PeriodTerm) FROM (SELECT * FROM T_SalesPaymentManagement ORDER BY DepositWithdrawalYMD)"));
+            Assert.Equal("店頭売上12000 0,店頭売上3000 2", Scalar("SELECT group_concat(IFNULL(Contents,'') || Amount || ' ' || PeriodTerm) FROM (SELECT * FROM T_SalesPaymentManagement ORDER BY DepositWithdrawalYMD)"));
             form = Ui.Show(new SalesManagementTable { contents_Data = Month(0, 4) });
             Assert.Equal(3, form.spdContentsList.Sheets[0].RowCount);
             Assert.Equal("店頭売上", form.spdContentsList.Sheets[0].Cells[0, 2].Text);
@@ -130,6 +134,7 @@ namespace Tests
         [Fact]
         public void YearPlanInputOpensThePaymentListWherePastedAddedAndDeletedRowsAreRegistered()
         {
+            new ProcessCommon().MakeFudingSheetDataFromPeriod(2);
             var plan = Ui.Show(new YearPlanInput());
             Ui.Answer(Within<PaymentManagementTable>(p =>
             {
@@ -156,6 +161,11 @@ namespace Tests
                 Assert.Equal(1, sv.RowCount);
                 p.cmdMonth.SelectedIndex = 4;
                 Assert.Equal("3,200", p.lblTotalAmount.Text);
+                p.cmdMonth.SelectedIndex = 12;                      // 年間表示
+                Assert.Equal(3, sv.RowCount);
+                p.cmbPeriod.SelectedIndex = 0;                      // 第2期 (翌年。期は降順)
+                Assert.Equal("(" + (Year + 1) + "年01月01日～" + (Year + 1) + "年12月31日)", p.lblPeriodFromTo.Text);
+                Assert.Equal(1, sv.RowCount);
             }));
             Ui.Field<TabControl>(plan, "tabYearPlanInput").SelectedIndex = 1;   // 経常支出
             Ui.Field<Button>(plan, "btnCashPayment").PerformClick();
@@ -196,26 +206,30 @@ namespace Tests
         }
     
         [Fact]
-        public void DepositCashBalanceRegistersAMonthAndCarriesTheNamesToOtherMonths()
+        public void DepositCashBalanceRegistersMonthsOfAPeriodThatSpansTwoYears()
         {
-            var form = Ui.Show(new DepositCashBalance { contents_Data = new Contents_Data { Period = 1, targetYM = Ym(3) } });
+            Exec("UPDATE M_CompanyInfomation SET AccountingPeriodDate = @p0", Year + "/04/30 0:00:00");   // 第1期 = 4月～翌年3月
+            var form = Ui.Show(new DepositCashBalance { contents_Data = new Contents_Data { Period = 1, targetYM = Ym(4) } });
             FpSpread spd = form.spdDepositCashBalance;
-            Assert.Equal("3", form.cmdMonth.Text);
+            Assert.Equal("4", form.cmdMonth.Text);
             spd.PerformEdit(0, 0, "普通預金");
             spd.PerformEdit(0, 1, "1200000");
             spd.PerformEdit(1, 0, "現金");
             spd.PerformEdit(1, 1, "50000");
-            Ui.Answer(Ui.OK);
+            Ui.Answer(Ui.OK, Ui.OK);
             form.btnRegistrarion.PerformClick();
-            form.cmdMonth.SelectedIndex = 3;
+            form.cmdMonth.SelectedIndex = 9;                            // 翌年 1月
             typeof(DepositCashBalance).GetMethod("cmdMonth_SelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form.cmdMonth, EventArgs.Empty });
             SheetView sv = spd.Sheets[0];
             Assert.Equal("普通預金,現金,", sv.Cells[0, 0].Text + "," + sv.Cells[1, 0].Text + "," + sv.Cells[2, 0].Text);
             Assert.Equal("0", form.lblTotalAmount.Text);
+            spd.PerformEdit(0, 1, "900000");
+            form.btnRegistrarion.PerformClick();
             form.Close();
-            Assert.Equal(Ym(3) + " 1 普通預金 1200000," + Ym(3) + " 2 現金 50000", Scalar("SELECT group_concat(DepositWithdrawalYM || ' ' || LineNumber || ' ' || DepositCashBalanceName || ' ' || DepositCashBalance) FROM T_DepositCashBalance"));
+            Assert.Equal(Ym(4) + " 1 普通預金 1200000," + Ym(4) + " 2 現金 50000," + (Year + 1) + "01 1 普通預金 900000," + (Year + 1) + "01 2 現金 0",
+                Scalar("SELECT group_concat(DepositWithdrawalYM || ' ' || LineNumber || ' ' || DepositCashBalanceName || ' ' || DepositCashBalance) FROM T_DepositCashBalance"));
         }
-    
+
         // ------------------------------------------------------------ マスタ
 
         [Fact]
@@ -346,7 +360,7 @@ namespace Tests
                 f.btnCalculation.PerformClick();
                 SheetView sv = f.spdLeaseList.Sheets[0];
                 Assert.Equal("48,000 / 144,000 / 3", f.lblLeaseFeeMonth.Text + " / " + f.lblLeaseFee.Text + " / " + sv.RowCount);
-                Assert.Equal(Year + "/04/30", sv.Cells[0, 1].Text);
+                Assert.StartsWith(Year + "/04/", sv.Cells[0, 1].Text);        // 4月末 (土日なら前営業日)
                 Ui.Answer(Ui.Yes, Ui.OK);
                 f.btnReflect.PerformClick();
                 Assert.Equal(Ym(4) + "/2=48000," + Ym(5) + "/2=48000," + Ym(6) + "/2=48000", LeaseRepayments());

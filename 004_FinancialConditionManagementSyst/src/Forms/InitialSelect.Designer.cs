@@ -36,14 +36,14 @@ namespace FinancialConditionManagementSystem.Forms
             this.lblMessage.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblMessage.Location = new System.Drawing.Point(20, 18);
             this.lblMessage.Name = "lblMessage";
-            this.lblMessage.Size = new System.Drawing.Size(460, 48);
+            this.lblMessage.Size = new System.Drawing.Size(460, 64);
             this.lblMessage.TabIndex = 0;
-            this.lblMessage.Text = "会社情報が登録されていません。\r\n初期設定を新しく行うか、バックアップからリストアするかを選択してください。";
+            this.lblMessage.Text = "会社情報が登録されていません。\r\n初期設定を新しく行うか、バックアップから\r\nリストアするかを選択してください。";
             // 
             // btnNew
             // 
             this.btnNew.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btnNew.Location = new System.Drawing.Point(20, 80);
+            this.btnNew.Location = new System.Drawing.Point(20, 92);
             this.btnNew.Name = "btnNew";
             this.btnNew.Size = new System.Drawing.Size(140, 56);
             this.btnNew.TabIndex = 1;
@@ -54,7 +54,7 @@ namespace FinancialConditionManagementSystem.Forms
             // btnRestore
             // 
             this.btnRestore.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btnRestore.Location = new System.Drawing.Point(180, 80);
+            this.btnRestore.Location = new System.Drawing.Point(180, 92);
             this.btnRestore.Name = "btnRestore";
             this.btnRestore.Size = new System.Drawing.Size(140, 56);
             this.btnRestore.TabIndex = 2;
@@ -65,7 +65,7 @@ namespace FinancialConditionManagementSystem.Forms
             // btnCancel
             // 
             this.btnCancel.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btnCancel.Location = new System.Drawing.Point(340, 80);
+            this.btnCancel.Location = new System.Drawing.Point(340, 92);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(140, 56);
             this.btnCancel.TabIndex = 3;
@@ -77,7 +77,7 @@ namespace FinancialConditionManagementSystem.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(500, 156);
+            this.ClientSize = new System.Drawing.Size(500, 168);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnRestore);
             this.Controls.Add(this.btnNew);

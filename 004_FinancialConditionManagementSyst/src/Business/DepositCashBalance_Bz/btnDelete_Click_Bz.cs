@@ -43,7 +43,7 @@ namespace FinancialConditionManagementSystem.Business.DepositCashBalance_Bz
                 Data.DepositCashBalance_Data depositCashBalanceData = new Data.DepositCashBalance_Data();
 
                 depositCashBalanceData.AccountingPeriod = this.contents_Data.Period.ToString().Trim();
-                depositCashBalanceData.DepositWithdrawalYM = this.contents_Data.targetYM.Substring(0, 4) + int.Parse(parentForm.cmdMonth.Text).ToString("00");
+                depositCashBalanceData.DepositWithdrawalYM = new ProcessCommon().getYMPeriodFromPeriodAndMonth(this.contents_Data.Period, parentForm.cmdMonth.Text);
                 depositCashBalanceData.LineNumber = (sheetView.ActiveRowIndex + 1).ToString();
 
                 DepositCashBalance_DB depositCashBalance_DB = new DepositCashBalance_DB();
@@ -93,7 +93,7 @@ namespace FinancialConditionManagementSystem.Business.DepositCashBalance_Bz
                 Data.DepositCashBalance_Data depositCashBalanceData = new Data.DepositCashBalance_Data();
 
                 depositCashBalanceData.AccountingPeriod = this.contents_Data.Period.ToString().Trim();
-                depositCashBalanceData.DepositWithdrawalYM = this.contents_Data.targetYM.Substring(0, 4) + int.Parse(parentForm.cmdMonth.Text).ToString("00");
+                depositCashBalanceData.DepositWithdrawalYM = new ProcessCommon().getYMPeriodFromPeriodAndMonth(this.contents_Data.Period, parentForm.cmdMonth.Text);
                 depositCashBalanceData.LineNumber = (sheetView.ActiveRowIndex + 1).ToString();
 
                 depositCashBalance_DB.depositCashBalance_Data = depositCashBalanceData;

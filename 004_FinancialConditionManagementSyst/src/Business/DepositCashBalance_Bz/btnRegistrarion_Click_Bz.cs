@@ -127,7 +127,7 @@ namespace FinancialConditionManagementSystem.Business.DepositCashBalance_Bz
                         DepositCashBalance_Data depositCashBalanceData = new DepositCashBalance_Data();
 
                         depositCashBalanceData.AccountingPeriod = this.contents_Data.Period.ToString().Trim();
-                        depositCashBalanceData.DepositWithdrawalYM = this.contents_Data.targetYM.Substring(0, 4) + int.Parse(parentForm.cmdMonth.Text).ToString("00");
+                        depositCashBalanceData.DepositWithdrawalYM = new ProcessCommon().getYMPeriodFromPeriodAndMonth(this.contents_Data.Period, parentForm.cmdMonth.Text);
                         depositCashBalanceData.LineNumber = (i + 1).ToString();
                         depositCashBalanceData.DepositCashBalanceName = sheetView.Cells[i, 0].Text;
                         if (sheetView.Cells[i, 1].Value != null && !string.IsNullOrEmpty(sheetView.Cells[i, 1].Value.ToString()))

@@ -35,7 +35,7 @@ namespace FinancialConditionManagementSystem.Business.DepositCashBalance_Bz
 
                 Contents_Data contents_Data = new Contents_Data();
                 contents_Data.Period = this.contents_Data.Period;
-                contents_Data.targetYM = this.contents_Data.targetYM.Substring(0, 4) + int.Parse(parentForm.cmdMonth.Text).ToString("00");
+                contents_Data.targetYM = new ProcessCommon().getYMPeriodFromPeriodAndMonth(this.contents_Data.Period, parentForm.cmdMonth.Text);
 
                 DepositCashBalance_Common_Bz depositCashBalanceCommon = new DepositCashBalance_Common_Bz();
                 depositCashBalanceCommon.parentForm = parentForm;
