@@ -59,6 +59,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ManagementList_NewImport_AddsCompany()
+        {
+            FirstRunTests.Register("株式会社テスト", "本社資金繰り");
+            string bak = Path.Combine(Folder, "test.BAK");
+            Run(bak, false);
+
+            using (var other = new TestDb())
+            {
+                FirstRunTests.Trial(other.FileName);
+                FirstRunTests.MultiCompanyOption(other.FileName);
+                var list = Ui.Show(new ManagementList());
+                Ui.Answer(FirstRunTests.PickFile(bak));
+                list.btnNewImpoert.PerformClick();
+
+                Assert.Equal("000001", list.spdCollectPaymentCompanyMasterList.Sheets[0].Cells[0, 0].Text);
+                Assert.Equal("1株式会社テスト本社資金繰り", other.Scalar("SELECT ManagementNumber || CompanyName || FundingName FROM M_CompanyInfomation JOIN T_FundingName USING (ManagementNumber, FundingNameID)"));
+                list.Dispose();
+            }
+        }
+
+        [Fact]
         public void Restore_OtherVersion_Refused()
         {
             string dir = Path.Combine(Folder, "src", "Backup");

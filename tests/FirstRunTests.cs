@@ -186,8 +186,7 @@ namespace Tests
         public void ManagementList_SearchAddDelete()
         {
             Trial(FileName);
-            // 複数会社管理の権限 (製品オプション: テストの中でだけ有効にする)
-            Exec("INSERT INTO M_Segment (LargeSegment, MediumSegment, SmallSegment, SegmentCode, Value1, DeleteFlg) VALUES ('4', '1', '1', '1', '1', 'false')");
+            MultiCompanyOption(FileName);
             var list = Ui.Show(new ManagementList());
             var sheet = list.spdCollectPaymentCompanyMasterList.Sheets[0];
             Assert.Equal(0, sheet.RowCount);
@@ -216,12 +215,13 @@ namespace Tests
             list.Dispose();
         }
 
-        private void Exec(string sql)
+        /// <summary>複数会社管理の権限 (製品オプション: テストの中でだけ有効にする)</summary>
+        internal static void MultiCompanyOption(string fileName)
         {
-            using (var con = new Microsoft.Data.Sqlite.SqliteConnection("Data Source=" + FileName))
+            using (var con = new Microsoft.Data.Sqlite.SqliteConnection("Data Source=" + fileName))
             {
                 con.Open();
-                new Microsoft.Data.Sqlite.SqliteCommand(sql, con).ExecuteNonQuery();
+                new Microsoft.Data.Sqlite.SqliteCommand("INSERT INTO M_Segment (LargeSegment, MediumSegment, SmallSegment, SegmentCode, Value1, DeleteFlg) VALUES ('4', '1', '1', '1', '1', 'false')", con).ExecuteNonQuery();
             }
         }
     }

@@ -37,15 +37,21 @@ namespace Tests
         }
 
         /// <summary>応答: 型が T の画面を操作する (タイマーの外で動かし、その中で開く画面にも応答できるようにする)</summary>
-        private static Action<Form> On<T>(Action<T> action) where T : Form => f => f.BeginInvoke((Action)(() => action((T)f)));
+        private static Action<Form> On<T>(Action<T> action) where T : Form => f =>
+        {
+            opened.Add(f);
+            f.BeginInvoke((Action)(() => action((T)f)));
+        };
+
+        private static readonly System.Collections.Generic.List<Form> opened = new System.Collections.Generic.List<Form>();
 
         private FundingSheet Sheet() => Ui.Show(new FundingSheet { contents_Data = new Contents_Data { dataID = DataID.Menu } });
 
-        /// <summary>画面を破棄する。先に、この画面を親に開いて閉じた画面を親のあるうちにファイナライザーで片付ける</summary>
+        /// <summary>操作した画面と資金繰り表を破棄する (メッセージの親のまま終了時のファイナライザーに残さない)</summary>
         private static void Close(Form f)
         {
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
+            opened.ForEach(d => d.Dispose());
+            opened.Clear();
             f.Dispose();
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using System.Windows.Forms;
 using Xunit;
 
 namespace Tests
@@ -38,10 +37,7 @@ namespace Tests
                 finally
                 {
                     (target as IDisposable)?.Dispose();
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        form.Dispose();
-                    }
+                    Ui.DisposeAll();
                 }
             }
             Console.WriteLine(passed + " passed, " + failed + " failed");

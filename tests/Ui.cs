@@ -12,7 +12,7 @@ namespace Tests
     public static class Ui
     {
         private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
-        private static readonly HashSet<Form> seen = new HashSet<Form>();
+        private static readonly List<Form> seen = new List<Form>();
         private static Timer timer;
 
         /// <summary>開いたメッセージの本文 (応答の無かった画面は "未応答:" を付けて閉じる)</summary>
@@ -35,6 +35,19 @@ namespace Tests
 
         /// <summary>応答: 型が T の画面を操作する</summary>
         public static Action<Form> On<T>(Action<T> action) where T : Form => f => action((T)f);
+
+        /// <summary>
+        /// 開いた画面 (閉じただけで破棄されていないモーダル画面を含む) を、後から開いた順に破棄する
+        /// (Mono は破棄されていない画面を終了時のファイナライザーで破棄し、落ちることがある)
+        /// </summary>
+        public static void DisposeAll()
+        {
+            foreach (Form form in Enumerable.Reverse(seen).Concat(Application.OpenForms.Cast<Form>().Reverse()).ToList())
+            {
+                form.Dispose();
+            }
+            seen.Clear();
+        }
 
         public static void Reset()
         {
