@@ -70,7 +70,7 @@ namespace Tests
                 FirstRunTests.Trial(other.FileName);
                 FirstRunTests.MultiCompanyOption(other.FileName);
                 var list = Ui.Show(new ManagementList());
-                Ui.Answer(FirstRunTests.PickFile(bak));
+                Ui.Answer(Ui.ChooseFile(bak));
                 list.btnNewImpoert.PerformClick();
 
                 Assert.Equal("000001", list.spdCollectPaymentCompanyMasterList.Sheets[0].Cells[0, 0].Text);

@@ -45,7 +45,7 @@ namespace Tests
             Ui.Reset();
 
             var sheet = Ui.Show(new FundingSheet { contents_Data = new Contents_Data { dataID = DataID.Menu } });
-            Ui.Answer(Later<FundingSheetNewDataDialog>(d => d.btnMaking.PerformClick()));
+            Ui.Answer(Ui.On<FundingSheetNewDataDialog>(d => d.btnMaking.PerformClick()));
             sheet.btnNew.PerformClick();
 
             // 手形振出の行 (科目ID 6) の 2024/04 上旬をダブルクリックし、手形を選ぶ
@@ -59,8 +59,8 @@ namespace Tests
             }
             string seen = null;
             Form list = null;
-            Ui.Answer(Later<BillSelect>(b => b.btnEdit.PerformClick()),
-                      Later<BillPaymentManagementTable>(p =>
+            Ui.Answer(Ui.On<BillSelect>(b => b.btnEdit.PerformClick()),
+                      Ui.On<BillPaymentManagementTable>(p =>
                       {
                           seen = p.txtSearchPaymentDateFrom.Text + "-" + p.txtSearchPaymentDateTo.Text + " " + p.txtSearchPaymentDateFrom.Enabled;
                           list = p;
@@ -74,8 +74,5 @@ namespace Tests
             list.Dispose();
             sheet.Dispose();
         }
-
-        /// <summary>応答: 型が T の画面を開いた後で操作する</summary>
-        private static Action<Form> Later<T>(Action<T> action) where T : Form => f => f.BeginInvoke((Action)(() => action((T)f)));
     }
 }

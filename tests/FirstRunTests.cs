@@ -74,17 +74,6 @@ namespace Tests
             f.Dispose();
         }
 
-        /// <summary>Mono のファイル選択画面でファイル名を入れて「開く」を押す応答</summary>
-        internal static Action<Form> PickFile(string path) => f =>
-        {
-            var all = Descendants(f).ToList();
-            all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            all.OfType<Button>().First(b => b.Text == "Open").PerformClick();
-        };
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
-
         /// <summary>メニューを開く (Load の試用期間チェック、Shown の初回判定)</summary>
         internal static FinancialConditionManagementSystemMenu Menu()
         {
@@ -158,14 +147,14 @@ namespace Tests
 
             // 祝日カレンダー: 1行目が年、以降「日付,名称」
             File.WriteAllText(csv, "2025\n2025/01/01,元日\n2025/01/13,成人の日\n");
-            Ui.Answer(PickFile(csv), Ui.OK);
+            Ui.Answer(Ui.ChooseFile(csv), Ui.OK);
             menu.btnHolidayDataInput.PerformClick();
             Assert.Equal("祝日カレンダー取込が完了しました。", Ui.Messages.Last());
             Assert.Equal("2", Scalar("SELECT COUNT(*) FROM M_HolidayCalendar"));
 
             // 列が3つある行は祝日カレンダーではないとして取り込まない
             File.WriteAllText(csv, "2025\n2025/01/01,元日,x\n");
-            Ui.Answer(PickFile(csv), Ui.OK);
+            Ui.Answer(Ui.ChooseFile(csv), Ui.OK);
             menu.btnHolidayDataInput.PerformClick();
             Assert.StartsWith("取り込み対象のファイルが、祝日カレンダーファイルでは無い", Ui.Messages.Last());
             Assert.Equal("2", Scalar("SELECT COUNT(*) FROM M_HolidayCalendar"));

@@ -36,24 +36,7 @@ namespace Tests
             Ui.Reset();
         }
 
-        /// <summary>応答: 型が T の画面を操作する (タイマーの外で動かし、その中で開く画面にも応答できるようにする)</summary>
-        private static Action<Form> On<T>(Action<T> action) where T : Form => f =>
-        {
-            opened.Add(f);
-            f.BeginInvoke((Action)(() => action((T)f)));
-        };
-
-        private static readonly System.Collections.Generic.List<Form> opened = new System.Collections.Generic.List<Form>();
-
         private FundingSheet Sheet() => Ui.Show(new FundingSheet { contents_Data = new Contents_Data { dataID = DataID.Menu } });
-
-        /// <summary>操作した画面と資金繰り表を破棄する (メッセージの親のまま終了時のファイナライザーに残さない)</summary>
-        private static void Close(Form f)
-        {
-            opened.ForEach(d => d.Dispose());
-            opened.Clear();
-            f.Dispose();
-        }
 
         private static string Cell(FundingSheet f, int row, int column) => f.spdFundingList.Sheets[0].Cells[row, column].Text;
 
@@ -64,38 +47,26 @@ namespace Tests
         /// <summary>新規作成画面で (前期複写を選んで) 作成する</summary>
         private static void NewPeriod(FundingSheet f, bool copyForward)
         {
-            Ui.Answer(On<FundingSheetNewDataDialog>(d => { d.chkCopyForward.Checked = copyForward; d.btnMaking.PerformClick(); }));
+            Ui.Answer(Ui.On<FundingSheetNewDataDialog>(d => { d.chkCopyForward.Checked = copyForward; d.btnMaking.PerformClick(); }));
             f.btnNew.PerformClick();
         }
 
+        /// <summary>入出金の明細 (収入・支出の一覧で登録したのと同じ行)</summary>
         private void Entry(string ym, int term, int subjectID, long amount)
         {
             using (var con = new SqliteConnection("Data Source=" + FileName))
             {
                 con.Open();
                 var cmd = new SqliteCommand("INSERT INTO T_SalesPaymentManagement (ManagementNumber, FundingNameID, SalesPaymentManagementID, DepositWithdrawalYM, PeriodTerm, SubjectID, DepositWithdrawalYMD, Contents, Amount) "
-                    + "VALUES (@m, @f, (SELECT IFNULL(MAX(SalesPaymentManagementID), 0) + 1 FROM T_SalesPaymentManagement), @ym, @t, @s, @ymd, '明細', @a)", con);
-                cmd.Parameters.AddWithValue("@m", StaticDataCommon.ManagementNumber);
-                cmd.Parameters.AddWithValue("@f", StaticDataCommon.FundingNameID);
-                cmd.Parameters.AddWithValue("@ym", ym);
-                cmd.Parameters.AddWithValue("@t", term);
-                cmd.Parameters.AddWithValue("@s", subjectID);
-                cmd.Parameters.AddWithValue("@ymd", ym + "05");
-                cmd.Parameters.AddWithValue("@a", amount);
+                    + "VALUES (@p0, @p1, (SELECT IFNULL(MAX(SalesPaymentManagementID), 0) + 1 FROM T_SalesPaymentManagement), @p2, @p3, @p4, @p2 || '05', '明細', @p5)", con);
+                object[] values = { StaticDataCommon.ManagementNumber, StaticDataCommon.FundingNameID, ym, term, subjectID, amount };
+                for (int i = 0; i < values.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                }
                 cmd.ExecuteNonQuery();
             }
         }
-
-        /// <summary>Mono のファイル保存画面でファイル名を入れて保存する応答</summary>
-        private static Action<Form> SaveAs(string path) => f =>
-        {
-            var all = Descendants(f).ToList();
-            all.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            all.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-        };
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(Descendants(k)));
 
         private string Count(string table, string where) => Scalar("SELECT COUNT(*) FROM " + table + " WHERE " + where);
 
@@ -115,13 +86,13 @@ namespace Tests
             Assert.True(f.btnDelete.Enabled);
 
             // 期首の繰越金: 繰越金欄のダブルクリックで入力画面、登録の確認に「はい」
-            Ui.Answer(On<FundingCarryForwardInput>(d => { d.txtCarryForward.Text = "1000000"; Ui.Answer(Ui.Yes); d.btnConfirm.PerformClick(); }));
+            Ui.Answer(Ui.On<FundingCarryForwardInput>(d => { d.txtCarryForward.Text = "1000000"; Ui.Answer(Ui.Yes); d.btnConfirm.PerformClick(); }));
             DoubleClick(f, 2, 1);
             Assert.Equal("1000000", Scalar("SELECT CarryForwardAmount FROM T_Funding WHERE DepositWithdrawalYM = '202404' AND PeriodTerm = 0"));
             Assert.Equal("1,000,000", Cell(f, 2, 1));
 
             // 締め処理: 2024年6月度まで (締め対象は最初の未締め月)
-            Ui.Answer(On<FundingConfirm>(d =>
+            Ui.Answer(Ui.On<FundingConfirm>(d =>
             {
                 Assert.Equal("2024|04", d.txtConfirmYear.Text + "|" + d.txtConfirmMonth.Text);
                 d.txtConfirmMonth.Text = "6";
@@ -142,7 +113,7 @@ namespace Tests
             // 第3期 (複写なし) へ第2期の内容を複写
             NewPeriod(f, false);
             Assert.Equal("3", f.cmbPeriod.Text);
-            Ui.Answer(On<FundingContentCopy>(d => { Assert.Equal("2", d.txtPeriod.Text); Ui.Answer(Ui.Yes, Ui.OK); d.btnCopy.PerformClick(); }));
+            Ui.Answer(Ui.On<FundingContentCopy>(d => { Assert.Equal("2", d.txtPeriod.Text); Ui.Answer(Ui.Yes, Ui.OK); d.btnCopy.PerformClick(); }));
             f.btnContentCopy.PerformClick();
             Assert.Equal("内容複写が完了しました。", Ui.Messages.Last());
             Assert.Equal("500000", Scalar("SELECT Amount FROM T_SalesPaymentManagement WHERE DepositWithdrawalYM = '202604'"));
@@ -155,7 +126,6 @@ namespace Tests
             Assert.Equal("0", Count("T_Funding", "AccountingPeriod = 3"));
             Assert.Equal("0", Count("T_SalesPaymentManagement", "DepositWithdrawalYM = '202604'"));
             Assert.Equal(new[] { "2", "1" }, f.cmbPeriod.Items.Cast<string>());
-            Close(f);
         }
 
         [Fact]
@@ -166,7 +136,7 @@ namespace Tests
             Entry("202404", 0, (int)SubjectID.CashSales, 500000);
             Entry("202404", 1, (int)SubjectID.CashPayment, 200000);
             Entry("202405", 2, (int)SubjectID.TaxPayment, 50000);
-            Ui.Answer(On<FundingCarryForwardInput>(d => { d.txtCarryForward.Text = "1000000"; Ui.Answer(Ui.Yes); d.btnConfirm.PerformClick(); }));
+            Ui.Answer(Ui.On<FundingCarryForwardInput>(d => { d.txtCarryForward.Text = "1000000"; Ui.Answer(Ui.Yes); d.btnConfirm.PerformClick(); }));
             DoubleClick(f, 2, 1);
 
             // 旬 → 月計 → 合計、経常収支・財務収支・翌月繰越金、次の旬の繰越金
@@ -184,11 +154,11 @@ namespace Tests
             // 印刷: 表示行ごとの DataSet を出力選択へ、CSV を保存
             DataSet ds = null;
             string csv = Path.Combine(Folder, "sheet.csv");
-            Ui.Answer(On<OutpuSelectDialog>(d =>
+            Ui.Answer(Ui.On<OutpuSelectDialog>(d =>
             {
                 ds = d.ds;
                 d.optCSVFileOutput.Checked = true;
-                Ui.Answer(SaveAs(csv), Ui.OK);
+                Ui.Answer(Ui.ChooseFile(csv), Ui.OK);
                 Ui.Field<Button>(d, "btnSelect").PerformClick();
                 d.Close();
             }));
@@ -204,10 +174,9 @@ namespace Tests
             Assert.Contains(lines, l => l.StartsWith("\"現金売上\",\"500,000\",\"0\","));
 
             // 印刷プレビュー: 出力選択から帳票の画面へ
-            Ui.Answer(On<OutpuSelectDialog>(d => { Ui.Answer(Ui.Close(DialogResult.OK)); Ui.Field<Button>(d, "btnSelect").PerformClick(); d.Close(); }));
+            Ui.Answer(Ui.On<OutpuSelectDialog>(d => { Ui.Answer(Ui.Close(DialogResult.OK)); Ui.Field<Button>(d, "btnSelect").PerformClick(); d.Close(); }));
             f.btnPrint.PerformClick();
             Assert.Equal("資金繰り表印刷", Ui.Messages.Last());
-            Close(f);
         }
 
         [Fact]
@@ -224,7 +193,7 @@ namespace Tests
 
             // 締め年が空なら確認せず、赤くして開いたまま
             Ui.Reset();
-            Ui.Answer(On<FundingConfirm>(d =>
+            Ui.Answer(Ui.On<FundingConfirm>(d =>
             {
                 d.txtConfirmYear.Text = "";
                 Ui.Answer(Ui.OK);
@@ -236,7 +205,6 @@ namespace Tests
             f.btnConfirm.PerformClick();
             Assert.Equal(new[] { "締め処理", "必須入力項目が未入力です。" }, Ui.Messages);
             Assert.Equal("0", Count("T_Funding", "ConfirmFlg = 'true'"));
-            Close(f);
         }
     }
 }

@@ -26,14 +26,6 @@ namespace Tests
             Directory.Delete(folder, true);
         }
 
-        /// <summary>応答: ファイルダイアログにファイル名を入れて保存/開くを押す</summary>
-        private static Action<Form> ChooseFile(string path) => f =>
-        {
-            FileDialog dialog = Ui.Field<FileDialog>(f, "owner");
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
-        };
-
         /// <summary>ツールを表示して祝日カレンダー作成タブを開く</summary>
         private static ToolMain ShowHolidayTab()
         {
@@ -66,7 +58,7 @@ namespace Tests
             Assert.Equal(4, sheet.RowCount);
             string path = Path.Combine(folder, "holiday.csv");
 
-            Ui.Answer(ChooseFile(path), Ui.OK);
+            Ui.Answer(Ui.ChooseFile(path), Ui.OK);
             form.btnMake.PerformClick();
 
             Assert.Equal(new[] { "保存先のファイルを選択してください", "祝日カレンダーファイルの作成が完了しました。" }, Ui.Messages);
@@ -83,7 +75,7 @@ namespace Tests
             form.Close();
             form = ShowHolidayTab();
             sheet = form.spdHolidayList.Sheets[0];
-            Ui.Answer(ChooseFile(path), Ui.OK);
+            Ui.Answer(Ui.ChooseFile(path), Ui.OK);
             form.btnInput.PerformClick();
 
             Assert.Equal("2022", form.txtMakeYear.Text);
@@ -115,7 +107,7 @@ namespace Tests
             string path = Path.Combine(folder, "other.csv");
             File.WriteAllLines(path, new[] { "2022", "2022/01/01,元日,祝日" });
             Ui.Reset();
-            Ui.Answer(ChooseFile(path), Ui.OK);
+            Ui.Answer(Ui.ChooseFile(path), Ui.OK);
             form.btnInput.PerformClick();
 
             Assert.StartsWith("取り込み対象のファイルが、祝日カレンダーファイルでは無い可能性があります。", Ui.Messages[1]);

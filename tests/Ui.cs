@@ -33,6 +33,14 @@ namespace Tests
         public static Action<Form> No => Close(DialogResult.No);
         public static Action<Form> OK => Close(DialogResult.OK);
 
+        /// <summary>応答: Mono のファイル選択画面にファイル名を入れて保存/開くを押す</summary>
+        public static Action<Form> ChooseFile(string path) => f =>
+        {
+            FileDialog dialog = Field<FileDialog>(f, "owner");
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+        };
+
         /// <summary>応答: 型が T の画面を操作する</summary>
         public static Action<Form> On<T>(Action<T> action) where T : Form => f => action((T)f);
 

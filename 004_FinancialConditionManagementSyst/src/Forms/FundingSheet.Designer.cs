@@ -163,7 +163,7 @@ namespace FinancialConditionManagementSystem.Forms
             // 
             this.btnReturn.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnReturn.Font = new System.Drawing.Font("ＭＳ ゴシック", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btnReturn.Location = new System.Drawing.Point(1142, 45);
+            this.btnReturn.Location = new System.Drawing.Point(958, 45);
             this.btnReturn.Name = "btnReturn";
             this.btnReturn.Size = new System.Drawing.Size(110, 42);
             this.btnReturn.TabIndex = 9;
@@ -181,7 +181,7 @@ namespace FinancialConditionManagementSystem.Forms
             this.spdFundingList.Name = "spdFundingList";
             this.spdFundingList.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
             this.spdFundingList_Sheet1});
-            this.spdFundingList.Size = new System.Drawing.Size(1240, 620);
+            this.spdFundingList.Size = new System.Drawing.Size(1056, 600);
             this.spdFundingList.TabIndex = 8;
             this.spdFundingList.CellDoubleClick += new FarPoint.Win.Spread.CellClickEventHandler(this.spdFundingList_CellDoubleClick);
             this.spdFundingList.EditModeOff += new System.EventHandler(this.spdFundingList_EditModeOff);
@@ -205,7 +205,7 @@ namespace FinancialConditionManagementSystem.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1264, 727);
+            this.ClientSize = new System.Drawing.Size(1080, 707);
             this.Controls.Add(this.spdFundingList);
             this.Controls.Add(this.btnReturn);
             this.Controls.Add(this.btnPrint);
