@@ -535,13 +535,13 @@ namespace FarPoint.Win.Spread
         public void Remove(int row, int count) { Store.Remove(row, count); }
     }
 
-    /// <summary>行 (または行範囲)。Height はピクセル。</summary>
-    public class Row
+    /// <summary>行・列 (または範囲) に共通の属性</summary>
+    public abstract class Line
     {
         internal readonly LineStore Store;
-        private readonly int first, last;
+        protected readonly int first, last;
 
-        internal Row(LineStore store, int first, int last)
+        internal Line(LineStore store, int first, int last)
         {
             Store = store;
             this.first = first;
@@ -550,9 +550,9 @@ namespace FarPoint.Win.Spread
 
         public int Index { get { return first; } }
 
-        private LineData Data { get { return Store.Get(first); } }
+        private protected LineData Data { get { return Store.Get(first); } }
 
-        private void Set(Action<LineData> setter)
+        private protected void Set(Action<LineData> setter)
         {
             bool any = false;
             for (int i = first; i <= last; i++)
@@ -566,13 +566,12 @@ namespace FarPoint.Win.Spread
             if (any) Store.Touch();
         }
 
-        /// <summary>この行を消す (下の行が上に詰まる)</summary>
+        /// <summary>この行・列を消す (後ろが前に詰まる)</summary>
         public void Remove()
         {
             if (first >= 0) Store.Remove(first, last - first + 1);
         }
 
-        public float Height { get { return Store.SizeOf(first); } set { Set(d => d.Size = value); } }
         public bool Visible { get { LineData d = Data; return d == null || d.Visible; } set { Set(d => d.Visible = value); } }
         public bool Locked
         {
@@ -606,6 +605,14 @@ namespace FarPoint.Win.Spread
         public VisualStyles VisualStyles { get { LineData d = Data; return d == null ? VisualStyles.Auto : d.VisualStyles; } set { Set(d => d.VisualStyles = value); } }
         public bool Resizable { get { LineData d = Data; return d == null || d.Resizable; } set { Set(d => d.Resizable = value); } }
         public object Tag { get { LineData d = Data; return d == null ? null : d.Tag; } set { Set(d => d.Tag = value); } }
+    }
+
+    /// <summary>行 (または行範囲)。Height はピクセル。</summary>
+    public class Row : Line
+    {
+        internal Row(LineStore store, int first, int last) : base(store, first, last) { }
+
+        public float Height { get { return Store.SizeOf(first); } set { Set(d => d.Size = value); } }
     }
 
     // ------------------------------------------------------------------ 列
@@ -633,54 +640,11 @@ namespace FarPoint.Win.Spread
     }
 
     /// <summary>列 (または列範囲)。Width はピクセル。Label は列ヘッダーの文字。</summary>
-    public class Column
+    public class Column : Line
     {
-        internal readonly LineStore Store;
-        private readonly int first, last;
-
-        internal Column(LineStore store, int first, int last)
-        {
-            Store = store;
-            this.first = first;
-            this.last = Math.Max(first, last);
-        }
-
-        public int Index { get { return first; } }
-
-        private LineData Data { get { return Store.Get(first); } }
-
-        private void Set(Action<LineData> setter)
-        {
-            bool any = false;
-            for (int i = first; i <= last; i++)
-            {
-                LineData d = Store.Get(i);
-                if (d == null) continue;
-                setter(d);
-                any = true;
-                if (i == -1) break;
-            }
-            if (any) Store.Touch();
-        }
-
-        public void Remove()
-        {
-            if (first >= 0) Store.Remove(first, last - first + 1);
-        }
+        internal Column(LineStore store, int first, int last) : base(store, first, last) { }
 
         public float Width { get { return Store.SizeOf(first); } set { Set(d => d.Size = value); } }
-        public bool Visible { get { LineData d = Data; return d == null || d.Visible; } set { Set(d => d.Visible = value); } }
-        public bool Locked
-        {
-            get
-            {
-                LineData d = Data;
-                if (d != null && d.Locked.HasValue) return d.Locked.Value;
-                return Store.Default.Locked ?? (Store.Sheet != null && Store.Sheet.DefaultStyle.Locked);
-            }
-            set { Set(d => d.Locked = value); }
-        }
-
         /// <summary>列ヘッダーの文字 (ColumnHeader.Cells[最終行, 列] の Text と同じもの)</summary>
         public string Label
         {
@@ -699,31 +663,9 @@ namespace FarPoint.Win.Spread
             }
         }
 
-        public Font Font { get { LineData d = Data; return d == null ? null : d.Font; } set { Set(d => d.Font = value); } }
-        public CellHorizontalAlignment HorizontalAlignment
-        {
-            get { LineData d = Data; return d != null && d.HAlign.HasValue ? d.HAlign.Value : CellHorizontalAlignment.General; }
-            set { Set(d => d.HAlign = value); }
-        }
-        public CellVerticalAlignment VerticalAlignment
-        {
-            get { LineData d = Data; return d != null && d.VAlign.HasValue ? d.VAlign.Value : CellVerticalAlignment.General; }
-            set { Set(d => d.VAlign = value); }
-        }
-        public CT.BaseCellType CellType { get { LineData d = Data; return d == null ? null : d.CellType; } set { Set(d => d.CellType = value); } }
-        public Color BackColor { get { LineData d = Data; return d == null ? Color.Empty : d.BackColor; } set { Set(d => d.BackColor = value); } }
-        public Color ForeColor { get { LineData d = Data; return d == null ? Color.Empty : d.ForeColor; } set { Set(d => d.ForeColor = value); } }
-        public ImeMode ImeMode
-        {
-            get { LineData d = Data; return d != null && d.ImeMode.HasValue ? d.ImeMode.Value : ImeMode.NoControl; }
-            set { Set(d => d.ImeMode = value); }
-        }
-        public VisualStyles VisualStyles { get { LineData d = Data; return d == null ? VisualStyles.Auto : d.VisualStyles; } set { Set(d => d.VisualStyles = value); } }
-        public bool Resizable { get { LineData d = Data; return d == null || d.Resizable; } set { Set(d => d.Resizable = value); } }
         /// <summary>見出しクリックでの並べ替え (値を保持するだけ; 並べ替えはしない)</summary>
         public bool AllowAutoSort { get { LineData d = Data; return d != null && d.AllowAutoSort; } set { Set(d => d.AllowAutoSort = value); } }
         public int TextIndent { get { LineData d = Data; return d == null ? 0 : d.TextIndent; } set { Set(d => d.TextIndent = value); } }
-        public object Tag { get { LineData d = Data; return d == null ? null : d.Tag; } set { Set(d => d.Tag = value); } }
     }
 
     // ------------------------------------------------------------------ ヘッダー
