@@ -104,6 +104,11 @@ namespace Tests
             Assert.Equal("2024/06 月度まで締め処理済", f.lblConfirmInfo.Text);
             Assert.Equal(12, StaticDataCommon.LockCol);
 
+            // 締め済みの月度は締め直さない
+            Ui.Answer(Ui.On<FundingConfirm>(d => { d.txtConfirmMonth.Text = "5"; Ui.Answer(Ui.OK); d.btnConfirm.PerformClick(); d.Close(); }));
+            f.btnConfirm.PerformClick();
+            Assert.Equal("指定した年月度は既に締め処理済みです。", Ui.Messages.Last());
+
             // 第2期を前期複写で作成: 明細は1年後へ
             Entry("202404", 0, (int)SubjectID.CashSales, 500000);
             NewPeriod(f, true);
@@ -126,6 +131,14 @@ namespace Tests
             Assert.Equal("0", Count("T_Funding", "AccountingPeriod = 3"));
             Assert.Equal("0", Count("T_SalesPaymentManagement", "DepositWithdrawalYM = '202604'"));
             Assert.Equal(new[] { "2", "1" }, f.cmbPeriod.Items.Cast<string>());
+
+            // 二つ目の資金繰り表 (期・締め日変更で第2期から) の新しい期は、一つ目の資金繰り表の残高を繰り越さない
+            FirstRunTests.Register("テスト商事", "第2表", "2", chgPeriod: true);
+            StaticDataCommon.FundingNameID = long.Parse(Scalar("SELECT MAX(FundingNameID) FROM T_FundingName"));
+            var second = Sheet();
+            NewPeriod(second, false);
+            NewPeriod(second, false);
+            Assert.Equal("3|0", second.cmbPeriod.Text + "|" + Cell(second, 2, 1));
         }
 
         [Fact]

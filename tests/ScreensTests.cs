@@ -202,6 +202,7 @@ namespace Tests
             form.Close();
             Done();
             Assert.Contains("指定した年月は締め処理済みのため、複写できません。", Ui.Messages);
+            Assert.NotEqual(ProcessMode.Edit, StaticDataCommon.processMode);   // メニューは Edit を「最新以外の資金繰り表を選択中」と読む
             Assert.Equal(Year + "0415 A社 5000," + Year + "0601 A社 5000", Scalar("SELECT group_concat(DepositWithdrawalYMD || ' ' || Contents || ' ' || Amount) FROM (SELECT * FROM T_SalesPaymentManagement ORDER BY DepositWithdrawalYMD)"));
         }
     
@@ -343,6 +344,8 @@ namespace Tests
         public void LeaseSimulationCalculatesReflectsUndoesAndRegistersFromTheList()
         {
             Exec("INSERT INTO M_LeaseCompany (ManagementNumber, LeaseCompanyID, LeaseCompanyName, LeaseCompanyBranchName, DeleteFlg) VALUES (1, 1, @p0, @p1, 'false')", "みらいリース", "東京");
+            Exec("INSERT INTO M_HolidayCalendar (ManagementNumber, Holiday) VALUES (1, @p0)", Year + "/04/30");
+            Exec("UPDATE T_Funding SET ConfirmFlg = 'true' WHERE DepositWithdrawalYM = @p0", Ym(9));
             var list = Ui.Show(new LeaseRepaymentSimulationList());
             Ui.Answer(Within<LeaseRepaymentSimulation>(f =>
             {
@@ -353,14 +356,18 @@ namespace Tests
                 f.txtLeasePrice.Text = "120,000";
                 f.txtLeaseRate.Text = "40";
                 f.txtLeaseStartDateYear.Text = Year.ToString();
-                f.txtLeaseStartDateMonth.Text = "4";
+                f.txtLeaseStartDateMonth.Text = "9";   // 締め済みの月
                 f.radNumberDesignation.Checked = true;
                 f.txtNumberDesignation.Text = "3";
+                Ui.Answer(Ui.OK);
+                f.btnCalculation.PerformClick();
+                Assert.Equal("リース開始年月が締め日を過ぎているため、計算できません。", Ui.Messages[Ui.Messages.Count - 1]);
+                f.txtLeaseStartDateMonth.Text = "4";
                 Ui.Answer(Ui.Yes);
                 f.btnCalculation.PerformClick();
                 SheetView sv = f.spdLeaseList.Sheets[0];
                 Assert.Equal("48,000 / 144,000 / 3", f.lblLeaseFeeMonth.Text + " / " + f.lblLeaseFee.Text + " / " + sv.RowCount);
-                Assert.StartsWith(Year + "/04/", sv.Cells[0, 1].Text);        // 4月末 (土日なら前営業日)
+                Assert.StartsWith(Year + "/04/2", sv.Cells[0, 1].Text);        // 4月末 (祝日なので前営業日)
                 Ui.Answer(Ui.Yes, Ui.OK);
                 f.btnReflect.PerformClick();
                 Assert.Equal(Ym(4) + "/2=48000," + Ym(5) + "/2=48000," + Ym(6) + "/2=48000", LeaseRepayments());
@@ -370,6 +377,7 @@ namespace Tests
                 Assert.Equal("0", Scalar("SELECT COUNT(*) FROM T_SalesPaymentManagement"));
                 Ui.Answer(Ui.OK);
                 f.btnRegistration.PerformClick();
+                Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("修正後に計算"));
             }));
             Click(list, "btnNew");
             Done();

@@ -193,6 +193,7 @@ namespace FinancialConditionManagementSystem.DB
                 sql.Append("        T_Funding ");
                 sql.Append("    WHERE 1 = 1 ");
                 sql.Append("      AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
+                sql.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                 sql.Append("      AND AccountingPeriod = " + fundingSheet_Data.AccountingPeriod.ToString());
                 sql.Append("    GROUP BY  ");
                 sql.Append("        AccountingPeriod ");

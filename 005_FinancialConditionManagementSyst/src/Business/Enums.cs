@@ -17,7 +17,7 @@ namespace FinancialConditionManagementSystemCommon.Business
         Delete = DelProcessMode, DELETE = DelProcessMode, Del = DelProcessMode, deleteMode = DelProcessMode, 削除 = DelProcessMode, DeleteSheet = DelProcessMode,
         Search = SrcProcessMode, SEARCH = SrcProcessMode, SearchMode = SrcProcessMode, InquirySearch = SrcProcessMode,
         BillCopy = CpyProcessMode, AddCopy = CpyProcessMode,
-        Edit = EditMode, EDIT = EditMode, onEdit = EditMode, ChangeMode = EditMode, ModifySheet = EditMode, Input = EditMode, 入力編集 = EditMode, 手形編集 = EditMode,
+        Edit = EditMode, EDIT = EditMode, onEdit = EditMode, ChangeMode = EditMode, ModifySheet = EditMode, Input = EditMode, 手形編集 = EditMode,
         View = BrowsingMode, VIEW = BrowsingMode, ViewMode = BrowsingMode, Reference = BrowsingMode, REFERENCE = BrowsingMode, 参照 = BrowsingMode, 照会 = BrowsingMode, Inquiry = BrowsingMode, READ_ONLY = BrowsingMode, Display = BrowsingMode, DisplayMode = BrowsingMode, Preview = BrowsingMode,
         Split = SplitProcessMode,
         NewContine = NewContinuationProcessMode, Continuation = NewContinuationProcessMode,
@@ -43,7 +43,8 @@ namespace FinancialConditionManagementSystemCommon.Business
         SituationVerification = 26,   //状況確認
         過去月表示 = 27,
         再再表示 = 28,
-        登録後表示 = 29
+        登録後表示 = 29,
+        入力編集 = 30   //入力編集 (収入一覧の計画複写後)
     }
 
     /// <summary>

@@ -82,6 +82,7 @@ namespace FinancialConditionManagementSystemTool.Business
                 DbCls.dbName = "master";
                 DbCls.user = parentForm.txtUserName.Text;
                 DbCls.passwd = utilFunc.StringDecode(parentForm.txtPassWord.Text);
+                DbCls.connectStr = null;
 
                 try
                 {

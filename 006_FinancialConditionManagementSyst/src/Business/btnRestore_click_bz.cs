@@ -86,6 +86,7 @@ namespace FinancialConditionManagementSystemTool.Business
                 // The password text is passed through StringDecode before it is used for the
                 // connection.
                 DbCls.passwd = utilFunc.StringDecode(parentForm.txtPassWord.Text);
+                DbCls.connectStr = null;
 
                 try
                 {

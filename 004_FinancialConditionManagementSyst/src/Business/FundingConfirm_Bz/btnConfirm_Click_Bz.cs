@@ -80,7 +80,7 @@ namespace FinancialConditionManagementSystem.Business.FundingConfirm_Bz
 
 
                 ProcessCommon processCommon = new ProcessCommon();
-                String parameterYM = parentForm.txtConfirmYear.Text + "/" +
+                String parameterYM = parentForm.txtConfirmYear.Text +
                        int.Parse(parentForm.txtConfirmMonth.Text).ToString("00");
 
                 if (processCommon.isConfirmYM(parameterYM))

@@ -309,7 +309,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                     ProcessCommon PCommon = new ProcessCommon();
                     parentForm.txtLeaseStartDateYear.BackColor = System.Drawing.Color.White;
                     parentForm.txtLeaseStartDateMonth.BackColor = System.Drawing.Color.White;
-                    if (PCommon.isConfirmYM(parentForm.txtLeaseStartDateYear.Text + parentForm.txtLeaseStartDateMonth.Text))
+                    if (PCommon.isConfirmYM(parentForm.txtLeaseStartDateYear.Text + Util.GetCutStringRight("00" + parentForm.txtLeaseStartDateMonth.Text, 2)))
                     {
                         parentForm.txtLeaseStartDateYear.BackColor = System.Drawing.Color.Red;
                         parentForm.txtLeaseStartDateMonth.BackColor = System.Drawing.Color.Red;

@@ -64,7 +64,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                 }
 
                 // リース開始年月が締め日を過ぎていた場合はNG
-                if (pc.isConfirmYM(parentForm.txtLeaseStartDateYear.Text + parentForm.txtLeaseStartDateMonth.Text))
+                if (pc.isConfirmYM(parentForm.txtLeaseStartDateYear.Text + new StringUtil().GetCutStringRight("00" + parentForm.txtLeaseStartDateMonth.Text, 2)))
                 {
                     parentForm.txtLeaseStartDateYear.BackColor = Color.Red;
                     parentForm.txtLeaseStartDateMonth.BackColor = Color.Red;

@@ -476,7 +476,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                     bool computeFlg = false;
                     if (spdObj.RowCount > 0)
                     {
-                        if (DateTime.Parse(spdObj.Cells[0, 1].Text) == ToDay)
+                        if (DateTime.Parse(spdObj.Cells[0, 1].Text) == new ProcessCommon().getTransferSpecifiedDate(ToDay, parentForm.radTransferSpecifiedDateSettingPreviousDay.Checked ? 0 : 1))
                         {
                             computeFlg = true;
                         }
