@@ -24,8 +24,11 @@ namespace Tests
         [Fact]
         public void StartUp_WithoutTrial_Refused()
         {
+            // 起動から: メッセージの後にメッセージループを抜ける (抜けなければ 20 秒でテスト全体を失敗で終える)
+            var guard = new System.Threading.Timer(_ => { Console.WriteLine("FAIL 起動を断った後もメッセージループが終わらない"); Environment.Exit(1); }, null, 20000, -1);
             Ui.Answer(Ui.OK);
-            Ui.Show(new FinancialConditionManagementSystemMenu());
+            FinancialConditionManagementSystem.Program.Main();
+            guard.Dispose();
             Assert.Equal("試用期間設定がされていないため、起動できません。", Ui.Messages[0]);
         }
 

@@ -52,6 +52,11 @@ namespace FinancialConditionManagementSystem.Forms
         /// <param name="e"></param>
         private void FinancialConditionManagementSystemMenu_Shown(object sender, EventArgs e)
         {
+            // 起動を断って破棄した画面には Shown を処理しない (Mono は破棄後も Shown を発生させる)
+            if (IsDisposed)
+            {
+                return;
+            }
             try
             {
                 cmbFundingName.SelectedIndexChanged -= cmbFundingName_SelectedIndexChanged;
