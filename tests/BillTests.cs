@@ -134,6 +134,24 @@ namespace Tests
             form.Close();
         }
 
+        /// <summary>メニューから開いた受取手形の表: 入金日の範囲で検索すると、範囲内の手形だけを表示する</summary>
+        private void SearchByPaymentDate(Form form)
+        {
+            foreach (string date in new[] { "2025/09/30", "2025/10/15" })
+            {
+                Click(form, "btnNew");
+                Fill(form, "cmbCashier", "PD" + date.Substring(5, 2), "50,000");
+                C<TextBox>(form, "txtPaymentDate").Text = date;
+                Ui.Answer(Ui.OK);
+                Click(form, "btnConfirm");
+            }
+            C<TextBox>(form, "txtSearchPaymentDateFrom").Text = "2025/10/01";
+            C<TextBox>(form, "txtSearchPaymentDateTo").Text = "2025/10/31";
+            Click(form, "btnSearch");
+            Assert.Equal(1, C<FpSpread>(form, "spdBillList").Sheets[0].RowCount);
+            form.Close();
+        }
+
         [Fact]
         public void PaperBillsIssued()
         {
@@ -150,12 +168,14 @@ namespace Tests
         public void PaperBillsReceived()
         {
             RegisterSearchCorrectCopyDelete(Ui.Show(new BillCollectManagementTable { contents_Data = Contents(2) }), "T_BillCollect", "cmbCashier", "btnCopy");
+            SearchByPaymentDate(Ui.Show(new BillCollectManagementTable { contents_Data = Contents(2) }));
         }
 
         [Fact]
         public void ElectronicBillsReceived()
         {
             RegisterSearchCorrectCopyDelete(Ui.Show(new ElectricBillCollectManagementTable { contents_Data = Contents(24) }), "T_BillCollect", "cmbCashier", "btnCopy");
+            SearchByPaymentDate(Ui.Show(new ElectricBillCollectManagementTable { contents_Data = Contents(24) }));
         }
 
         [Fact]

@@ -197,9 +197,9 @@ namespace FinancialConditionManagementSystemCommon.Business
         Day = 39,
         Month = FUNDING_SHEET,
         CollectionOfPayment = FUNDING_SHEET,          //月次 (入金日/割引日でその月に絞る)
-        ExpectedToReceive = 42,
+        ExpectedToReceive = FundingInfo,              //メニューから (入金日/割引日は検索の指定で絞る)
         ID000 = FUNDING_SHEET,                        //月次 (入金日/割引日でその月に絞る)
-        ID001 = 44,
+        ID001 = FundingInfo,                          //メニューから (入金日/割引日は検索の指定で絞る)
         SalesManagementTable = 45
     }
 
