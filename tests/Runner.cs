@@ -37,7 +37,6 @@ namespace Tests
                 finally
                 {
                     (target as IDisposable)?.Dispose();
-                    Ui.DisposeAll();
                 }
             }
             Console.WriteLine(passed + " passed, " + failed + " failed");

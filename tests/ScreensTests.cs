@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
 using System.Threading;
@@ -68,27 +67,13 @@ namespace Tests
             catch (Exception ex) { failure = failure ?? ex; }
             finally
             {
-                dialogs.Add(f);
                 if (f.Visible) f.Close();
             }
         }));
 
-        private readonly List<Form> dialogs = new List<Form>();
-
-        /// <summary>画面内の失敗を投げ直す。閉じた画面は所有関係を解いて破棄する
-        /// (Mono: 所有者付きのまま終了時にファイナライズされると GDI+ の例外で落ちる)</summary>
+        /// <summary>画面内の失敗を投げ直す</summary>
         private void Done()
         {
-            foreach (Form dialog in dialogs)
-            {
-                foreach (Form owned in dialog.OwnedForms)
-                {
-                    owned.Owner = null;
-                }
-                dialog.Owner = null;
-                dialog.Dispose();
-            }
-            dialogs.Clear();
             if (failure != null) throw new Exception("画面内の失敗", failure);
         }
 

@@ -44,19 +44,6 @@ namespace Tests
         /// <summary>応答: 型が T の画面を操作する</summary>
         public static Action<Form> On<T>(Action<T> action) where T : Form => f => action((T)f);
 
-        /// <summary>
-        /// 開いた画面 (閉じただけで破棄されていないモーダル画面を含む) を、後から開いた順に破棄する
-        /// (Mono は破棄されていない画面を終了時のファイナライザーで破棄し、落ちることがある)
-        /// </summary>
-        public static void DisposeAll()
-        {
-            foreach (Form form in Enumerable.Reverse(seen).Concat(Application.OpenForms.Cast<Form>().Reverse()).ToList())
-            {
-                form.Dispose();
-            }
-            seen.Clear();
-        }
-
         public static void Reset()
         {
             if (timer == null)
