@@ -161,7 +161,7 @@ CREATE TABLE IF NOT EXISTS M_HolidayCalendar (
 -- 資金繰名データ (資金名)
 CREATE TABLE IF NOT EXISTS T_FundingName (
     ManagementNumber            INTEGER,
-    FundingNameID               INTEGER PRIMARY KEY AUTOINCREMENT,
+    FundingNameID               INTEGER,
     FundingName                 TEXT,
     MakePcName                  TEXT,
     MakePgName                  TEXT,
@@ -172,6 +172,19 @@ CREATE TABLE IF NOT EXISTS T_FundingName (
     UpdPerson                   TEXT,
     UpdDateTime                 TEXT
 );
+
+-- 資金名・手形・リースの ID は管理番号ごとの番号 (新規取込は取込元の番号のまま書く)。手形とリースは
+-- プログラムが「管理番号ごとの最大値 + 1」を指定し、指定せずに作る資金名 (InitialSetting_DB.InsertFundingName) は同じ値で埋める。
+CREATE TRIGGER IF NOT EXISTS T_FundingName_FundingNameID
+AFTER INSERT ON T_FundingName
+FOR EACH ROW WHEN NEW.FundingNameID IS NULL
+BEGIN
+    UPDATE T_FundingName
+       SET FundingNameID = (SELECT IFNULL(MAX(FundingNameID), 0) + 1
+                              FROM T_FundingName
+                             WHERE ManagementNumber IS NEW.ManagementNumber)
+     WHERE rowid = NEW.rowid;
+END;
 
 -- 資金繰データ (資金繰り表: 入出金年月・期区分ごとの科目別金額)
 CREATE TABLE IF NOT EXISTS T_Funding (
@@ -270,7 +283,7 @@ CREATE TABLE IF NOT EXISTS T_SalesPaymentManagement (
 CREATE TABLE IF NOT EXISTS T_BillCollect (
     ManagementNumber            INTEGER,
     FundingNameID               INTEGER,
-    BillCollectID               INTEGER PRIMARY KEY AUTOINCREMENT,
+    BillCollectID               INTEGER,
     DepositWithdrawalYM         TEXT,
     PlanPerformanceClassification INTEGER,
     PeriodTerm                  INTEGER,
@@ -311,7 +324,7 @@ CREATE TABLE IF NOT EXISTS T_BillCollect (
 CREATE TABLE IF NOT EXISTS T_BillPayment (
     ManagementNumber            INTEGER,
     FundingNameID               INTEGER,
-    BillPaymentID               INTEGER PRIMARY KEY AUTOINCREMENT,
+    BillPaymentID               INTEGER,
     DepositWithdrawalYM         TEXT,
     PlanPerformanceClassification INTEGER,
     PeriodTerm                  INTEGER,
@@ -378,7 +391,7 @@ CREATE TABLE IF NOT EXISTS T_ElectricBillCollect (
 CREATE TABLE IF NOT EXISTS T_LeaseSimulation (
     ManagementNumber            INTEGER,
     FundingNameID               INTEGER,
-    LeaseSimulationID           INTEGER PRIMARY KEY AUTOINCREMENT,
+    LeaseSimulationID           INTEGER,
     LeaseSimulationNumber       TEXT,
     LeaseName                   TEXT,
     LeaseCompanyID              INTEGER,

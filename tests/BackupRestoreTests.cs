@@ -70,11 +70,19 @@ namespace Tests
                 FirstRunTests.Trial(other.FileName);
                 FirstRunTests.MultiCompanyOption(other.FileName);
                 var list = Ui.Show(new ManagementList());
+                // 取込先には資金繰り表のある会社が既にある (どのインストールも最初の資金繰り表は 1 番)
+                Ui.Answer(FirstRunTests.Setting("東京商事", "東京資金繰り"), Ui.OK);
+                list.btnAdd.PerformClick();
                 Ui.Answer(Ui.ChooseFile(bak));
                 list.btnNewImpoert.PerformClick();
 
-                Assert.Equal("000001", list.spdCollectPaymentCompanyMasterList.Sheets[0].Cells[0, 0].Text);
-                Assert.Equal("1株式会社テスト本社資金繰り", other.Scalar("SELECT ManagementNumber || CompanyName || FundingName FROM M_CompanyInfomation JOIN T_FundingName USING (ManagementNumber, FundingNameID)"));
+                Assert.Equal("000002", list.spdCollectPaymentCompanyMasterList.Sheets[0].Cells[0, 0].Text);
+                Assert.Equal("1東京商事東京資金繰り|2株式会社テスト本社資金繰り", other.Scalar("SELECT group_concat(ManagementNumber || CompanyName || FundingName, '|') FROM M_CompanyInfomation JOIN T_FundingName USING (ManagementNumber, FundingNameID)"));
+
+                // 取込後に作る資金繰り表 (期変更) は、その会社の資金繰り表と別の番号になる
+                StaticDataCommon.processMode = ProcessMode.Tree;
+                FirstRunTests.Register("株式会社テスト", "第2期", "2", chgPeriod: true);
+                Assert.Equal("1本社資金繰り|2第2期", other.Scalar("SELECT group_concat(FundingNameID || FundingName, '|') FROM T_FundingName WHERE ManagementNumber = 2"));
                 list.Dispose();
             }
         }

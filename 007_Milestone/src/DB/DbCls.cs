@@ -928,7 +928,11 @@ namespace Milestone.DB
                 }
                 if (DatabaseType == "3")
                 {
-                    sqlStr += "; SELECT last_insert_rowid()";
+                    // RETURNING はトリガーが後から付けた値 (Schema.sql の採番) を返さないため、挿入した行から読む
+                    Match returning = Regex.Match(sqlStr, @"^\s*INSERT INTO\s+(\w+)(.*)RETURNING\s+(\w+)\s*$", RegexOptions.Singleline);
+                    sqlStr = returning.Success
+                        ? "INSERT INTO " + returning.Groups[1].Value + returning.Groups[2].Value + "; SELECT " + returning.Groups[3].Value + " FROM " + returning.Groups[1].Value + " WHERE rowid = last_insert_rowid()"
+                        : sqlStr + "; SELECT last_insert_rowid()";
 
                     if (sqliteCommand != null)
                     {
