@@ -100,10 +100,12 @@ namespace Tests
             Assert.Equal(2, spd.Sheets[0].RowCount);
             spd.PerformEdit(1, 1, Year + "/04/25");
             spd.PerformEdit(1, 3, "3000");
+            Ui.Focus(spd);
             spd.PerformCellClick(0, 2);
-            Assert.True(spd.PerformKey(Keys.Control | Keys.C));          // 摘要を Ctrl+C / Ctrl+V で写す
+            spd.ContextMenu.MenuItems[0].PerformClick();                 // 摘要を右クリックのコピー / 貼り付けで写す
             spd.PerformCellClick(1, 2);
-            Assert.True(spd.PerformKey(Keys.Control | Keys.V));
+            spd.ContextMenu.MenuItems[1].PerformClick();
+            Assert.Equal("店頭売上", spd.Sheets[0].Cells[1, 2].Text);
             Assert.Equal("15,000", form.lblTotalAmount.Text.Replace("円", "").Trim());
             Ui.Answer(Ui.OK);
             form.btnRegistrarion.PerformClick();

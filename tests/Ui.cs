@@ -64,6 +64,14 @@ namespace Tests
             return form;
         }
 
+        /// <summary>画面に X の入力フォーカスを与え (デスクトップでのクリックと同じ。SendKeys はその画面へ送る)、コントロールにフォーカスを移す</summary>
+        public static void Focus(Control control)
+        {
+            System.Diagnostics.Process.Start("xdotool", "windowfocus --sync " + control.FindForm().Handle).WaitForExit();
+            Application.DoEvents();
+            control.Focus();
+        }
+
         public static T Field<T>(object target, string name) =>
             (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
 

@@ -1019,6 +1019,13 @@ namespace FarPoint.Win.Spread
                     Keys key = (Keys)(m.WParam.ToInt64() & 0xFFFF);
                     if (m.Msg == WM_KEYDOWN || m.Msg == WM_SYSKEYDOWN)
                     {
+                        // Mono の SendKeys のキーは ProcessCmdKey を通らずにここへ届く
+                        Keys keyData = key | ModifierKeys;
+                        if (keyData == (Keys.Control | Keys.C) || keyData == (Keys.Control | Keys.V) || keyData == (Keys.Shift | Keys.Insert))
+                        {
+                            UserInputDepth++;
+                            try { return owner.HandleKey(keyData); } finally { UserInputDepth--; }
+                        }
                         bool modifierOnly = key == Keys.ShiftKey || key == Keys.ControlKey || key == Keys.Menu || key == Keys.LWin
                             || key == Keys.RWin || key == Keys.Apps || key == Keys.CapsLock || key == Keys.NumLock || key == Keys.Scroll
                             || key == Keys.LShiftKey || key == Keys.RShiftKey || key == Keys.LControlKey || key == Keys.RControlKey
