@@ -1,16 +1,20 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FinancialConditionManagementSystemTool.Forms;
+using Microsoft.Data.Sqlite;
 using Xunit;
 
 namespace Tests
 {
     /// <summary>
-    /// 006 ツール: 祝日カレンダー作成タブの作成と取り込み
+    /// 006 ツール: 祝日カレンダー作成タブの作成と取り込み、バックアップタブのバックアップとリストア
     /// </summary>
     public class ToolTests : IDisposable
     {
@@ -84,6 +88,59 @@ namespace Tests
             Assert.Equal("成人の日", sheet.Cells[1, 1].Text);
             Assert.Equal("", sheet.Cells[3, 0].Text);
             form.Close();
+        }
+
+        /// <summary>SQLite のファイルに SQL を実行し、1件目の値を返す</summary>
+        private static string Sql(string file, string sql)
+        {
+            using (var con = new SqliteConnection("Data Source=" + file + ";Pooling=False"))
+            {
+                con.Open();
+                return Convert.ToString(new SqliteCommand(sql, con).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void BackupAndRestoreThroughTheSqlServerStandIn()
+        {
+            // SQL Server の代替を空いたポートで起動する (データベースは一時フォルダの「名前.dat」)
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SqlServer.exe");
+            Process server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" \"" + folder + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+            try
+            {
+                server.StandardOutput.ReadLine();
+                string database = Path.Combine(folder, "Sales.dat"), bak = Path.Combine(folder, "Sales.bak");
+                Sql(database, "CREATE TABLE T (V TEXT); INSERT INTO T VALUES ('前')");
+                Ui.Reset();
+                ToolMain form = Ui.Show(new ToolMain());
+                form.txtServerName.Text = "localhost," + port;
+                form.txtDatabaseName.Text = "Sales";
+                form.txtUserName.Text = "sa";
+                form.txtPassWord.Text = "password";
+
+                Ui.Answer(Ui.ChooseFile(bak), Ui.OK);
+                form.btnBackup.PerformClick();
+                Sql(database, "UPDATE T SET V = '後'");
+                Ui.Answer(Ui.ChooseFile(bak), Ui.OK);
+                form.btnRestore.PerformClick();
+                Assert.Equal("前", Sql(database, "SELECT V FROM T"));
+
+                form.txtDatabaseName.Text = "Missing";
+                Ui.Answer(Ui.ChooseFile(Path.Combine(folder, "Missing.bak")), Ui.OK);
+                form.btnBackup.PerformClick();
+                Assert.Equal("バックアップが完了しました。", Ui.Messages[1]);
+                Assert.Equal("リストアが完了しました。", Ui.Messages[3]);
+                Assert.StartsWith("Database 'Missing' does not exist.", Ui.Messages[5]);
+                Assert.False(File.Exists(Path.Combine(folder, "Missing.bak")));
+            }
+            finally
+            {
+                server.Kill();
+            }
         }
 
         [Fact]
