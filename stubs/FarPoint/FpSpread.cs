@@ -183,13 +183,6 @@ namespace FarPoint.Win.Spread
             return Copy();
         }
 
-        /// <summary>表にフォーカスがある時のキー操作と同じ (入力マップに従う)。処理したら true。</summary>
-        public bool PerformKey(Keys keyData)
-        {
-            SyncNow();
-            return HandleKey(keyData);
-        }
-
         // ================================================================ モデル → 表示
 
         internal void OnModelChanged(SheetView sheet, bool structure)

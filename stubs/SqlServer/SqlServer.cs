@@ -57,7 +57,7 @@ namespace SqlServer
                     {
                         if (type == 0x12) Send(stream, PreLoginResponse());
                         else if (type == 0x10) Send(stream, LoginResponse(message));
-                        else if (type == 0x01) Send(stream, Batch(Encoding.Unicode.GetString(message, BitConverter.ToInt32(message, 0), message.Length - BitConverter.ToInt32(message, 0))));
+                        else if (type == 0x01) Send(stream, Batch(message));
                         else if (type == 0x06) Send(stream, Done(0x0020));
                         else Send(stream, Concat(Error(40517, "Request type " + type + " is not supported in this version of SQL Server."), Done(0x0002)));
                     }
@@ -125,10 +125,11 @@ namespace SqlServer
             return Concat(Token(0xE3, env), Token(0xAD, ack), Done(0x0000));
         }
 
-        /// <summary>SQL バッチ: 文を順に実行し、誤りがあればそこで止めて ERROR と誤りの印の DONE を返す</summary>
-        private static byte[] Batch(string sql)
+        /// <summary>SQL バッチ (ALL_HEADERS の後に UTF-16 の文): 文を順に実行し、誤りがあればそこで止めて ERROR と誤りの印の DONE を返す</summary>
+        private static byte[] Batch(byte[] message)
         {
-            foreach (string statement in Split(sql))
+            int headers = BitConverter.ToInt32(message, 0);
+            foreach (string statement in Split(Encoding.Unicode.GetString(message, headers, message.Length - headers)))
             {
                 Console.WriteLine(statement);
                 byte[] error = Execute(statement);
@@ -140,21 +141,21 @@ namespace SqlServer
         /// <summary>1 つの文を実行する。誤りは ERROR トークンで返す</summary>
         private static byte[] Execute(string statement)
         {
-            Match m;
-            if ((m = Backup.Match(statement)).Success || (m = Restore.Match(statement)).Success || (m = Alter.Match(statement)).Success)
+            Match backup = Backup.Match(statement), restore = Restore.Match(statement), alter = Alter.Match(statement);
+            Match m = backup.Success ? backup : restore.Success ? restore : alter;
+            if (m.Success)
             {
                 string name = m.Groups[1].Value.StartsWith("[") ? m.Groups[1].Value.Substring(1, m.Groups[1].Value.Length - 2).Replace("]]", "]") : m.Groups[1].Value;
                 string file = Path.Combine(dataFolder, name + ".dat");
-                bool restore = m.Value.StartsWith("RESTORE", StringComparison.OrdinalIgnoreCase);
-                if (!restore && !File.Exists(file))
+                if (!restore.Success && !File.Exists(file))
                 {
                     return Error(911, "Database '" + name + "' does not exist. Make sure that the name is entered correctly.");
                 }
-                if (m.Value.StartsWith("ALTER", StringComparison.OrdinalIgnoreCase)) return null;
+                if (alter.Success) return null;
                 string device = m.Groups[2].Value.Replace("''", "'");
                 try
                 {
-                    if (restore) File.Copy(device, file, true);
+                    if (restore.Success) File.Copy(device, file, true);
                     else File.Copy(file, device, true);
                     return null;
                 }
