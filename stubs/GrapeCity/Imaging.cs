@@ -264,7 +264,7 @@ namespace GrapeCity.Documents.Imaging
     }
 
     /// <summary>A 1 bit per pixel image; rows packed high bit first, a set bit is black.</summary>
-    public sealed class BilevelBitmap
+    public sealed class BilevelBitmap : IDisposable
     {
         internal BilevelBitmap(int width, int height, float dpiX, float dpiY)
         {
@@ -285,6 +285,8 @@ namespace GrapeCity.Documents.Imaging
 
         internal void SetBlack(int x, int y) => Bits[y * Stride + (x >> 3)] |= (byte)(0x80 >> (x & 7));
         internal bool IsBlack(int x, int y) => (Bits[y * Stride + (x >> 3)] & (0x80 >> (x & 7))) != 0;
+
+        public void Dispose() { }   // the bits are managed memory
     }
 
     /// <summary>Threshold and error-diffusion reduction of 0..255 levels to black and white.</summary>

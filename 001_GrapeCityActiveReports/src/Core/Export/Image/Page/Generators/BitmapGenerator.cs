@@ -75,6 +75,7 @@ namespace GrapeCity.ActiveReports.Core.Export.Image.Page.Generators
 					}
 					BilevelBitmap bilevel = bitmap.ToBilevelBitmap(0, false, false);
 					writer.AppendFrame(bilevel);
+					bilevel.Dispose();
 				}
 				
 				// The frame has been appended by this point, so the page bitmap is released before
