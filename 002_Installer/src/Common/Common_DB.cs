@@ -92,17 +92,19 @@ namespace Installer.Common
                 // statement drops the target database.
                 string serverName = machineName + @"\" + Common.CommonConst.SQL_SERVER_INSTANCE;
                 string m_connectionString = "Server=" + serverName + "; Integrated security = SSPI; database = ";
-                System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(m_connectionString);
-                cn.Open();
-                // SINGLE_USER WITH ROLLBACK IMMEDIATE rolls back and disconnects every other
-                // session first, so DROP does not fail while the application still has the
-                // database open; both statements run as one batch.
-                string str = @"ALTER DATABASE FinancialConditionManagementSystem SET SINGLE_USER WITH ROLLBACK IMMEDIATE;
+                using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(m_connectionString))
+                {
+                    cn.Open();
+                    // SINGLE_USER WITH ROLLBACK IMMEDIATE rolls back and disconnects every other
+                    // session first, so DROP does not fail while the application still has the
+                    // database open; both statements run as one batch.
+                    string str = @"ALTER DATABASE FinancialConditionManagementSystem SET SINGLE_USER WITH ROLLBACK IMMEDIATE;
                                  DROP DATABASE FinancialConditionManagementSystem";
-                System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(str, cn);
-                cmd.ExecuteNonQuery();
+                    System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(str, cn);
+                    cmd.ExecuteNonQuery();
 
-                cn.Close();
+                    cn.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -122,16 +124,18 @@ namespace Installer.Common
                 string machineName = su.GetMachineName();
                 string serverName = machineName + @"\" + Common.CommonConst.SQL_SERVER_INSTANCE;
                 string m_connectionString = "Server=" + serverName + "; Integrated security = SSPI; database = ";
-                System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(m_connectionString);
-                cn.Open();
-                // Runs under the installer user's Windows login, which needs permission to alter
-                // logins on the instance. The password set is this literal, separate from
-                // CommonConst.SA_PASSWORD, so edit the two together.
-                string str = "ALTER LOGIN sa WITH PASSWORD = '<SA_PASSWORD>'";
-                System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(str, cn);
-                cmd.ExecuteNonQuery();
+                using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(m_connectionString))
+                {
+                    cn.Open();
+                    // Runs under the installer user's Windows login, which needs permission to alter
+                    // logins on the instance. The password set is this literal, separate from
+                    // CommonConst.SA_PASSWORD, so edit the two together.
+                    string str = "ALTER LOGIN sa WITH PASSWORD = '<SA_PASSWORD>'";
+                    System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(str, cn);
+                    cmd.ExecuteNonQuery();
 
-                cn.Close();
+                    cn.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -151,16 +155,18 @@ namespace Installer.Common
                 string machineName = su.GetMachineName();
                 string serverName = machineName + @"\" + Common.CommonConst.SQL_SERVER_INSTANCE;
                 string m_connectionString = "Server=" + serverName + "; Integrated security = SSPI; database = ";
-                System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(m_connectionString);
-                cn.Open();
-                // With only a name given, SQL Server takes file locations and sizes from the
-                // instance defaults, and the statement fails if a database of that name already
-                // exists.
-                string str = "CREATE DATABASE FinancialConditionManagementSystem ";
-                System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(str, cn);
-                cmd.ExecuteNonQuery();
+                using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(m_connectionString))
+                {
+                    cn.Open();
+                    // With only a name given, SQL Server takes file locations and sizes from the
+                    // instance defaults, and the statement fails if a database of that name already
+                    // exists.
+                    string str = "CREATE DATABASE FinancialConditionManagementSystem ";
+                    System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(str, cn);
+                    cmd.ExecuteNonQuery();
 
-                cn.Close();
+                    cn.Close();
+                }
             }
             catch
             {
@@ -266,8 +272,16 @@ namespace Installer.Common
         {
             Open();
 
-            DbCls.sqlStr = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"));
-            DbCls.ExecuteNonQuery();
+            try
+            {
+                DbCls.sqlStr = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"));
+                DbCls.ExecuteNonQuery();
+            }
+            catch
+            {
+                Close();
+                throw;
+            }
 
             //DB クローズ
             Close();
@@ -359,6 +373,7 @@ namespace Installer.Common
             }
             catch
             {
+                Close();
                 throw;
             }
         }
@@ -406,6 +421,7 @@ namespace Installer.Common
             }
             catch
             {
+                Close();
                 throw;
             }
         }
