@@ -121,7 +121,7 @@ namespace Installer.Forms
             this.lblSQLServerCheckErrMsg.Name = "lblSQLServerCheckErrMsg";
             this.lblSQLServerCheckErrMsg.Size = new System.Drawing.Size(471, 59);
             this.lblSQLServerCheckErrMsg.TabIndex = 24;
-            this.lblSQLServerCheckErrMsg.Text = "SQL Server 2017 Expressがインストールされていません。\\r\\n本プログラムをインストールする前にSQL Se" +
+            this.lblSQLServerCheckErrMsg.Text = "SQL Server 2017 Expressがインストールされていません。\r\n本プログラムをインストールする前にSQL Se" +
     "rver 2017 Expressをインストールしてください。";
             this.lblSQLServerCheckErrMsg.Visible = false;
             // 
