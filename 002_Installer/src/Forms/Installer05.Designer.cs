@@ -118,7 +118,7 @@ namespace Installer.Forms
             this.lblProgramInstErrMsg.Name = "lblProgramInstErrMsg";
             this.lblProgramInstErrMsg.Size = new System.Drawing.Size(471, 59);
             this.lblProgramInstErrMsg.TabIndex = 30;
-            this.lblProgramInstErrMsg.Text = "SQL Server 2017 Expressがインストールされていません。\\r\\n本プログラムをインストールする前にSQL Se" +
+            this.lblProgramInstErrMsg.Text = "SQL Server 2017 Expressがインストールされていません。\r\n本プログラムをインストールする前にSQL Se" +
     "rver 2017 Expressをインストールしてください。";
             // 
             // Installer05
