@@ -77,8 +77,8 @@ namespace GrapeCity.ActiveReports.Core.Export.Tiff.Section
 			Stream stream,
 			TiffSettings settings,
 			IDocumentFontsFactory fonts) {
-			var writer = new GcTiffWriter(stream, false, false)
-				{DefaultFrameSettings = new TiffFrameSettings {Compression = ConvertCompression(settings.CompressionScheme)}};
+			using (var writer = new GcTiffWriter(stream, false, false)
+				{DefaultFrameSettings = new TiffFrameSettings {Compression = ConvertCompression(settings.CompressionScheme)}}) {
 			// Zero or negative settings fall back to 200 by 196. For example, a page width of 8.5
 			// at 200 dpi gives 1700 pixels, and the cast in CreateBitmap drops any fraction.
 			var dpiX = settings.DpiX > 0 ? settings.DpiX : 200;
@@ -100,11 +100,12 @@ namespace GrapeCity.ActiveReports.Core.Export.Tiff.Section
 						// from the blue channel.
 						bitmap.ShrinkARGBFormat(1,
 							settings.Dither ? DitheringMethod.FloydSteinberg : DitheringMethod.None);
-						var bilevelBitmap = bitmap.ToBilevelBitmap(ColorChannel.Blue, false, false);
-						writer.AppendFrame(bilevelBitmap);
+						using (var bilevelBitmap = bitmap.ToBilevelBitmap(ColorChannel.Blue, false, false))
+							writer.AppendFrame(bilevelBitmap);
 					} else
 						AppendBitmapAsFrame(writer, bitmap);
 				}
+			}
 		}
 
 		/// <summary>
@@ -168,11 +169,11 @@ namespace GrapeCity.ActiveReports.Core.Export.Tiff.Section
 			IDocumentFontsFactory fonts) {
 			// The integer from ConvertCompressionWic is cast directly to WicTiffCompression, so it
 			// must match that enum's values.
-			var writer = new GcWicTiffWriter(stream, false, null)
+			using (var writer = new GcWicTiffWriter(stream, false, null)
 			{
 				CompressionMethod = (WicTiffCompression) ConvertCompressionWic(settings.CompressionScheme),
 				CompressionLevel = 1
-			};
+			}) {
 			writer.ApplyLicenseKey(LicenseKey);
 			// Same fallback as the other path: non-positive values become 200 and 196.
 			int dpiX = settings.DpiX <= 0 ? 200 : settings.DpiX, dpiY = settings.DpiY > 0 ? settings.DpiY : 196;
@@ -199,6 +200,7 @@ namespace GrapeCity.ActiveReports.Core.Export.Tiff.Section
 					} else
 						AppendWicBitmapAsFrame(writer, bitmap);
 				}
+			}
 		}
 
 		/// <summary>

@@ -3,7 +3,7 @@
 //
 // The package BitMiracle.LibTiff.NET writes the file: one directory (IFD) and one strip per frame,
 // compressed with None, PackBits, LZW, CCITT Group 3 or CCITT Group 4. Every AppendFrame leaves a
-// complete multi-page TIFF in the stream (part 003 never disposes its writer). The CCITT schemes
+// complete multi-page TIFF in the stream even before Dispose. The CCITT schemes
 // take only bilevel frames, as in the callers.
 // LibTiff.NET reads the last directory back to link the next one to it, but part 003 gives a
 // write-only file stream: the stream's client keeps the bytes of the directories it writes and
