@@ -16,7 +16,8 @@ namespace FinancialConditionManagementSystem.Business.BackupRestore_Bz
             {
                 if (parentForm.radBackup.Checked)
                 {
-                    System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+                    using (System.Windows.Forms.SaveFileDialog saveFileDialog = new System.Windows.Forms.SaveFileDialog())
+                    {
 
                     if (string.IsNullOrEmpty(parentForm.txtTargetName.Text))
                     {
@@ -50,14 +51,16 @@ namespace FinancialConditionManagementSystem.Business.BackupRestore_Bz
 
 
                     parentForm.txtTargetName.Text = saveFileDialog.FileName;
+                    }
                 }
                 else
                 {
-                    System.Windows.Forms.OpenFileDialog openFileDialog = new System.Windows.Forms.OpenFileDialog();
+                    using (System.Windows.Forms.OpenFileDialog openFileDialog = new System.Windows.Forms.OpenFileDialog())
+                    {
 
-                    openFileDialog.FileName = System.IO.Path.GetFileName(parentForm.txtTargetName.Text + "\\");
+                    openFileDialog.FileName = System.IO.Path.GetFileName(parentForm.txtTargetName.Text);
 
-                    openFileDialog.InitialDirectory = System.IO.Path.GetDirectoryName(parentForm.txtTargetName.Text + "\\");
+                    openFileDialog.InitialDirectory = string.IsNullOrEmpty(parentForm.txtTargetName.Text) ? string.Empty : System.IO.Path.GetDirectoryName(parentForm.txtTargetName.Text);
 
                     openFileDialog.Title = "リストアするバックアップファイルを選択してください";
 
@@ -71,6 +74,7 @@ namespace FinancialConditionManagementSystem.Business.BackupRestore_Bz
                     }
 
                     parentForm.txtTargetName.Text = openFileDialog.FileName;
+                    }
                 }
 
             }
