@@ -97,7 +97,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementCopyD
                 if (processCommon.isLockDesignation())
                 {
                     //締め処理済みなら登録不可
-                    if (processCommon.isPassClosingTargetDate(parentForm.txtCopyYear.Text + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01"))
+                    if (processCommon.isPassClosingTargetDate(parentForm.txtCopyYear.Text.Trim() + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01"))
                     {
                         Milestone.Dialog.DialogMessage.ShowWarningMessage("設定された{0}は締め処理済みのため登録できません。", "複写先年月", parentForm.Text);
 
@@ -107,7 +107,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementCopyD
                 }
 
 
-                int tmpPeriod = processCommon.getAccountingPeriodFromTaregtDate(parentForm.txtCopyYear.Text + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01");
+                int tmpPeriod = processCommon.getAccountingPeriodFromTaregtDate(parentForm.txtCopyYear.Text.Trim() + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01");
 
                 #region "期存在チェック"
 
@@ -176,7 +176,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementCopyD
 
                 FinancialConditionManagementSystemCommon.Business.ProcessCommon processCommon = new FinancialConditionManagementSystemCommon.Business.ProcessCommon();
 
-                string targetDate = parentForm.txtCopyYear.Text + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01";
+                string targetDate = parentForm.txtCopyYear.Text.Trim() + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01";
 
                 int tmpPeriod = processCommon.getAccountingPeriodFromTaregtDate(targetDate);
 

@@ -133,7 +133,7 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementCopyD
                 ProcessCommon processCommon = new ProcessCommon();
                 if (processCommon.isLockDesignation())
                 {
-                    string deciddate = parentForm.txtCopyYear.Text + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01";
+                    string deciddate = parentForm.txtCopyYear.Text.Trim() + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01";
                     if (processCommon.isPassClosingTargetDate(deciddate))
                     {
                         DialogMessage.ShowWarningMessage("設定された{0}は締め処理済みのため登録できません。", "複写先年月", parentForm.Text);
@@ -148,7 +148,7 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementCopyD
                 // 資金繰り表未作成フラグ：false 未作成、true 作成済
                 bool targetFlg = false;
                 // フォームで指定した年度年月の会計年度を他テーブルから取得する。取得できない場合は、未作成で処理が進む
-                int targetFundinAccountingPeriod = processCommon.getAccountingPeriodFromTaregtDate(parentForm.txtCopyYear.Text + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01");
+                int targetFundinAccountingPeriod = processCommon.getAccountingPeriodFromTaregtDate(parentForm.txtCopyYear.Text.Trim() + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01");
                 BillCollectManagementCopyDialog_DB bcmcd_DB = new BillCollectManagementCopyDialog_DB();
                 bcmcd_DB.getPeriodFromFunding();
                 using (DataSet dsPIS = bcmcd_DB.dataSet)
@@ -207,7 +207,7 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementCopyD
 
                 ProcessCommon processCommon = new ProcessCommon();
                 // 複写先）年月筆頭日
-                string TypedDate = parentForm.txtCopyYear.Text + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01";
+                string TypedDate = parentForm.txtCopyYear.Text.Trim() + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01";
                 // 複写先）会計年度period
                 int selectedAccountingPeriod = processCommon.getAccountingPeriodFromTaregtDate(TypedDate);
 
