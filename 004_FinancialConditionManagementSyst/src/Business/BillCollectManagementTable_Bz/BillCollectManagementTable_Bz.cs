@@ -309,6 +309,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                                 this.controlFlg = false;
                                 return;
                             }
+                            errorFlg = false;
                         }
                     }
 
@@ -1260,6 +1261,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
 
                 copyDialog.billCollect_Data = pBillData;
                 copyDialog.ShowDialog();
+                copyDialog.Dispose();
 
                 BillCollectManagementTable_Load_Bz bcmt_Load = new BillCollectManagementTable_Load_Bz();
                 bcmt_Load.parentForm = this.parentForm;
