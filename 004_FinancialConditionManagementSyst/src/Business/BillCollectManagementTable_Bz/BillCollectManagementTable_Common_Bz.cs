@@ -93,6 +93,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 spdSheetView.Cells[rowindex, 6].CellType = txtCellType;
 
                 // 7列：手形材料先
+                txtCellType = new TextCellType();
                 txtCellType.MaxLength = 30;
                 spdSheetView.Cells[rowindex, 7].ImeMode = ImeMode.On;
                 spdSheetView.Cells[rowindex, 7].CellType = txtCellType;
