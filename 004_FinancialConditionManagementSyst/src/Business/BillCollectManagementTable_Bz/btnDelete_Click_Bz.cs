@@ -141,7 +141,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 }
 
                 //画面情報表示
-                if (sv.RowCount > 1)
+                if (sv.RowCount > 0)
                 {
 
                     spdBillList_CellClick_Bz cellClick = new spdBillList_CellClick_Bz();

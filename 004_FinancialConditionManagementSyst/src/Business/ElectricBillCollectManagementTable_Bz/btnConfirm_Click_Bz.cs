@@ -745,7 +745,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                     {
                         activeRow--;
                     }
-                    if (sheet.RowCount > 1)
+                    if (sheet.RowCount > 0)
                     {
                         spdBillList_CellClick_Bz cellClick = new spdBillList_CellClick_Bz();
                         cellClick.Row = activeRow;

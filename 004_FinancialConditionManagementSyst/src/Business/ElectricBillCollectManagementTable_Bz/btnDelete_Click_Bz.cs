@@ -205,7 +205,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
 
 
                 //手形データ設定
-                if (spdSheet.RowCount > 1)
+                if (spdSheet.RowCount > 0)
                 {
                     spdBillList_CellClick_Bz spdBillList_CellClick_Bz = new spdBillList_CellClick_Bz();
                     spdBillList_CellClick_Bz.Row = setRowIndex;
