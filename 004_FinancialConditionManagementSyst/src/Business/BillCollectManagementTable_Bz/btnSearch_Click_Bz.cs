@@ -98,6 +98,22 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                         errFlg = true;
                     }
                 }
+                if (!string.IsNullOrEmpty(this.parentForm.txtSearchTransferDateFrom.Text.Trim()))
+                {
+                    if (!dateTimeUtil.CheckDateFormat(this.parentForm.txtSearchTransferDateFrom.Text.Trim()))
+                    {
+                        this.parentForm.txtSearchTransferDateFrom.BackColor = Color.Red;
+                        errFlg = true;
+                    }
+                }
+                if (!string.IsNullOrEmpty(this.parentForm.txtSearchTransferDateTo.Text.Trim()))
+                {
+                    if (!dateTimeUtil.CheckDateFormat(this.parentForm.txtSearchTransferDateTo.Text.Trim()))
+                    {
+                        this.parentForm.txtSearchTransferDateTo.BackColor = Color.Red;
+                        errFlg = true;
+                    }
+                }
                 //明細部からのエラーがあれば処理を抜ける
                 if (errFlg)
                 {
@@ -164,6 +180,15 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                     {
                         this.parentForm.txtSearchDiscountDateFrom.BackColor = Color.Red;
                         this.parentForm.txtSearchDiscountDateTo.BackColor = Color.Red;
+                        errFlg = true;
+                    }
+                }
+                if (!string.IsNullOrEmpty(this.parentForm.txtSearchTransferDateFrom.Text.Trim()) && !string.IsNullOrEmpty(this.parentForm.txtSearchTransferDateTo.Text.Trim()))
+                {
+                    if (DateTime.Parse(this.parentForm.txtSearchTransferDateFrom.Text.Trim()) > DateTime.Parse(this.parentForm.txtSearchTransferDateTo.Text.Trim()))
+                    {
+                        this.parentForm.txtSearchTransferDateFrom.BackColor = Color.Red;
+                        this.parentForm.txtSearchTransferDateTo.BackColor = Color.Red;
                         errFlg = true;
                     }
                 }
