@@ -64,7 +64,14 @@ namespace FinancialConditionManagementSystem.Business.BorrowingsRepaymentSimulat
 				{
 					//スプレッドの行を削除
 					sheetView.Rows[row].Remove();
+					if (sheetView.RowCount == 0)
+					{
+						parentForm.btnDelete.Enabled = false;
+						parentForm.btnNewContinuation.Enabled = false;
+						parentForm.btnUpdate.Enabled = false;
+					}
 				}
+				childForm.Dispose();
 			}
 			catch
 			{
