@@ -95,6 +95,7 @@ namespace FinancialConditionManagementSystem.Business.BorrowingsRepaymentSimulat
 						}
 					}
 				}
+				childForm.Dispose();
 			}
 			catch
 			{
