@@ -49,8 +49,9 @@ namespace FinancialConditionManagementSystem.Business.BorrowingsRepaymentSimulat
 				FinancialConditionManagementSystemCommon.Business.StaticDataCommon.processMode = FinancialConditionManagementSystemCommon.Business.ProcessMode.New;
 
 				////borrowingsRepaymentSimulation(ローン返済シミュレーション画面)呼出し
-				FinancialConditionManagementSystem.Forms.BorrowingsRepaymentSimulation childForm
-					= new BorrowingsRepaymentSimulation();
+				using (FinancialConditionManagementSystem.Forms.BorrowingsRepaymentSimulation childForm
+					= new BorrowingsRepaymentSimulation())
+				{
 
 				childForm.ShowDialog(parentForm);
 				//更新処理確認用のフラグ
@@ -95,6 +96,7 @@ namespace FinancialConditionManagementSystem.Business.BorrowingsRepaymentSimulat
 								= ds.Tables[0].Rows[0]["LoansRepaymentSimulationID"].ToString();//ローン返済シミュレーションID
 						}
 					}
+				}
 				}
 			}
 			catch
