@@ -90,6 +90,7 @@ namespace FinancialConditionManagementSystem.Business.BorrowingsRepaymentSimulat
 						}
 					}
 				}
+				childForm.Dispose();
 			}
 			catch
 			{
