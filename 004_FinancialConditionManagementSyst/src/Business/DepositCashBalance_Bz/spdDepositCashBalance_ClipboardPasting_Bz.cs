@@ -73,6 +73,10 @@ namespace FinancialConditionManagementSystem.Business.DepositCashBalance_Bz
                         setStr += str;
                     }
                 }
+                if (setStr != "")
+                {
+                    clipTextList.Add(setStr + "\r\n");
+                }
 
                 // 1列目が空になっている場合True
                 bool blankFlg = false;
@@ -95,11 +99,7 @@ namespace FinancialConditionManagementSystem.Business.DepositCashBalance_Bz
                     {
                         string[] str = text.Split('\t');
                         clipboardText = clipboardText 
-                                      + str[0]
-                                      + "\t" + str[1]
-                                      + "\t" + str[2]
-                                      + "\t" + str[3]
-                                      + "\t" + str[4];
+                                      + string.Join("\t", str, 0, Math.Min(str.Length, 5));
 
                         // クリップボードの文末尾に"\r\n"がない場合
                         if (clipboardText.Substring(clipboardText.Length - 2, 2) != "\r\n")
