@@ -131,7 +131,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                 ProcessCommon processCommon = new ProcessCommon();
 
                 //指定された年月を日付とする
-                String TargetDate = parentForm.txtCopyYear.Text + Int32.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01";
+                String TargetDate = parentForm.txtCopyYear.Text.Trim() + Int32.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01";
 
                 //まず会計期を取得
                 Int32 accountingPeriod = 0;
