@@ -299,7 +299,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                         parentForm.cmbDiscountFinancialInstitution.SelectedIndex = -1;
                     }
                     //分割、割引使用済の場合ボタンを非活性化
-                    if (!String.IsNullOrEmpty(parentForm.txtSplitManagementNumber.Text.Trim()) || parentForm.chkDiscount.Checked || parentForm.chkTransfer.Checked)
+                    if (!String.IsNullOrEmpty(parentForm.txtSplitManagementNumber.Text.Trim()) || parentForm.chkDiscount.Checked || (!String.IsNullOrEmpty(ds.Tables[0].Rows[0]["TransferFlg"].ToString()) && Boolean.Parse(ds.Tables[0].Rows[0]["TransferFlg"].ToString())))
                     {
                         parentForm.btnSplit.Enabled = false;
                     }
