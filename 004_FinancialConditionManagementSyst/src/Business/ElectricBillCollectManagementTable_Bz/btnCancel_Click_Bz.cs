@@ -220,12 +220,16 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                 {
                     this.parentForm.txtElectricBillCollectID.Text = "";
                     this.parentForm.txtBillNumber.Text = "";
+                    this.parentForm.txtSplitManagementNumber.Text = "";
                     this.parentForm.txtSettlementDate.Text = "";
                     this.parentForm.txtPaymentDate.Text = "";
                     this.parentForm.txtIssueDate.Text = "";
                     this.parentForm.cmbCashier.SelectedIndex = -1;
                     this.parentForm.txtBillMaterials.Text = "";
                     this.parentForm.txtAmount.Text = "";
+                    this.parentForm.lblOldAmount.Text = "0";
+                    this.parentForm.txtSplitAmount.Text = "";
+                    this.parentForm.lblOldSplitAmount.Text = "0";
                     this.parentForm.chkDiscount.Checked = false;
                     this.parentForm.txtDiscountDate.Text = "";
                     this.parentForm.txtDiscountAmount.Text = "";
