@@ -81,7 +81,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                     }
                     if (parentForm.chkTransfer.Checked)
                     {
-                        if (string.IsNullOrEmpty(parentForm.txtTransferDate.Text))
+                        if (string.IsNullOrEmpty(parentForm.txtTransferDate.Text.Trim()))
                         {
                             parentForm.txtTransferDate.BackColor = Color.Red;
                             isError = true;
