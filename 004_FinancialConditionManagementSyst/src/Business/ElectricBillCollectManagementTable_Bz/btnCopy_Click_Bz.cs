@@ -100,6 +100,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                 billCollectManagementCopyDialog.electricBillCollect_Data = electricBillCollect_Data;
 
                 billCollectManagementCopyDialog.ShowDialog();
+                billCollectManagementCopyDialog.Dispose();
 
 
                 ElectricBillCollectManagementTable_Load_Bz electricBillCollectManagementTable_Load_Bz = new ElectricBillCollectManagementTable_Load_Bz();
