@@ -101,6 +101,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 sheetView.Cells[rowindex, 6].CellType = textCellType;
 
                 //請求内容
+                textCellType = new TextCellType();
                 textCellType.MaxLength = 30;
                 sheetView.Cells[rowindex, 7].ImeMode = ImeMode.On;
                 sheetView.Cells[rowindex, 7].CellType = textCellType;
