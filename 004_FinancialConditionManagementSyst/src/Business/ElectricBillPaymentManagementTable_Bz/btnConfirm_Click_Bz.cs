@@ -415,6 +415,11 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 {
                     e_p_db.UpdateBillPayment();
                 } //編集（if文閉じ）
+                  //削除
+                if (StaticDataCommon.BillMode == ProcessMode.Delete)
+                {
+                    e_p_db.DeleteBillPayment();
+                } //削除（if文閉じ）
 
                 DbCls.Commit();
 
