@@ -148,8 +148,8 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
                     currRow--;
                 }
 
-                //２行以上ある場合
-                if (sheet.RowCount > 1)
+                //１行以上ある場合
+                if (sheet.RowCount > 0)
                 {
                     spdBillList_CellClick_Bz commonBz = new spdBillList_CellClick_Bz();
                     commonBz.Row = currRow;

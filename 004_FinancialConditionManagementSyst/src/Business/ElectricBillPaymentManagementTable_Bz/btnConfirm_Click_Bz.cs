@@ -486,7 +486,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                     }
 
                     //データ0件の場合を考慮
-                    if (sv.RowCount > 1)
+                    if (sv.RowCount > 0)
                     {
                         spdBillList_CellClick_Bz sC_bz = new spdBillList_CellClick_Bz();
                         sC_bz.Row = actRow;
