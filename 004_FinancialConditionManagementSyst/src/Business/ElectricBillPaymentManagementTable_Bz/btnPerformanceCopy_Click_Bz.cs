@@ -102,6 +102,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 copyDialog.electricBillPayment_Data = eP_d;
 
                 copyDialog.ShowDialog();
+                copyDialog.Dispose();
 
                 //再描画
                 ElectricBillPaymentManagementTable_Load_Bz bpt_Load_Bz = new ElectricBillPaymentManagementTable_Load_Bz();
