@@ -82,6 +82,7 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
                 billPaymentManagementCopyDialog.contents_Data = this.contents_Data;
                 billPaymentManagementCopyDialog.billPayment_Data = billPayment_Data;
                 billPaymentManagementCopyDialog.ShowDialog();
+                billPaymentManagementCopyDialog.Dispose();
 
                 BillPaymentManagementTable_Load_Bz billPaymentManagementTable_Load_Bz = new BillPaymentManagementTable_Load_Bz();
                 contents_Data.dataID = dataID;

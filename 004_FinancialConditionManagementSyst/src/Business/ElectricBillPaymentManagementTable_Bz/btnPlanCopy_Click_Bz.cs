@@ -98,6 +98,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 copyDialog.electricBillPayment_Data = eP_d;
 
                 copyDialog.ShowDialog();
+                copyDialog.Dispose();
 
                 //再描画
                 ElectricBillPaymentManagementTable_Load_Bz bst_Load_Bz = new ElectricBillPaymentManagementTable_Load_Bz();
