@@ -112,6 +112,10 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                     {
                         this.parentForm.txtAmount.Text = stringUtil.ChangeKingakuStr(dataSet.Tables[0].Rows[0]["Amount"].ToString(), numericCan: 0);
                     }
+                    else
+                    {
+                        this.parentForm.txtAmount.Text = "";
+                    }
 
                     if (!string.IsNullOrEmpty(dataSet.Tables[0].Rows[0]["TransferFlg"].ToString()))
                     {
