@@ -62,6 +62,9 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                         {
                             DialogMessage.ShowWarningMessage("すでに起動されています。\r\n複数画面での同時操作はできません。", "", parentForm.Text);
                             System.Windows.Forms.Application.Exit();
+                            // 処理を継続しない
+                            controlFlg = false;
+                            return;
                         }
                     }
                 }
