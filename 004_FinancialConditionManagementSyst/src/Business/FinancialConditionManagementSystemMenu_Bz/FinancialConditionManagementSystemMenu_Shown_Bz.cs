@@ -139,6 +139,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                             notInitCancelFlg = true;
                             restoreFlg = false;
                             parentForm.Close();
+                            return;
                         }
                         if (initialSelectForm.ProcessDivision == 1)
                         {
@@ -152,6 +153,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                                 // 次処理を実行しない
                                 notInitCancelFlg = true;
                                 parentForm.Close();
+                                return;
                             }
                             isFirst = false;
                             restoreFlg = false;
