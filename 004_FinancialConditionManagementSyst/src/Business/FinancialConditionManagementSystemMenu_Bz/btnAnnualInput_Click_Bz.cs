@@ -59,8 +59,10 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
             {
                 base.MainProcess();
 
-                YearPlanInput yearPlanInputFrm = new YearPlanInput();
-                yearPlanInputFrm.ShowDialog(parentForm);
+                using (YearPlanInput yearPlanInputFrm = new YearPlanInput())
+                {
+                    yearPlanInputFrm.ShowDialog(parentForm);
+                }
             }
             catch
             {

@@ -50,6 +50,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 BackupRestore form = new BackupRestore();
                 form.restoreFlg = this.restoreFlg;
                 form.ShowDialog(this.parentForm);
+                form.Dispose();
 
                 //リストア以外の場合は画面制御を行う
                 if (!restoreFlg)
@@ -391,6 +392,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 //表示条件設定画面を開く
                 DispSetting form = new DispSetting();
                 form.ShowDialog(this.parentForm);
+                form.Dispose();
 
             }
             catch
@@ -496,6 +498,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 FundingSheet form = new FundingSheet();
                 form.contents_Data = contents_Data;
                 form.ShowDialog(this.parentForm);
+                form.Dispose();
             }
             catch
             {

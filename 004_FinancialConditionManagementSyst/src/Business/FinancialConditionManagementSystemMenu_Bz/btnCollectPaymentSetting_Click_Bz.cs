@@ -26,6 +26,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
 
                 CollectPaymentCompanyMaster collectPaymentCompanyMasterFrm = new CollectPaymentCompanyMaster();
                 collectPaymentCompanyMasterFrm.ShowDialog(parentForm);
+                collectPaymentCompanyMasterFrm.Dispose();
             }
             catch
             {

@@ -26,6 +26,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
 
                 BorrowingsRepaymentSimulationList borrowingsRepaymentSimulationListFrm = new BorrowingsRepaymentSimulationList();
                 borrowingsRepaymentSimulationListFrm.ShowDialog(parentForm);
+                borrowingsRepaymentSimulationListFrm.Dispose();
             }
             catch
             {

@@ -73,6 +73,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 ElectricBillCollectManagementTable electricBillCollectManagementTable = new ElectricBillCollectManagementTable();
                 electricBillCollectManagementTable.contents_Data = contents_Data;
                 electricBillCollectManagementTable.ShowDialog(parentForm);
+                electricBillCollectManagementTable.Dispose();
             }
             catch
             {

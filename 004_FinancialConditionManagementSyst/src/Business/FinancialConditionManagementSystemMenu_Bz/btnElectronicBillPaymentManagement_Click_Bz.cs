@@ -77,6 +77,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                     ElectricBillPaymentManagementTable electricBillPaymentManagementTable = new ElectricBillPaymentManagementTable();
                     electricBillPaymentManagementTable.contents_Data = contents_Data;
                     electricBillPaymentManagementTable.ShowDialog(parentForm);
+                    electricBillPaymentManagementTable.Dispose();
                 }
                 catch
                 {

@@ -26,6 +26,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
 
                 FinancialInstitutionMaster financialInstitutionMasterFrm = new FinancialInstitutionMaster();
                 financialInstitutionMasterFrm.ShowDialog(parentForm);
+                financialInstitutionMasterFrm.Dispose();
             }
             catch
             {

@@ -30,6 +30,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
 
                 InitialSetting initialSettingFrm = new InitialSetting();
                 initialSettingFrm.ShowDialog(parentForm);
+                initialSettingFrm.Dispose();
 
                 // 資金名 再取得
                 FinancialConditionManagementSystem.DB.FinancialConditionManagementSystemMenu_DB financialConditionManagementSystemMenu_DB = new FinancialConditionManagementSystem.DB.FinancialConditionManagementSystemMenu_DB();

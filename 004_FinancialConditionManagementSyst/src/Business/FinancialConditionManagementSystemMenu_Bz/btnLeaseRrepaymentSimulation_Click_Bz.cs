@@ -26,6 +26,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
 
                 LeaseRepaymentSimulationList leaseRepaymentSimulationListFrm = new LeaseRepaymentSimulationList();
                 leaseRepaymentSimulationListFrm.ShowDialog(parentForm);
+                leaseRepaymentSimulationListFrm.Dispose();
             }
             catch
             {

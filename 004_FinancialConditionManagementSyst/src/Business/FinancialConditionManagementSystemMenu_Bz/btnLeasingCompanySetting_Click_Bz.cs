@@ -26,6 +26,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
 
                 LeaseCompanyMaster leaseCompanyMasterFrm = new LeaseCompanyMaster();
                 leaseCompanyMasterFrm.ShowDialog(parentForm);
+                leaseCompanyMasterFrm.Dispose();
             }
             catch
             {
