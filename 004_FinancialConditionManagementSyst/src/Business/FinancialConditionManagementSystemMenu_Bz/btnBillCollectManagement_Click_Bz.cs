@@ -70,9 +70,11 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 // 科目ID
                 contents_Data.SubjectID = 2;
 
-                BillCollectManagementTable billCollectManagementTable = new BillCollectManagementTable();
-                billCollectManagementTable.contents_Data = contents_Data;
-                billCollectManagementTable.ShowDialog(parentForm);
+                using (BillCollectManagementTable billCollectManagementTable = new BillCollectManagementTable())
+                {
+                    billCollectManagementTable.contents_Data = contents_Data;
+                    billCollectManagementTable.ShowDialog(parentForm);
+                }
             }
             catch
             {
