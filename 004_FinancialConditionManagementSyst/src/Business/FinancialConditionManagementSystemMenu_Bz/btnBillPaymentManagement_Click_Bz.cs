@@ -70,9 +70,11 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 // 科目ID
                 contents_Data.SubjectID = 6;
 
-                BillPaymentManagementTable billPaymentManagementTable = new BillPaymentManagementTable();
-                billPaymentManagementTable.contents_Data = contents_Data;
-                billPaymentManagementTable.ShowDialog(parentForm);
+                using (BillPaymentManagementTable billPaymentManagementTable = new BillPaymentManagementTable())
+                {
+                    billPaymentManagementTable.contents_Data = contents_Data;
+                    billPaymentManagementTable.ShowDialog(parentForm);
+                }
             }
             catch
             {
