@@ -48,7 +48,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                         }
                     }
                     // 明細行数が1行以下の場合は資金の削除を控える
-                    if (dataSet.Tables[0].Rows.Count <= 1)
+                    if (dataSet == null || dataSet.Tables[0].Rows.Count <= 1)
                     {
                         parentForm.btnDelete.Enabled = false;
                     }
