@@ -30,9 +30,11 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 // 資金シミュレーション
                 contents_Data.dataID = DataID.Simulation;
 
-                FundingSimulation fundingSimulation = new FundingSimulation();
-                fundingSimulation.contents_Data = contents_Data;
-                fundingSimulation.ShowDialog(parentForm);
+                using (FundingSimulation fundingSimulation = new FundingSimulation())
+                {
+                    fundingSimulation.contents_Data = contents_Data;
+                    fundingSimulation.ShowDialog(parentForm);
+                }
             }
             catch
             {
