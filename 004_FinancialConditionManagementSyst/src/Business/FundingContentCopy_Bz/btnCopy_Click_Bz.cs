@@ -238,7 +238,7 @@ namespace FinancialConditionManagementSystem.Business.FundingContentCopy_Bz
                             fundingContentCopy_DB.fundingSheet_Data = wkFundingSheet_Data;
                             fundingContentCopy_DB.UpdateFunding();
                         }
-                        if (targetYmdString == lastMonth)
+                        if (depositWithdrawalYM == lastMonth)
                         {
                             break;
                         }
