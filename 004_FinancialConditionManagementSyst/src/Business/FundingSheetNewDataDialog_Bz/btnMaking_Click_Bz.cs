@@ -159,6 +159,10 @@ namespace FinancialConditionManagementSystem.Business.FundingSheetNewDataDialog_
                             //確定区分
                             wkData.ConfirmFlg = false;
                             wkData.CarryForwardAmount = StaticDataCommon.NullEmptylongParse(ds.Tables[0].Rows[i]["CarryForwardAmount"].ToString());//0
+                            if (wkData.PeriodTerm == PeriodTerm.PL && wkData.DepositWithdrawalYM == wkDateTime.ToShortDateString().Replace("/", "").Substring(0, 6))
+                            {
+                                wkData.CarryForwardAmount = carryNextAmount;
+                            }
                             wkData.CashSales = StaticDataCommon.NullEmptylongParse(ds.Tables[0].Rows[i]["CashSales"].ToString());//11
                             wkData.SalesProceedsCollection = StaticDataCommon.NullEmptylongParse(ds.Tables[0].Rows[i]["SalesProceedsCollection"].ToString());//12
                             wkData.BillCollection = 0;//14
