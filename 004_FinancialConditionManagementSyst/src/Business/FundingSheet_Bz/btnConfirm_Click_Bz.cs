@@ -40,6 +40,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                 FundingConfirm frm = new FundingConfirm();
                 frm.contents_Data = contents_Data;
                 frm.ShowDialog(parentForm);
+                frm.Dispose();
 
                 FundingSheet_Common_Bz common = new FundingSheet_Common_Bz();
                 common.parentForm = parentForm;

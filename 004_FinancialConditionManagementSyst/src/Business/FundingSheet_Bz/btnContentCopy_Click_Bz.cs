@@ -74,6 +74,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                 // 選択された会計期
                 frm.period = int.Parse(parentForm.cmbPeriod.SelectedItem.ToString());
                 frm.ShowDialog(parentForm);
+                frm.Dispose();
 
                 // 選択中の会計期を保持
                 string selectedPeriod = parentForm.cmbPeriod.Text;

@@ -49,11 +49,15 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                 common.UpdateCarryAmount();
 
                 // 新規データ入力ダイアログの準備
-                FundingSheetNewDataDialog dlg = new FundingSheetNewDataDialog();
-                dlg.ShowDialog(parentForm);
+                bool newDataOK;
+                using (FundingSheetNewDataDialog dlg = new FundingSheetNewDataDialog())
+                {
+                    dlg.ShowDialog(parentForm);
+                    newDataOK = dlg.NewDataOK;
+                }
 
                 // OKの場合
-                if (dlg.NewDataOK)
+                if (newDataOK)
                 {
                     // 作成済み最終会計期を取得
                     maxPeriod = common.SetPeriodDropdown();

@@ -105,6 +105,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         }
                         frm1.fundingSheet_Data = data1;
                         frm1.ShowDialog(parentForm);
+                        frm1.Dispose();
                     }
                 }
 
@@ -201,6 +202,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         FinancialConditionManagementSystem.Forms.SalesManagementTable frm = new Forms.SalesManagementTable();
                         frm.contents_Data = workContents_Data;
                         frm.ShowDialog(parentForm);
+                        frm.Dispose();
                     }
                     if (subjectType == (int)FundingItemType.PAYMENT)
                     {
@@ -209,6 +211,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         frm.contents_Data = workContents_Data;
                         frm.lockFlg = rowStopFlg;
                         frm.ShowDialog(parentForm);
+                        frm.Dispose();
                     }
                     if (subjectType == (int)FundingItemType.CBAIL)
                     {
@@ -222,6 +225,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                                 FinancialConditionManagementSystem.Forms.BillCollectManagementTable frm = new Forms.BillCollectManagementTable();
                                 frm.contents_Data = workContents_Data;
                                 frm.ShowDialog(parentForm);
+                                frm.Dispose();
                             }
                             else
                             {
@@ -230,8 +234,10 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                                 workContents_Data.SubjectID = 24;
                                 frm.contents_Data = workContents_Data;
                                 frm.ShowDialog(parentForm);
+                                frm.Dispose();
                             }
                         }
+                        billSelect.Dispose();
                     }
                     if (subjectType == (int)FundingItemType.BILL)
                     {
@@ -246,6 +252,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
 
                                 frm.contents_Data = workContents_Data;
                                 frm.ShowDialog(parentForm);
+                                frm.Dispose();
                             }
                             else
                             {
@@ -254,8 +261,10 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                                 workContents_Data.SubjectID = 25;
                                 frm.contents_Data = workContents_Data;
                                 frm.ShowDialog(parentForm);
+                                frm.Dispose();
                             }
                         }
+                        billSelect.Dispose();
                     }
                     if (clickRow >= 98)
                     {
@@ -263,6 +272,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         FinancialConditionManagementSystem.Forms.DepositCashBalance frm = new Forms.DepositCashBalance();
                         frm.contents_Data = workContents_Data;
                         frm.ShowDialog(parentForm);
+                        frm.Dispose();
                     }
                 }
 
