@@ -137,9 +137,11 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                 }
 
                 //プレビュー表示
-                FinancialConditionManagementSystem.Forms.OutpuSelectDialog frm = new FinancialConditionManagementSystem.Forms.OutpuSelectDialog();
-                frm.ds = foundingData;
-                frm.ShowDialog(parentForm);
+                using (FinancialConditionManagementSystem.Forms.OutpuSelectDialog frm = new FinancialConditionManagementSystem.Forms.OutpuSelectDialog())
+                {
+                    frm.ds = foundingData;
+                    frm.ShowDialog(parentForm);
+                }
             }
             catch
             {
