@@ -35,6 +35,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                 FundingSimulation frm = new FundingSimulation();
                 frm.contents_Data = contents_Data;
                 frm.ShowDialog(parentForm);
+                frm.Dispose();
 
                 FundingSheet_Common_Bz common = new FundingSheet_Common_Bz();
                 common.parentForm = parentForm;
