@@ -47,6 +47,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulationLi
                 {
                     sv.Rows[iSelectedRow].Remove();
                 }
+                LeaseRepaymentSimulationForm.Dispose();
             }
             catch
             {

@@ -57,6 +57,8 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulationLi
                     }
                 }
 
+                leaseRepaymentSimulation.Dispose();
+
                 StaticDataCommon.processMode = ProcessMode.None;
             }
             catch
