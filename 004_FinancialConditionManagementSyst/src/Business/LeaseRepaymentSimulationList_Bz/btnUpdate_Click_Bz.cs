@@ -55,6 +55,8 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulationLi
                     }
                 }
 
+                leaseRepaymentSimulation.Dispose();
+
                 StaticDataCommon.processMode = ProcessMode.None;
             }
             catch
