@@ -295,7 +295,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                     LeaseStartDateYM = LeaseStartDateYM + "/" + clsStringUtil.GetCutStringRight("00" + parentForm.txtLeasePaymentDateDesignatedDate.Text, 2);
                     if (!clsDateTimeUtil.CheckDateFormat(LeaseStartDateYM))
                     {
-                        LeasePaymentsDate = clsDateTimeUtil.GetLastDayOfMonth(DateTime.Parse(LeaseStartDateYM));
+                        LeasePaymentsDate = clsDateTimeUtil.GetLastDayOfMonth(DateTime.Parse(LeaseStartDateYM.Substring(0, LeaseStartDateYM.LastIndexOf('/')) + "/01"));
                     }
                     else
                     {
