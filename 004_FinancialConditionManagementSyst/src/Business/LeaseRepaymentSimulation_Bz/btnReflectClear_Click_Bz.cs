@@ -51,17 +51,18 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                     strClosingYM = dtu.ChangeDateStr(strClosingYM, 1).Substring(0, 6);
 
                     // 1か月前の締め情報が実施済みでないというチェックは行わない
+                }
 
                     // DB宣言
                     LeaseRepaymentSimulation_DB db = new LeaseRepaymentSimulation_DB();
 
-                    db.LeaseSimulationID = parentForm.lblLeaseSimulationID.Text;
+                    db.LeaseSimulationID = string.IsNullOrEmpty(parentForm.lblLeaseSimulationID.Text) ? "0" : parentForm.lblLeaseSimulationID.Text;
                     db.getSalesPaymentMinDepositWithdrawalYM();
                     using (System.Data.DataSet Ds = db.dataSet)
                     {
                         if (Ds.Tables[0].Rows.Count > 0 && !string.IsNullOrEmpty(Ds.Tables[0].Rows[0]["DepositWithdrawalYM_MIN"].ToString()))
                         {
-                            if (pc.isConfirmYM(Ds.Tables[0].Rows[0]["DepositWithdrawalYM_MIN"].ToString()))
+                            if (pc.isLockDesignation() && pc.isConfirmYM(Ds.Tables[0].Rows[0]["DepositWithdrawalYM_MIN"].ToString()))
                             {
                                 // エラーメッセージを表示
                                 DialogMessage.ShowWarningMessage("締め処理が行われた日付で反映されている内容があるため、反映取消できません。", "", parentForm.Text);
@@ -84,7 +85,6 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                         controlFlg = false;
                         return;
                     }
-                }
             }
             catch
             {
