@@ -21,7 +21,7 @@ namespace FinancialConditionManagementSystemCommon.Business
         View = BrowsingMode, VIEW = BrowsingMode, ViewMode = BrowsingMode, Reference = BrowsingMode, REFERENCE = BrowsingMode, 参照 = BrowsingMode, 照会 = BrowsingMode, Inquiry = BrowsingMode, READ_ONLY = BrowsingMode, Display = BrowsingMode, DisplayMode = BrowsingMode, Preview = BrowsingMode,
         Split = SplitProcessMode,
         NewContine = NewContinuationProcessMode, Continuation = NewContinuationProcessMode,
-        CopyInsert = NewContinuationProcessMode,   //新規(連続): リース返済一覧の「新規(連続)」で設定し、登録画面は登録後も新規のまま読む
+        CopyInsert = NewContinuationProcessMode,   //新規(連続): リース返済一覧の「新規(連続)」で設定し、登録画面は登録後に修正として読む
         //既存メンバーに当たらない処理モード
         Init = 9, INIT = Init, 初期表示 = Init,   //初期表示
         Nomal = 10,

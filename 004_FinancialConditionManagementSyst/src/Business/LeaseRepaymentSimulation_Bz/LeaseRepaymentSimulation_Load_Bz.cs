@@ -286,7 +286,13 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
 
                 string LeaseStartDateYM = parentForm.txtLeaseStartDateYear.Text + "/" + clsStringUtil.GetCutStringRight("00" + parentForm.txtLeaseStartDateMonth?.Text, 2);
                 DateTime LeasePaymentsDate;
-                if (parentForm.radLeasePaymentDateEndOfMonth.Checked == true)
+                //リース開始年月が未登録の場合は支払日がないため締め日のロック判定を行わない
+                bool startYMFlg = !string.IsNullOrEmpty(parentForm.txtLeaseStartDateYear.Text.Trim()) && !string.IsNullOrEmpty(parentForm.txtLeaseStartDateMonth.Text.Trim());
+                if (!startYMFlg)
+                {
+                    LeasePaymentsDate = DateTime.MinValue;
+                }
+                else if (parentForm.radLeasePaymentDateEndOfMonth.Checked == true)
                 {
                     LeasePaymentsDate = clsDateTimeUtil.GetLastDayOfMonth(DateTime.Parse(LeaseStartDateYM + "/01"));
                 }
@@ -304,7 +310,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                 }
 
                 //リース支払日が締め日を過ぎ、ロック指定がされている場合
-                if (clsProcessCommon.isPassClosingTargetDate(clsDateTimeUtil.ChangeDateStr(LeasePaymentsDate.ToShortDateString(), Date_format.Format3)) == true
+                if (startYMFlg && clsProcessCommon.isPassClosingTargetDate(clsDateTimeUtil.ChangeDateStr(LeasePaymentsDate.ToShortDateString(), Date_format.Format3)) == true
                     && clsProcessCommon.isLockDesignation() == true)
                 {
                     //売上支払管理の件数を取得

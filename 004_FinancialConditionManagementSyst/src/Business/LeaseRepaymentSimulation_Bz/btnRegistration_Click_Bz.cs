@@ -293,7 +293,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                         }
                         if (!string.IsNullOrEmpty(parentForm.txtEndYMDesignationMonth.Text.Trim()))
                         {
-                            if (Int32.Parse(parentForm.txtEndYMDesignationMonth.Text) < 0 || Int32.Parse(parentForm.txtEndYMDesignationMonth.Text) > 12)
+                            if (Int32.Parse(parentForm.txtEndYMDesignationMonth.Text) < 1 || Int32.Parse(parentForm.txtEndYMDesignationMonth.Text) > 12)
                             {
                                 parentForm.txtEndYMDesignationMonth.BackColor = Color.Red;
                                 errFlg = true;
@@ -391,7 +391,9 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
 
                 #region "締日チェック"
 
-                if (ProcessMode.Delete != StaticDataCommon.processMode)
+                if (ProcessMode.Delete != StaticDataCommon.processMode &&
+                    !string.IsNullOrEmpty(parentForm.txtLeaseStartDateYear.Text.Trim()) &&
+                    !string.IsNullOrEmpty(parentForm.txtLeaseStartDateMonth.Text.Trim()))
                 {
                     // 日付操作用ユーティリティのインスタンスを生成
                     DateTimeUtil dateTimeUtil = new DateTimeUtil();
@@ -748,7 +750,8 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                     parentForm.Close();
                 }
 
-                if (ProcessMode.Insert == StaticDataCommon.processMode)
+                if (ProcessMode.Insert == StaticDataCommon.processMode
+                 || ProcessMode.CopyInsert == StaticDataCommon.processMode)
                 {
                     StaticDataCommon.processMode = ProcessMode.Update;
                 }
