@@ -55,6 +55,8 @@ namespace FinancialConditionManagementSystem.Business.ManagementList_Bz
                         DialogMessage.ShowWarningMessage("すでに起動されています。\r\n複数画面での同時操作はできません。", "", parentForm.Text);
                         //アプリケーションを終了する
                         System.Windows.Forms.Application.Exit();
+                        controlFlg = false;
+                        return;
                     }
                 }
 
