@@ -112,6 +112,12 @@ namespace FinancialConditionManagementSystem.Business.ManagementList_Bz
                         parentForm.btnDel.Enabled = true;
                         parentForm.btnSelect.Enabled = true;
                     }
+                    else
+                    {
+                        parentForm.btnUpd.Enabled = false;
+                        parentForm.btnDel.Enabled = false;
+                        parentForm.btnSelect.Enabled = false;
+                    }
                 }
             }
             catch
