@@ -73,6 +73,8 @@ namespace FinancialConditionManagementSystem.Business.OutpuSelectDialog_Bz
 
                     FileUtil util = new FileUtil();
                     util.OpenTxtFileWrite(sfd.FileName, Encoding.UTF8, "W");
+                    try
+                    {
 
 
 
@@ -139,7 +141,11 @@ namespace FinancialConditionManagementSystem.Business.OutpuSelectDialog_Bz
                     }
 
 
-                    util.CloseTxtFile();
+                    }
+                    finally
+                    {
+                        util.CloseTxtFile();
+                    }
 
                     DialogMessage.ShowInfoMessage("ファイルの作成が完了しました。", "", parentForm.Text);
                 }
