@@ -82,6 +82,11 @@ namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
 
                 }
 
+                if (str != "")
+                {
+                    congList.Add(str);
+                }
+
                 //テキストデータにA列が含まれているかを調へる
                 bool flgcol0 = false;
 
@@ -104,9 +109,9 @@ namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
                     foreach (string chenge_list in congList)
                     {
                         String[] chargetext = chenge_list.Split('\t');
-                        chenge_str = chenge_str + chargetext[0] + "\t" + chargetext[1] + "\t" + chargetext[2] + "\t" + chargetext[3] + "\t" + chargetext[4];
+                        chenge_str = chenge_str + string.Join("\t", chargetext.Take(5).ToArray());
 
-                        if (chenge_str.Substring(chenge_str.Length - 2, 2) != "\r\n")
+                        if (!chenge_str.EndsWith("\r\n"))
                         {
                             chenge_str = chenge_str + "\r\n";
                         }
@@ -486,6 +491,7 @@ namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
 
 
                 //Column2:character type
+                txt = new TextCellType();
                 txt.MaxLength = 50;
                 spdContentsList.Cells[rowindex, 2].ImeMode = System.Windows.Forms.ImeMode.On;
                 spdContentsList.Cells[rowindex, 2].CellType = txt;
