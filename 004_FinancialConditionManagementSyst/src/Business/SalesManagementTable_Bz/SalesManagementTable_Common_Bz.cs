@@ -66,6 +66,7 @@ namespace FinancialConditionManagementSystem.Business.SalesManagementTable_Bz
                 objSheet.Cells[rowindex, 1].CellType = objTextCellType;
 
                 // 摘要
+                objTextCellType = new TextCellType();
                 objTextCellType.MaxLength = 50;
                 objSheet.Cells[rowindex, 2].ImeMode = System.Windows.Forms.ImeMode.On;
                 objSheet.Cells[rowindex, 2].CellType = objTextCellType;
