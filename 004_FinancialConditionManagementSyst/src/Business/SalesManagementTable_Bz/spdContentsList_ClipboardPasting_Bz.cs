@@ -65,6 +65,10 @@ namespace FinancialConditionManagementSystem.Business.SalesManagementTable_Bz
                         temp += tempStr;
                     }
                 }
+                if (temp != "")
+                {
+                    tempList.Add(temp);
+                }
 
                 // 貼り付け開始行が空行の場合(Excel側の貼り付け開始行が空行の場合)
                 bool StartRowBlank = false;
@@ -87,10 +91,9 @@ namespace FinancialConditionManagementSystem.Business.SalesManagementTable_Bz
                     foreach (string temp_1 in tempList)
                     {
                         string[] temp_2 = temp_1.Split( '\t');
-                        strTemp_1 = strTemp_1 + temp_2[0] + '\t' + temp_2[1] + '\t' + temp_2[2]
-                            + '\t' + temp_2[3] + '\t' + temp_2[4];
+                        strTemp_1 = strTemp_1 + string.Join("\t", temp_2, 0, Math.Min(temp_2.Length, 5));
 
-                        if (strTemp_1.Substring(strTemp_1.Length - 2, 2) != "\r\n")
+                        if (!strTemp_1.EndsWith("\r\n"))
                         {
                             strTemp_1 = strTemp_1 + "\r\n";
                         }
