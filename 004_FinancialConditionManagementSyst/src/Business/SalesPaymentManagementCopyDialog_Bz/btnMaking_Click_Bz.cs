@@ -253,12 +253,16 @@ namespace FinancialConditionManagementSystem.Business.SalesPaymentManagementCopy
 
                     //複写設定の元になった入力内容を取得
                     SalesPaymentManagement_Data copySalesPaymentManagement_Data = SalesPaymentManagement_Data_List[0];
-                    var startDate = DateTime.Parse(parentForm.txtCopyYear.Text +"/"+ parentForm.txtCopyMonth.Text + "/" + copySalesPaymentManagement_Data.DepositWithdrawalYMD.Substring(6, 2));
+                    int copyYear = int.Parse(parentForm.txtCopyYear.Text);
+                    int copyMonth = int.Parse(parentForm.txtCopyMonth.Text);
+                    int copyDay = int.Parse(copySalesPaymentManagement_Data.DepositWithdrawalYMD.Substring(6, 2));
+                    var startDate = new DateTime(copyYear, copyMonth, 1);
 
                     //対象年月のリストを作成
                     for(int i = 0; i < int.Parse(parentForm.txtMultipleMonthCopy.Text.Trim());i++)
                     {
                         var oneMonth = startDate.AddMonths(i);
+                        oneMonth = oneMonth.AddDays(Math.Min(copyDay, DateTime.DaysInMonth(oneMonth.Year, oneMonth.Month)) - 1);
                         string oneMonthStr = oneMonth.ToShortDateString().Replace("/", "");
 
                         string oneMonthly = ProcessCommon.getMonthlyFromTaregtDate(oneMonthStr);
