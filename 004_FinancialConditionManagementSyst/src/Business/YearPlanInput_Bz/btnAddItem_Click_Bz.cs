@@ -96,6 +96,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                     SalesManagementTable frmSalesManagementTable = new SalesManagementTable();
                     frmSalesManagementTable.contents_Data = contents_Data_New;
                     frmSalesManagementTable.ShowDialog(parentForm);
+                    frmSalesManagementTable.Dispose();
 
                 }
                 else
@@ -104,6 +105,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                     PaymentManagementTable frmPaymentManagementTable = new PaymentManagementTable();
                     frmPaymentManagementTable.contents_Data = contents_Data_New;
                     frmPaymentManagementTable.ShowDialog(parentForm);
+                    frmPaymentManagementTable.Dispose();
 
                 }
                 

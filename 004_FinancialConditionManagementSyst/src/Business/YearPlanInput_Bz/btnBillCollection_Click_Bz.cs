@@ -49,6 +49,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                         billCollectManagementTable.contents_Data = contentsData;
                         //起動
                         billCollectManagementTable.ShowDialog(parentForm);
+                        billCollectManagementTable.Dispose();
                     }
                     //電子手形の場合
                     else
@@ -61,8 +62,10 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                         billCollectManagementTable.contents_Data = contentsData;
                         //起動
                         billCollectManagementTable.ShowDialog(parentForm);
+                        billCollectManagementTable.Dispose();
                     }
                 }
+                billSelect.Dispose();
             }
             catch
             {

@@ -49,6 +49,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                         billPaymentManagementTable.contents_Data = contentsData;
                         //起動
                         billPaymentManagementTable.ShowDialog(parentForm);
+                        billPaymentManagementTable.Dispose();
                     }
                     //電子手形の場合
                     else
@@ -61,8 +62,10 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                         billPaymentManagementTable.contents_Data = contentsData;
                         //起動
                         billPaymentManagementTable.ShowDialog(parentForm);
+                        billPaymentManagementTable.Dispose();
                     }
                 }
+                billSelect.Dispose();
             }
             catch
             {

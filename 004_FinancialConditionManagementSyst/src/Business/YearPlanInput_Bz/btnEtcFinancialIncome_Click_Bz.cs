@@ -40,6 +40,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 salesManagementTable.contents_Data = contentsData;
                 //起動
                 salesManagementTable.ShowDialog(parentForm);
+                salesManagementTable.Dispose();
             }
             catch
             {

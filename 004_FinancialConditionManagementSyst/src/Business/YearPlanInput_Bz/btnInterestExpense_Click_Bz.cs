@@ -40,6 +40,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 paymentManagementTable.contents_Data = contentsData;
                 //起動
                 paymentManagementTable.ShowDialog(parentForm);
+                paymentManagementTable.Dispose();
             }
             catch
             {
