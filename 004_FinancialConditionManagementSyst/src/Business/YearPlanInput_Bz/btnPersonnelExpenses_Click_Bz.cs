@@ -35,11 +35,13 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //人件費なので科目IDを設定
                 contentsData.SubjectID = 7;
                 //起動画面を設定
-                PaymentManagementTable paymentManagementTable = new PaymentManagementTable();
-                //コンテング情報を設定
-                paymentManagementTable.contents_Data = contentsData;
-                //起動
-                paymentManagementTable.ShowDialog(parentForm);
+                using (PaymentManagementTable paymentManagementTable = new PaymentManagementTable())
+                {
+                    //コンテング情報を設定
+                    paymentManagementTable.contents_Data = contentsData;
+                    //起動
+                    paymentManagementTable.ShowDialog(parentForm);
+                }
             }
             catch
             {
