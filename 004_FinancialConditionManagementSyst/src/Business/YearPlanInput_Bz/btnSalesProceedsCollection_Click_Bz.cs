@@ -35,11 +35,13 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //売上代金回収なので科目IDを設定
                 contentsData.SubjectID = 1;
                 //起動画面を設定
-                SalesManagementTable salesManagementTable = new SalesManagementTable();
-                //コンテング情報を設定
-                salesManagementTable.contents_Data = contentsData;
-                //起動
-                salesManagementTable.ShowDialog(parentForm);
+                using (SalesManagementTable salesManagementTable = new SalesManagementTable())
+                {
+                    //コンテング情報を設定
+                    salesManagementTable.contents_Data = contentsData;
+                    //起動
+                    salesManagementTable.ShowDialog(parentForm);
+                }
             }
             catch
             {
