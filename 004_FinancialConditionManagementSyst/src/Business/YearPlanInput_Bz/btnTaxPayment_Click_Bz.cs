@@ -64,9 +64,11 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 contents_Data_New.PlanPerformanceClassification = PlanPerformanceClassification.Planning;
                 contents_Data_New.SubjectID = 22;
                 
-                PaymentManagementTable frmPaymentManagementTable = new PaymentManagementTable();
-                frmPaymentManagementTable.contents_Data = contents_Data_New;
-                frmPaymentManagementTable.ShowDialog(parentForm);
+                using (PaymentManagementTable frmPaymentManagementTable = new PaymentManagementTable())
+                {
+                    frmPaymentManagementTable.contents_Data = contents_Data_New;
+                    frmPaymentManagementTable.ShowDialog(parentForm);
+                }
 
             }
             catch
