@@ -115,13 +115,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    1, ");
                 sb.Append("    'リストア監視', ");
                 sb.Append("    'false', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeQuote(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'BackupRestore', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeQuote(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeQuote(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'BackupRestore', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeQuote(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -153,9 +153,9 @@ namespace FinancialConditionManagementSystem.DB
                 {
                     sb.Append("    Value1 = '0', ");
                 }
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + EscapeQuote(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = 'BackupRestore', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + EscapeQuote(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1 = 1 ");
                 sb.Append("  AND LargeSegment = '3' ");
@@ -1657,9 +1657,9 @@ namespace FinancialConditionManagementSystem.DB
 
                 sb.Append("UPDATE M_SystemSetting SET ");
                 sb.Append("    SystemSettingValue = '" + EscapeQuote(m_SystemSetting_Data.SystemSettingValue) + "', ");
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + EscapeQuote(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = 'BackupRestore', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + EscapeQuote(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1 = 1 ");
                 sb.Append("  AND ManagementNumber = " + NumericLiteral(m_SystemSetting_Data.ManagementNumber) + " ");
@@ -2812,9 +2812,9 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("UPDATE M_CompanyInfomation SET ");
                 sb.Append("    LastCaptureDateTime = '" + DateTime.Now.ToString() + "', ");
                 sb.Append("    LastCaptureDataFileName = '" + EscapeQuote(DataFileName) + "', ");
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + EscapeQuote(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = 'BackupRestore', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + EscapeQuote(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1 = 1 ");
                 sb.Append("  AND ManagementNumber = " + NumericLiteral(ManagementNumber) + " ");
@@ -2841,9 +2841,9 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("UPDATE M_CompanyInfomation SET ");
                 sb.Append("    LastOutputDateTime = '" + DateTime.Now.ToString() + "', ");
                 sb.Append("    LastOutputDataFileName = '" + EscapeQuote(DataFileName) + "', ");
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + EscapeQuote(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = 'BackupRestore', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + EscapeQuote(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1 = 1 ");
                 sb.Append("  AND ManagementNumber = " + NumericLiteral(ManagementNumber) + " ");
