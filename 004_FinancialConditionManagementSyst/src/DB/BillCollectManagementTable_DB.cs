@@ -420,13 +420,13 @@ namespace FinancialConditionManagementSystem.DB
                 {
                     sqlStr.Append("    " + this.billCollect_Data.Amount.ToString() + ", ");
                 }
-                sqlStr.Append("    '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    'BillCollectManagementTable', ");
-                sqlStr.Append("    '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    '" + System.DateTime.Now.ToString() + "', ");
-                sqlStr.Append("    '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    'BillCollectManagementTable', ");
-                sqlStr.Append("    '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    '" + System.DateTime.Now.ToString() + "' ");
                 sqlStr.Append(")");
 
@@ -513,9 +513,9 @@ namespace FinancialConditionManagementSystem.DB
                 {
                     sqlStr.Append("    FundingApplicableAmount = " + this.billCollect_Data.Amount.ToString() + ", ");
                 }
-                sqlStr.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    UpdPgName = 'BillCollectManagementTable', ");
-                sqlStr.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 // Where句
                 sqlStr.Append("WHERE 1 = 1 ");
@@ -669,13 +669,13 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("    'true', ");
                 sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(this.billPayment_Data.TransferDate) + "', ");
                 sqlStr.Append("    " + this.billPayment_Data.TransferID.ToString() + ", ");
-                sqlStr.Append("    '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    'BillCollectManagementTable', ");
-                sqlStr.Append("    '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    '" + System.DateTime.Now.ToString() + "', ");
-                sqlStr.Append("    '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    'BillCollectManagementTable', ");
-                sqlStr.Append("    '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    '" + System.DateTime.Now.ToString() + "' ");
                 sqlStr.Append(")");
 
@@ -726,9 +726,9 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("    Amount = " + this.billPayment_Data.Amount.ToString() + ", ");
                 sqlStr.Append("    TransferDate = '" + stringUtil.ConvertSingleQuoteString(this.billPayment_Data.TransferDate) + "', ");
                 sqlStr.Append("    TransferID = " + this.billPayment_Data.TransferID.ToString() + ", ");
-                sqlStr.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    UpdPgName = 'BillCollectManagementTable', ");
-                sqlStr.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
 
                 // Where句
@@ -796,9 +796,9 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("UPDATE T_Funding SET ");
                 sqlStr.Append("    T_Funding.BillPickingUp = SUM_BillPayment.SUM_Amount, ");
 
-                sqlStr.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    T_Funding.UpdPgName = 'BillCollectManagementTable', ");
-                sqlStr.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    T_Funding.UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 // From句
                 sqlStr.Append("FROM ");
@@ -812,6 +812,7 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("        SUM(Amount) AS SUM_Amount ");
                 sqlStr.Append("     FROM ");
                 sqlStr.Append("        T_BillPayment ");
+                sqlStr.Append("     WHERE ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 sqlStr.Append("     GROUP BY ");
                 sqlStr.Append("        FundingNameID, ");
                 sqlStr.Append("        DepositWithdrawalYM, ");
@@ -824,6 +825,7 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("    T_Funding.FundingNameID = SUM_BillPayment.FundingNameID ");
                 sqlStr.Append("AND T_Funding.DepositWithdrawalYM = SUM_BillPayment.DepositWithdrawalYM ");
                 sqlStr.Append("AND T_Funding.PeriodTerm = SUM_BillPayment.PeriodTerm ");
+                sqlStr.Append("AND T_Funding.ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                 // SQLセット＆実行
                 DbCls.sqlStr = sqlStr.ToString();
@@ -837,9 +839,9 @@ namespace FinancialConditionManagementSystem.DB
                     // UPDATE文
                     sqlStr.Append("UPDATE T_Funding SET ");
                     sqlStr.Append("    T_Funding.BillPickingUp = NULL, ");
-                    sqlStr.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                    sqlStr.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                     sqlStr.Append("    T_Funding.UpdPgName = 'BillCollectManagementTable', ");
-                    sqlStr.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                    sqlStr.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                     sqlStr.Append("    T_Funding.UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                     // From句
                     sqlStr.Append("FROM ");
@@ -849,6 +851,7 @@ namespace FinancialConditionManagementSystem.DB
                     sqlStr.Append("    FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                     sqlStr.Append("AND DepositWithdrawalYM = '" + stringUtil.ConvertSingleQuoteString(this.billCollect_Data.DepositWithdrawalYM) + "'");
                     sqlStr.Append("AND PeriodTerm = " + ((int)this.billCollect_Data.PeriodTerm).ToString() + " ");
+                    sqlStr.Append("AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                     // SQLセット＆実行
                     DbCls.sqlStr = sqlStr.ToString();
                     DbCls.ExecuteNonQuery();

@@ -151,13 +151,13 @@ namespace FinancialConditionManagementSystem.DB
                 strSql.Append("    '" + strUtil.ConvertSingleQuoteString(collectPaymentCompany_Data.CollectPaymentCompanyName) + "', ");       // 取立支払先名
                 strSql.Append("    '" + strUtil.ConvertSingleQuoteString(collectPaymentCompany_Data.CollectPaymentCompanyBranchName) + "', "); // 取立支払先支店名
                 strSql.Append("    'false', ");                                                              // 削除ﾌﾗｸﾞ
-                strSql.Append("    '" + StaticDataCommon.pcName + "', ");                                    // 作成ＰＣ名
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");                                    // 作成ＰＣ名
                 strSql.Append("    '" + "CollectPaymentCompanyMaster" + "', ");                              // 作成プログラム名
-                strSql.Append("    '" + StaticDataCommon.userName + "', ");                                  // 作成者PersonID
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");                                  // 作成者PersonID
                 strSql.Append("    '" + DateTime.Now.ToString() + "', ");                                    // 作成日時
-                strSql.Append("    '" + StaticDataCommon.pcName + "', ");                                    // 更新PC名
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");                                    // 更新PC名
                 strSql.Append("    '" + "CollectPaymentCompanyMaster" + "', ");                              // 更新プログラム名
-                strSql.Append("    '" + StaticDataCommon.userName + "', ");                                  // 更新者PersonID
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");                                  // 更新者PersonID
                 strSql.Append("    '" + DateTime.Now.ToString() + "' ");                                     // 更新日時
                 strSql.Append(")");
 
@@ -187,9 +187,9 @@ namespace FinancialConditionManagementSystem.DB
                 strSql.Append("    PaymentFlg = '" + collectPaymentCompany_Data.PaymentFlg + "', ");                                        //支払先ﾌﾗｸﾞ
                 strSql.Append("    CollectPaymentCompanyName = '" + strUtil.ConvertSingleQuoteString(collectPaymentCompany_Data.CollectPaymentCompanyName) + "', ");          //取立支払先名
                 strSql.Append("    CollectPaymentCompanyBranchName = '" + strUtil.ConvertSingleQuoteString(collectPaymentCompany_Data.CollectPaymentCompanyBranchName) + "', ");//取立支払先支店名
-                strSql.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");                                                     //更新PC名
+                strSql.Append("    UpdPcName = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");                                                     //更新PC名
                 strSql.Append("    UpdPgName = '" + "CollectPaymentCompanyMaster" + "', ");                                               //更新プログラム名
-                strSql.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");                                                   //更新者PersonID
+                strSql.Append("    UpdPerson = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");                                                   //更新者PersonID
                 strSql.Append("    UpdDateTime = '" + DateTime.Now.ToString() + "' ");                                                    //更新日時
 
                 strSql.Append("WHERE 1 = 1 ");
@@ -212,13 +212,14 @@ namespace FinancialConditionManagementSystem.DB
         {
             try
             {
+                StringUtil strUtil = new StringUtil();
                 StringBuilder strSql = new StringBuilder();
 
                 strSql.Append("UPDATE M_CollectPaymentCompany SET ");
                 strSql.Append("    DeleteFlg = 'true', ");
-                strSql.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                strSql.Append("    UpdPcName = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 strSql.Append("    UpdPgName = '" + "CollectPaymentCompanyMaster" + "', ");
-                strSql.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                strSql.Append("    UpdPerson = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 strSql.Append("    UpdDateTime = '" + DateTime.Now.ToString() + "' ");
 
                 strSql.Append("WHERE 1 = 1 ");

@@ -253,13 +253,13 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("    NULL, ");
                 sqlStr.Append("    'false', ");
                 sqlStr.Append("    NULL, ");
-                sqlStr.Append("    '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    'ElectricBillPaymentManagementTable', ");
-                sqlStr.Append("    '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    '" + DateTime.Now.ToString() + "', ");
-                sqlStr.Append("    '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    'ElectricBillPaymentManagementTable', ");
-                sqlStr.Append("    '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    '" + DateTime.Now.ToString() + "' ");
                 sqlStr.Append(")");
 
@@ -304,9 +304,9 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("    ReceiverID = " + this.electricBillPayment_Data.ReceiverID.ToString() + ", ");
                 sqlStr.Append("    BillMaterials = '" + stringUtil.ConvertSingleQuoteString(this.electricBillPayment_Data.BillMaterials) + "', ");
                 sqlStr.Append("    Amount = " + this.electricBillPayment_Data.Amount.ToString() + ", ");
-                sqlStr.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    UpdPgName = 'ElectricBillPaymentManagementTable', ");
-                sqlStr.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                 sqlStr.Append("WHERE 1 = 1 ");
                 sqlStr.Append(" AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
@@ -366,9 +366,9 @@ namespace FinancialConditionManagementSystem.DB
 
                 sqlStr.Append("UPDATE T_Funding SET ");
                 sqlStr.Append("    T_Funding.BillPickingUp = SUM_BillPayment.SUM_Amount, ");
-                sqlStr.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sqlStr.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sqlStr.Append("    T_Funding.UpdPgName = 'ElectricBillPaymentManagementTable', ");
-                sqlStr.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sqlStr.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sqlStr.Append("    T_Funding.UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                 sqlStr.Append("FROM ");
                 sqlStr.Append("    T_Funding ");
@@ -401,9 +401,9 @@ namespace FinancialConditionManagementSystem.DB
                     sqlStr = new StringBuilder();
                     sqlStr.Append("UPDATE T_Funding SET ");
                     sqlStr.Append("    T_Funding.BillPickingUp = NULL, ");
-                    sqlStr.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                    sqlStr.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                     sqlStr.Append("    T_Funding.UpdPgName = 'ElectricBillPaymentManagementTable', ");
-                    sqlStr.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                    sqlStr.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                     sqlStr.Append("    T_Funding.UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                     sqlStr.Append("FROM ");
                     sqlStr.Append("    T_Funding ");
