@@ -130,13 +130,13 @@ namespace FinancialConditionManagementSystem.DB
                 strSql.Append("    'false', ");
                 strSql.Append("    NULL, ");
                 strSql.Append("    NULL, ");
-                strSql.Append("    '" + StaticDataCommon.pcName + "', ");
-                strSql.Append("    'BillCollectManagementTable', ");
-                strSql.Append("    '" + StaticDataCommon.userName + "', ");
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
+                strSql.Append("    'BillPaymentManagementTable', ");
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 strSql.Append("    '" + DateTime.Now.ToString() + "', ");
-                strSql.Append("    '" + StaticDataCommon.pcName + "', ");
-                strSql.Append("    'BillCollectManagementTable', ");
-                strSql.Append("    '" + StaticDataCommon.userName + "', ");
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
+                strSql.Append("    'BillPaymentManagementTable', ");
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 strSql.Append("    '" + DateTime.Now.ToString() + "' ");
                 strSql.Append(")");
 
