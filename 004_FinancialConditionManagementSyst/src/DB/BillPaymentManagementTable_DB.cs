@@ -285,13 +285,13 @@ namespace FinancialConditionManagementSystem.DB
                 strSql.Append("    'false', ");
                 strSql.Append("    NULL, ");
                 strSql.Append("    NULL, ");
-                strSql.Append("    '" + StaticDataCommon.pcName + "', ");
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 strSql.Append("    'BillPaymentManagementTable', ");
-                strSql.Append("    '" + StaticDataCommon.userName + "', ");
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 strSql.Append("    '" + DateTime.Now.ToString() + "', ");
-                strSql.Append("    '" + StaticDataCommon.pcName + "', ");
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 strSql.Append("    'BillPaymentManagementTable', ");
-                strSql.Append("    '" + StaticDataCommon.userName + "', ");
+                strSql.Append("    '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 strSql.Append("    '" + DateTime.Now.ToString() + "' ");
                 strSql.Append(")");
 
@@ -340,9 +340,9 @@ namespace FinancialConditionManagementSystem.DB
                     strSql.Append("    ReceiverID = " + billPayment_Data.ReceiverID.ToString() + ", ");
                     strSql.Append("    BillMaterials = '" + strUtil.ConvertSingleQuoteString(billPayment_Data.BillMaterials) + "', ");
                     strSql.Append("    Amount = " + billPayment_Data.Amount.ToString() + ", ");
-                    strSql.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                    strSql.Append("    UpdPcName = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                     strSql.Append("    UpdPgName = 'BillPaymentManagementTable', ");
-                    strSql.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                    strSql.Append("    UpdPerson = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                     strSql.Append("    UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                     strSql.Append("WHERE 1 = 1 ");
                     strSql.Append(" AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");        //管理番号
@@ -406,9 +406,9 @@ namespace FinancialConditionManagementSystem.DB
                 //sql文作成
                 strSql.Append("UPDATE T_Funding SET ");
                 strSql.Append("    T_Funding.BillPickingUp = SUM_BillPayment.SUM_Amount, ");
-                strSql.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                strSql.Append("    T_Funding.UpdPcName = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 strSql.Append("    T_Funding.UpdPgName = 'BillPaymentManagementTable', ");
-                strSql.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                strSql.Append("    T_Funding.UpdPerson = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 strSql.Append("    T_Funding.UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                 strSql.Append("FROM ");
                 strSql.Append("    T_Funding ");
@@ -422,6 +422,7 @@ namespace FinancialConditionManagementSystem.DB
                 strSql.Append("        SUM(Amount) AS SUM_Amount ");
                 strSql.Append("     FROM ");
                 strSql.Append("        T_BillPayment ");
+                strSql.Append("     WHERE ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");                 //管理番号
                 strSql.Append("     GROUP BY ");
                 strSql.Append("        FundingNameID, ");
                 strSql.Append("        DepositWithdrawalYM, ");
@@ -435,6 +436,7 @@ namespace FinancialConditionManagementSystem.DB
                 strSql.Append("    T_Funding.FundingNameID = SUM_BillPayment.FundingNameID ");                 //ファンディングネームID
                 strSql.Append("AND T_Funding.DepositWithdrawalYM = SUM_BillPayment.DepositWithdrawalYM ");      //入金予定年月
                 strSql.Append("AND T_Funding.PeriodTerm = SUM_BillPayment.PeriodTerm ");                        //期間区分
+                strSql.Append("AND T_Funding.ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");   //管理番号
 
                 DbCls.sqlStr = strSql.ToString();
                 int count = DbCls.ExecuteNonQuery();
@@ -447,9 +449,9 @@ namespace FinancialConditionManagementSystem.DB
                     //sql文作成
                     strSql.Append("UPDATE T_Funding SET ");
                     strSql.Append("    T_Funding.BillPickingUp = NULL, ");
-                    strSql.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                    strSql.Append("    T_Funding.UpdPcName = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                     strSql.Append("    T_Funding.UpdPgName = 'BillPaymentManagementTable', ");
-                    strSql.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                    strSql.Append("    T_Funding.UpdPerson = '" + strUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                     strSql.Append("    T_Funding.UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                     strSql.Append("FROM ");
                     strSql.Append("    T_Funding ");
@@ -458,6 +460,7 @@ namespace FinancialConditionManagementSystem.DB
                     strSql.Append("    FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");                      //ファンディングネームID
                     strSql.Append("AND DepositWithdrawalYM = '" + billPayment_Data.DepositWithdrawalYM + "'");                     //入金予定年月
                     strSql.Append("AND PeriodTerm = " + ((int)billPayment_Data.PeriodTerm).ToString() + " ");                      //期間区分
+                    strSql.Append("AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");                 //管理番号
 
                     DbCls.sqlStr = strSql.ToString();
                     DbCls.ExecuteNonQuery();

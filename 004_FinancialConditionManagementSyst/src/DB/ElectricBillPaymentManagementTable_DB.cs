@@ -380,6 +380,7 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("        SUM(Amount) AS SUM_Amount ");
                 sqlStr.Append("     FROM ");
                 sqlStr.Append("        T_BillPayment ");
+                sqlStr.Append("     WHERE ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 sqlStr.Append("     GROUP BY ");
                 sqlStr.Append("        FundingNameID, ");
                 sqlStr.Append("        DepositWithdrawalYM, ");
@@ -392,6 +393,7 @@ namespace FinancialConditionManagementSystem.DB
                 sqlStr.Append("    T_Funding.FundingNameID = SUM_BillPayment.FundingNameID ");
                 sqlStr.Append("AND T_Funding.DepositWithdrawalYM = SUM_BillPayment.DepositWithdrawalYM ");
                 sqlStr.Append("AND T_Funding.PeriodTerm = SUM_BillPayment.PeriodTerm ");
+                sqlStr.Append("AND T_Funding.ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                 Milestone.DB.DbCls.sqlStr = sqlStr.ToString();
 
@@ -411,6 +413,7 @@ namespace FinancialConditionManagementSystem.DB
                     sqlStr.Append("    FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                     sqlStr.Append("AND DepositWithdrawalYM = '" + stringUtil.ConvertSingleQuoteString(electricBillPayment_Data.DepositWithdrawalYM) + "'");
                     sqlStr.Append("AND PeriodTerm = " + ((int)(electricBillPayment_Data).PeriodTerm).ToString() + " ");
+                    sqlStr.Append("AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                     Milestone.DB.DbCls.sqlStr = sqlStr.ToString();
 
                     Milestone.DB.DbCls.ExecuteNonQuery();
