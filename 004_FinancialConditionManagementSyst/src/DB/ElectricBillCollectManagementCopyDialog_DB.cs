@@ -144,13 +144,13 @@ namespace FinancialConditionManagementSystem.DB
                 }
                 sb.Append("    " + electricBillCollect_Data.DiscountFinancialInstitutionID.ToString() + ", ");
                 sb.Append("    " + electricBillCollect_Data.FundingApplicableAmount.ToString() + ", ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    '" + "BillCollectManagementTable" + "', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    '" + "BillCollectManagementTable" + "', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -179,6 +179,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("FROM ");
                 sb.Append("    T_Funding ");
                 sb.Append("WHERE 1 = 1 ");
+                sb.Append(" AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 sb.Append(" AND FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                 sb.Append("ORDER BY ");
                 sb.Append("    AccountingPeriod DESC ");
