@@ -388,13 +388,13 @@ namespace FinancialConditionManagementSystem.DB
                         sb.Append("    " + electricBillCollect_Data.Amount.ToString() + ", ");
                     }
                 }
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    '" + "ElectricBillCollectManagementTable" + "', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    '" + "ElectricBillCollectManagementTable" + "', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -485,9 +485,9 @@ namespace FinancialConditionManagementSystem.DB
                         sb.Append("    FundingApplicableAmount = " + electricBillCollect_Data.Amount.ToString() + ", ");
                     }
                 }
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = '" + "ElectricBillCollectManagementTable" + "', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1 = 1 ");
                 sb.Append(" AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
@@ -553,10 +553,10 @@ namespace FinancialConditionManagementSystem.DB
                 // SQL文
                 StringBuilder sb = new StringBuilder();
                 sb.Append("UPDATE T_Funding SET ");
-                sb.Append("    T_Funding.BillPickingUp = SUM_BillCollect.SUM_FundingApplicableAmount, ");
-                sb.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    T_Funding.BillCollection = SUM_BillCollect.SUM_FundingApplicableAmount, ");
+                sb.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    T_Funding.UpdPgName = '" + "ElectricBillCollectManagementTable" + "', ");
-                sb.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    T_Funding.UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append("FROM ");
                 sb.Append("    T_Funding ");
@@ -568,6 +568,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("        SUM(FundingApplicableAmount) AS SUM_FundingApplicableAmount ");
                 sb.Append("     FROM ");
                 sb.Append("        T_BillCollect ");
+                sb.Append("     WHERE ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 sb.Append("     GROUP BY ");
                 sb.Append("        FundingNameID, ");
                 sb.Append("        DepositWithdrawalYM, ");
@@ -580,6 +581,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    T_Funding.FundingNameID = SUM_BillCollect.FundingNameID ");
                 sb.Append("AND T_Funding.DepositWithdrawalYM = SUM_BillCollect.DepositWithdrawalYM ");
                 sb.Append("AND T_Funding.PeriodTerm = SUM_BillCollect.PeriodTerm ");
+                sb.Append("AND T_Funding.ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                 // SQL文をセット
                 DbCls.sqlStr = sb.ToString();
@@ -591,9 +593,9 @@ namespace FinancialConditionManagementSystem.DB
                     sb = new StringBuilder();
                     sb.Append("UPDATE T_Funding SET ");
                     sb.Append("    T_Funding.BillCollection = NULL, ");
-                    sb.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                    sb.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                     sb.Append("    T_Funding.UpdPgName = '" + "ElectricBillCollectManagementTable" + "', ");
-                    sb.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                    sb.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                     sb.Append("    T_Funding.UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                     sb.Append("FROM ");
                     sb.Append("    T_Funding ");
@@ -601,6 +603,7 @@ namespace FinancialConditionManagementSystem.DB
                     sb.Append("    FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                     sb.Append("AND DepositWithdrawalYM = '" + electricBillCollect_Data.DepositWithdrawalYM + "'");
                     sb.Append("AND PeriodTerm = " + Convert.ToInt32(electricBillCollect_Data.PeriodTerm).ToString() + " ");
+                    sb.Append("AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                     // SQL文をセット
                     DbCls.sqlStr = sb.ToString();
@@ -664,15 +667,17 @@ namespace FinancialConditionManagementSystem.DB
         /// </summary>
         public void UpdateElectricBillCollectAmount() {
             try {
+                // 文字列ユーティリティ
+                StringUtil stringUtil = new StringUtil();
                 // SQL文
                 StringBuilder sb = new StringBuilder();
                 sb = new StringBuilder();
                 sb.Append("UPDATE T_BillCollect SET ");
                 sb.Append("    Amount = " + electricBillCollect_Data.Amount.ToString() + ", ");
                 sb.Append("    FundingApplicableAmount = " + electricBillCollect_Data.Amount.ToString() + ", ");
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = '" + "ElectricBillCollectManagementTable" + "', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1 = 1");
                 sb.Append("  AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
@@ -823,13 +828,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    '" + billPayment_Data.TransferID.ToString() + "', ");
                 sb.Append("    '" + billPayment_Data.SplitFlg.ToString() + "', ");
                 sb.Append("    '" + stringUtil.ConvertSingleQuoteString(billPayment_Data.SplitManagementNumber) + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    '" + "BillCollectManagementTable" + "', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    '" + "BillCollectManagementTable" + "', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -878,9 +883,9 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    TransferID = " + billPayment_Data.TransferID.ToString() + ", ");
                 sb.Append("    SplitFlg = '" + billPayment_Data.SplitFlg.ToString() + "', ");
                 sb.Append("    SplitManagementNumber = '" + stringUtil.ConvertSingleQuoteString(billPayment_Data.SplitManagementNumber) + "', ");
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = '" + "BillCollectManagementTable" + "', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1 = 1 ");
                 sb.Append(" AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
@@ -1100,9 +1105,9 @@ namespace FinancialConditionManagementSystem.DB
                 StringBuilder sb = new StringBuilder();
                 sb.Append("UPDATE T_Funding SET ");
                 sb.Append("    T_Funding.BillCollection = SUM_BillCollect.SUM_FundingApplicableAmount, ");
-                sb.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    T_Funding.UpdPgName = '" + "BillCollectManagementTable" + "', ");
-                sb.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    T_Funding.UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append("FROM ");
                 sb.Append("    T_Funding ");
@@ -1114,6 +1119,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("        SUM(FundingApplicableAmount) AS SUM_FundingApplicableAmount ");
                 sb.Append("     FROM ");
                 sb.Append("        T_BillCollect ");
+                sb.Append("     WHERE ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 sb.Append("     GROUP BY ");
                 sb.Append("        FundingNameID, ");
                 sb.Append("        DepositWithdrawalYM, ");
@@ -1126,6 +1132,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    T_Funding.FundingNameID = SUM_BillCollect.FundingNameID ");
                 sb.Append("AND T_Funding.DepositWithdrawalYM = SUM_BillCollect.DepositWithdrawalYM ");
                 sb.Append("AND T_Funding.PeriodTerm = SUM_BillCollect.PeriodTerm ");
+                sb.Append("AND T_Funding.ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                 // SQL文をセット
                 DbCls.sqlStr = sb.ToString();
@@ -1137,9 +1144,9 @@ namespace FinancialConditionManagementSystem.DB
                     sb = new StringBuilder();
                     sb.Append("UPDATE T_Funding SET ");
                     sb.Append("    T_Funding.BillCollection = NULL, ");
-                    sb.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                    sb.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                     sb.Append("    T_Funding.UpdPgName = '" + "BillCollectManagementTable" + "', ");
-                    sb.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                    sb.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                     sb.Append("    T_Funding.UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                     sb.Append("FROM ");
                     sb.Append("    T_Funding ");
@@ -1147,6 +1154,7 @@ namespace FinancialConditionManagementSystem.DB
                     sb.Append("    FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                     sb.Append("AND DepositWithdrawalYM = '" + electricBillCollect_Data.DepositWithdrawalYM + "'");
                     sb.Append("AND PeriodTerm = " + Convert.ToInt32(electricBillCollect_Data.PeriodTerm).ToString() + " ");
+                    sb.Append("AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                     // SQL文をセット
                     DbCls.sqlStr = sb.ToString();
@@ -1175,9 +1183,9 @@ namespace FinancialConditionManagementSystem.DB
                 StringBuilder sb = new StringBuilder();
                 sb.Append("UPDATE T_Funding SET ");
                 sb.Append("    T_Funding.BillPickingUp = SUM_BillPayment.SUM_Amount, ");
-                sb.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                 sb.Append("    T_Funding.UpdPgName = '" + "BillCollectManagementTable" + "', ");
-                sb.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                 sb.Append("    T_Funding.UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append("FROM ");
                 sb.Append("    T_Funding ");
@@ -1189,6 +1197,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("        SUM(Amount) AS SUM_Amount ");
                 sb.Append("     FROM ");
                 sb.Append("        T_BillPayment ");
+                sb.Append("     WHERE ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 sb.Append("     GROUP BY ");
                 sb.Append("        FundingNameID, ");
                 sb.Append("        DepositWithdrawalYM, ");
@@ -1201,6 +1210,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    T_Funding.FundingNameID = SUM_BillPayment.FundingNameID ");
                 sb.Append("AND T_Funding.DepositWithdrawalYM = SUM_BillPayment.DepositWithdrawalYM ");
                 sb.Append("AND T_Funding.PeriodTerm = SUM_BillPayment.PeriodTerm ");
+                sb.Append("AND T_Funding.ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                 // SQL文をセット
                 DbCls.sqlStr = sb.ToString();
@@ -1212,9 +1222,9 @@ namespace FinancialConditionManagementSystem.DB
                     sb = new StringBuilder();
                     sb.Append("UPDATE T_Funding SET ");
                     sb.Append("    T_Funding.BillPickingUp = NULL, ");
-                    sb.Append("    T_Funding.UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                    sb.Append("    T_Funding.UpdPcName = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.pcName) + "', ");
                     sb.Append("    T_Funding.UpdPgName = '" + "BillCollectManagementTable" + "', ");
-                    sb.Append("    T_Funding.UpdPerson = '" + StaticDataCommon.userName + "', ");
+                    sb.Append("    T_Funding.UpdPerson = '" + stringUtil.ConvertSingleQuoteString(StaticDataCommon.userName) + "', ");
                     sb.Append("    T_Funding.UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                     sb.Append("FROM ");
                     sb.Append("    T_Funding ");
@@ -1222,6 +1232,7 @@ namespace FinancialConditionManagementSystem.DB
                     sb.Append("    FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                     sb.Append("AND DepositWithdrawalYM = '" + electricBillCollect_Data.DepositWithdrawalYM + "'");
                     sb.Append("AND PeriodTerm = " + Convert.ToInt32(electricBillCollect_Data.PeriodTerm).ToString() + " ");
+                    sb.Append("AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                     // SQL文をセット
                     DbCls.sqlStr = sb.ToString();
