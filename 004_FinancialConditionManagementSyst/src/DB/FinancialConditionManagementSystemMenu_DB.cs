@@ -414,13 +414,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    " + StaticDataCommon.ManagementNumber.ToString() + ", ");
                 sb.Append("    '" + EscapeSql(m_HolidayCalendar_Data.Holiday) + "', ");
                 sb.Append("    '" + EscapeSql(m_HolidayCalendar_Data.HolidayName) + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'FinancialConditionManagementSystemMenu', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'FinancialConditionManagementSystemMenu', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
