@@ -154,13 +154,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append(") VALUES (");
                 sb.Append("    " + int.Parse(companyInfomation_Data.ManagementNumber).ToString() + ", ");
                 sb.Append("    '" + EscapeSql(companyInfomation_Data.FundingName) + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'InitialSetting', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'InitialSetting', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "' ");
                 sb.Append(")");
                 sb.Append("RETURNING FundingNameID");
@@ -223,10 +223,13 @@ namespace FinancialConditionManagementSystem.DB
                 else {
                     sb.Append("FundingNameID = NULL, ");
                     sb.Append("AccountingPeriodDate = NULL, ");
+                    sb.Append("AccountingPeriod = NULL, ");
+                    sb.Append("ClosingDate = NULL, ");
+                    sb.Append("ClosingDateClassification = NULL, ");
                 }
-                sb.Append("UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("UpdPcName = '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("UpdPgName = 'InitialSetting', ");
-                sb.Append("UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("UpdPerson = '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("UpdDateTime = '" + DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1= 1 ");
                 sb.Append(" AND ManagementNumber = " + int.Parse(companyInfomation_Data.ManagementNumber).ToString());
@@ -297,13 +300,13 @@ namespace FinancialConditionManagementSystem.DB
                     sb.Append("    NULL, ");
                 }
                 sb.Append("    'false', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'InitialSetting', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'InitialSetting', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -371,13 +374,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    " + addItem_Data.SubjectID.ToString() + ", ");
                 sb.Append("    '" + addItem_Data.AddItemFlg.ToString() + "', ");
                 sb.Append("    NULL, ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'FinancialConditionManagementSystemMenu', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'FinancialConditionManagementSystemMenu', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
