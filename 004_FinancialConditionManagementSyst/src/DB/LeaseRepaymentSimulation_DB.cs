@@ -374,13 +374,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    " + leaseRepaymentSimulation_Data.TransferDateClassification + ", ");
                 sb.Append("    " + leaseRepaymentSimulation_Data.LeaseAmountAll + ", ");
                 sb.Append("    " + leaseRepaymentSimulation_Data.LeaseAmount + ", ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'LeaseRepaymentSimulation', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'LeaseRepaymentSimulation', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -424,9 +424,9 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    TransferDateClassification = " + leaseRepaymentSimulation_Data.TransferDateClassification + ", ");
                 sb.Append("    LeaseAmountAll = " + leaseRepaymentSimulation_Data.LeaseAmountAll + ", ");
                 sb.Append("    LeaseAmount = " + leaseRepaymentSimulation_Data.LeaseAmount + ", ");
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = 'LeaseRepaymentSimulation', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append("WHERE 1 = 1 ");
                 sb.Append("  AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString());
@@ -498,13 +498,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    " + leaseRepaymentSimulation_Data.NumberOfTimes + ", ");
                 sb.Append("    '" + EscapeSql(leaseRepaymentSimulation_Data.LeasePaymentsDate) + "', ");
                 sb.Append("    " + leaseRepaymentSimulation_Data.LeaseAmount + ", ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'LeaseRepaymentSimulation', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'LeaseRepaymentSimulation', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -556,6 +556,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("FROM ");
                 sb.Append("    T_Funding ");
                 sb.Append("WHERE 1 = 1 ");
+                sb.Append("  AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 sb.Append("  AND FundingNameID = " + StaticDataCommon.FundingNameID.ToString());
                 sb.Append("  AND AccountingPeriod = " + AccountingPeriod.ToString());
 
@@ -662,13 +663,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    '" + EscapeSql(salesPaymentManagement_Data.Contents) + "', ");
                 sb.Append("    " + salesPaymentManagement_Data.Amount.ToString() + ", ");
                 sb.Append("    " + salesPaymentManagement_Data.LeaseSimulationID.ToString() + ", ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'LeaseRepaymentSimulation', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'LeaseRepaymentSimulation', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -746,13 +747,13 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    " + ((int)fundingSheet_Data.PeriodTerm).ToString() + ", ");
                 sb.Append("    0, ");
                 sb.Append("    0, ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'LeaseRepaymentSimulation', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "', ");
-                sb.Append("    '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    'LeaseRepaymentSimulation', ");
-                sb.Append("    '" + StaticDataCommon.userName + "', ");
+                sb.Append("    '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append(")");
 
@@ -777,9 +778,9 @@ namespace FinancialConditionManagementSystem.DB
                 StringBuilder sb = new StringBuilder();
                 sb.Append("UPDATE T_Funding SET ");
                 sb.Append("    LeaseRepayment = SUM_SalesPaymentManagement.SUM_Amount, ");
-                sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                sb.Append("    UpdPcName = '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                 sb.Append("    UpdPgName = 'LeaseRepaymentSimulation', ");
-                sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                sb.Append("    UpdPerson = '" + EscapeSql(StaticDataCommon.userName) + "', ");
                 sb.Append("    UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                 sb.Append("FROM ");
                 sb.Append("    T_Funding AS T_Funding2 ");
@@ -809,6 +810,8 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("AND T_Funding2.DepositWithdrawalYM = SUM_SalesPaymentManagement.DepositWithdrawalYM ");
                 sb.Append("AND T_Funding2.PeriodTerm = SUM_SalesPaymentManagement.PeriodTerm ");
                 sb.Append("WHERE T_Funding.ManagementNumber = T_Funding2.ManagementNumber AND T_Funding.FundingNameID = T_Funding2.FundingNameID AND T_Funding.DepositWithdrawalYM = T_Funding2.DepositWithdrawalYM AND T_Funding.PeriodTerm = T_Funding2.PeriodTerm ");
+                sb.Append("AND T_Funding2.ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
+                sb.Append("AND T_Funding2.FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
 
                 DbCls.sqlStr = sb.ToString();
                 var rowsAffected = DbCls.ExecuteNonQuery();
@@ -818,9 +821,9 @@ namespace FinancialConditionManagementSystem.DB
                     sb = new StringBuilder();
                     sb.Append("UPDATE T_Funding SET ");
                     sb.Append("    LeaseRepayment = NULL, ");
-                    sb.Append("    UpdPcName = '" + StaticDataCommon.pcName + "', ");
+                    sb.Append("    UpdPcName = '" + EscapeSql(StaticDataCommon.pcName) + "', ");
                     sb.Append("    UpdPgName = 'LeaseRepaymentSimulation', ");
-                    sb.Append("    UpdPerson = '" + StaticDataCommon.userName + "', ");
+                    sb.Append("    UpdPerson = '" + EscapeSql(StaticDataCommon.userName) + "', ");
                     sb.Append("    UpdDateTime = '" + System.DateTime.Now.ToString() + "' ");
                     sb.Append("FROM ");
                     sb.Append("    T_Funding AS T_Funding2 ");
