@@ -205,6 +205,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("        SUM(Amount) AS SUM_Amount ");
                 sb.Append("     FROM ");
                 sb.Append("        T_SalesPaymentManagement ");
+                sb.Append("     WHERE ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 sb.Append("     GROUP BY ");
                 sb.Append("        FundingNameID, ");
                 sb.Append("        DepositWithdrawalYM, ");
@@ -219,6 +220,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("    T_Funding.FundingNameID = SUM_SalesPaymentManagement.FundingNameID ");
                 sb.Append("AND T_Funding.DepositWithdrawalYM = SUM_SalesPaymentManagement.DepositWithdrawalYM ");
                 sb.Append("AND T_Funding.PeriodTerm = SUM_SalesPaymentManagement.PeriodTerm ");
+                sb.Append("AND T_Funding.ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                 DbCls.sqlStr = sb.ToString();
 
@@ -239,6 +241,7 @@ namespace FinancialConditionManagementSystem.DB
                     sb.Append("    FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                     sb.Append("AND DepositWithdrawalYM = '" + su.ConvertSingleQuoteString(fundingSheet_Data.DepositWithdrawalYM) + "'");
                     sb.Append("AND PeriodTerm = " + ((int)fundingSheet_Data.PeriodTerm).ToString() + " ");
+                    sb.Append("AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
 
                     DbCls.sqlStr = sb.ToString();
 

@@ -268,6 +268,7 @@ namespace FinancialConditionManagementSystem.DB
                 _sql.Append("        SUM(Amount) AS SUM_Amount ");
                 _sql.Append("     FROM ");
                 _sql.Append("        T_SalesPaymentManagement ");
+                _sql.Append("     WHERE ManagementNumber = " + FinancialConditionManagementSystemCommon.Business.StaticDataCommon.ManagementNumber.ToString() + " ");
                 _sql.Append("     GROUP BY ");
                 _sql.Append("        FundingNameID, ");
                 _sql.Append("        DepositWithdrawalYM, ");
@@ -282,6 +283,7 @@ namespace FinancialConditionManagementSystem.DB
                 _sql.Append("    T_Funding.FundingNameID = SUM_SalesPaymentManagement.FundingNameID ");
                 _sql.Append("AND T_Funding.DepositWithdrawalYM = SUM_SalesPaymentManagement.DepositWithdrawalYM ");
                 _sql.Append("AND T_Funding.PeriodTerm = SUM_SalesPaymentManagement.PeriodTerm ");
+                _sql.Append("AND T_Funding.ManagementNumber = " + FinancialConditionManagementSystemCommon.Business.StaticDataCommon.ManagementNumber.ToString() + " ");
 
                 Milestone.DB.DbCls.sqlStr = _sql.ToString();
 
@@ -305,6 +307,7 @@ namespace FinancialConditionManagementSystem.DB
                     _sql.Append("    FundingNameID = " + FinancialConditionManagementSystemCommon.Business.StaticDataCommon.FundingNameID.ToString() + " ");
                     _sql.Append("AND DepositWithdrawalYM = '" + _su.ConvertSingleQuoteString(this.fundingSheet_Data.DepositWithdrawalYM) + "'"); // 選択した年月に対するデータのみ取得
                     _sql.Append("AND PeriodTerm = " + ((int)this.fundingSheet_Data.PeriodTerm).ToString() + " ");
+                    _sql.Append("AND ManagementNumber = " + FinancialConditionManagementSystemCommon.Business.StaticDataCommon.ManagementNumber.ToString() + " ");
 
                     Milestone.DB.DbCls.sqlStr = _sql.ToString();
 
