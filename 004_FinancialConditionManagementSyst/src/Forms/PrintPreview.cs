@@ -76,8 +76,14 @@ namespace FinancialConditionManagementSystem.Forms
                 // With no resolver, the reader does not fetch external resources that the layout
                 // XML refers to.
                 reportXml.XmlResolver = null;
-                rpt.LoadLayout(reportXml);
-                reportXml.Close();
+                try
+                {
+                    rpt.LoadLayout(reportXml);
+                }
+                finally
+                {
+                    reportXml.Close();
+                }
 
                 //印刷をするデータをレポートファイルに入れる
                 rpt.DataSource = dataSet;
