@@ -485,7 +485,7 @@ namespace FinancialConditionManagementSystem.Forms {
             this.spdDepositCashBalance_Sheet1.Columns.Get(0).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.spdDepositCashBalance_Sheet1.Columns.Get(0).Width = 338F;
             numberCellType1.DecimalPlaces = 0;
-            numberCellType1.MaximumValue = 9999999D;
+            numberCellType1.MaximumValue = 999999999D;
             numberCellType1.MinimumValue = 0D;
             numberCellType1.Separator = ",";
             this.spdDepositCashBalance_Sheet1.Columns.Get(1).CellType = numberCellType1;

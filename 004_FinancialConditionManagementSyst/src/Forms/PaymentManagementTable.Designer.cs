@@ -305,7 +305,7 @@ namespace FinancialConditionManagementSystem.Forms
             this.spdContentsList_Sheet1.Columns.Get(2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.spdContentsList_Sheet1.Columns.Get(2).Width = 511F;
             numberCellType1.DecimalPlaces = 0;
-            numberCellType1.MaximumValue = 9999999;
+            numberCellType1.MaximumValue = 999999999;
             numberCellType1.MinimumValue = 0;
             numberCellType1.Separator = ",";
             numberCellType1.ShowSeparator = true;

@@ -275,7 +275,7 @@ namespace FinancialConditionManagementSystem.Forms
             this.spdContentsList_Sheet1.Columns.Get(2).VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
             this.spdContentsList_Sheet1.Columns.Get(2).Width = 511F;
             spdContentsList_Sheet1_Columns_3_CellType.DecimalPlaces = 0;
-            spdContentsList_Sheet1_Columns_3_CellType.MaximumValue = 9999999D;
+            spdContentsList_Sheet1_Columns_3_CellType.MaximumValue = 999999999D;
             spdContentsList_Sheet1_Columns_3_CellType.MinimumValue = 0D;
             spdContentsList_Sheet1_Columns_3_CellType.Separator = ",";
             this.spdContentsList_Sheet1.Columns.Get(3).CellType = spdContentsList_Sheet1_Columns_3_CellType;
