@@ -484,16 +484,6 @@ namespace FinancialConditionManagementSystemCommon.Business
                 int dayofmonth = int.Parse(targetDate.Substring(6, 2));
                 DateTime selectedDate = DateTime.Parse(targetDate.Substring(0, 4) + "/" + targetDate.Substring(4, 2) + "/" + "01");
 
-                if (closingDate <= dayofmonth)
-                {
-                    if (closingDateClassification == (int)ClosingDateClassification.Previous)
-                    {
-                        selectedDate = selectedDate.AddMonths(-1);
-                    }
-
-                    ResultMonthly = selectedDate.ToShortDateString().Replace("/", "").Substring(0, 6);
-                }
-
                 if(closingDate < dayofmonth)
                 {
                     if(closingDateClassification == (int)ClosingDateClassification.Current)
