@@ -117,8 +117,14 @@ namespace FinancialConditionManagementSystemTool.Business
                 backupRestore_DB.BackupFName = sfd.FileName;
                 backupRestore_DB.dbName = parentForm.txtDatabaseName.Text;
                 DbCls.DbOpen();
-                backupRestore_DB.Backup();
-                DbCls.DbClose();
+                try
+                {
+                    backupRestore_DB.Backup();
+                }
+                finally
+                {
+                    DbCls.DbClose();
+                }
 
                 parentForm.Cursor = Cursors.Default;
 

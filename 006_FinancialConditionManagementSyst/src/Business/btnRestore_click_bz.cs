@@ -124,8 +124,14 @@ namespace FinancialConditionManagementSystemTool.Business
                 backupRestore_DB.dbName = parentForm.txtDatabaseName.Text;
                 // The connection is opened again with the same settings for the restore itself.
                 DbCls.DbOpen();
-                backupRestore_DB.Restore();
-                DbCls.DbClose();
+                try
+                {
+                    backupRestore_DB.Restore();
+                }
+                finally
+                {
+                    DbCls.DbClose();
+                }
 
 
                 parentForm.Cursor = Cursors.Default;
