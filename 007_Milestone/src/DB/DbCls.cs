@@ -230,7 +230,7 @@ namespace Milestone.DB
         {
             if (DatabaseType == "0" || string.IsNullOrEmpty(DatabaseType))
             {
-                if (oleDbConnection.State == ConnectionState.Open)
+                if (oleDbConnection != null && oleDbConnection.State == ConnectionState.Open)
                 {
                     oleDbConnection.Close();
                 }
@@ -256,7 +256,7 @@ namespace Milestone.DB
             }
             if (DatabaseType == "1")
             {
-                if (sqlConnection.State == ConnectionState.Open)
+                if (sqlConnection != null && sqlConnection.State == ConnectionState.Open)
                 {
                     sqlConnection.Close();
                 }
@@ -282,7 +282,7 @@ namespace Milestone.DB
             }
             if (DatabaseType == "2")
             {
-                if (npgsqlConnection.State == ConnectionState.Open)
+                if (npgsqlConnection != null && npgsqlConnection.State == ConnectionState.Open)
                 {
                     npgsqlConnection.Close();
                 }
@@ -308,7 +308,7 @@ namespace Milestone.DB
             }
             if (DatabaseType == "3")
             {
-                if (sqliteConnection.State == ConnectionState.Open)
+                if (sqliteConnection != null && sqliteConnection.State == ConnectionState.Open)
                 {
                     sqliteConnection.Close();
                 }
@@ -506,7 +506,7 @@ namespace Milestone.DB
                         oleDbCommand = null;
                     }
 
-                    oleDbCommand = new OleDbCommand(sqlStr, oleDbConnection);
+                    oleDbCommand = new OleDbCommand(sqlStr, oleDbConnection, oleDbTransaction);
                     if (oleDbDataReader != null)
                     {
                         if (oleDbDataReader.IsClosed.Equals(false))
@@ -531,7 +531,7 @@ namespace Milestone.DB
                         sqlCommand = null;
                     }
 
-                    sqlCommand = new SqlCommand(sqlStr, sqlConnection);
+                    sqlCommand = new SqlCommand(sqlStr, sqlConnection, sqlTransaction);
 
 
                     if (!string.IsNullOrEmpty(CommandTimeout))
@@ -585,7 +585,7 @@ namespace Milestone.DB
                         sqliteCommand = null;
                     }
 
-                    sqliteCommand = new SqliteCommand(sqlStr, sqliteConnection);
+                    sqliteCommand = new SqliteCommand(sqlStr, sqliteConnection, sqliteTransaction);
                     if (sqliteDataReader != null)
                     {
                         if (sqliteDataReader.IsClosed.Equals(false))
