@@ -119,7 +119,7 @@ namespace Milestone.Dialog
                 workStr = msgs[ii];
 
                 int ns = 0;
-                for (int jj = paranmNum; jj < paranms.Length; jj++)
+                for (int jj = paranmNum; jj < paranms.Length && ns < paramNums[ii]; jj++)
                 {
                     workStr = workStr.Replace("{" + ns.ToString().Trim() + "}", paranms[paranmNum]);
                     paranmNum++;
