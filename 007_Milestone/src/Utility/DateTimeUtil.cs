@@ -206,7 +206,7 @@ namespace Milestone.Utility
                     catch (Exception ex)
                     {
                         FormatException dtEx = new FormatException();
-                        if (!ex.GetType().Equals(dtEx.GetType()))
+                        if (ex.GetType().Equals(dtEx.GetType()))
                         {
                             for (int jj = 0; jj < targetStr.Length; jj++)
                             {
