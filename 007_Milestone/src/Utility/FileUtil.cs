@@ -297,7 +297,7 @@ namespace Milestone.Utility
                     enc = GetCode(bytes);
                 }
 
-                sr = new StreamReader(fn, enc);
+                sr = (enc == null) ? new StreamReader(fn) : new StreamReader(fn, enc);
 
             }
             catch
