@@ -25,6 +25,10 @@ namespace Tests
             DbCls.TranStart();
             DbCls.sqlStr = "DELETE FROM T_FundingName";
             DbCls.ExecuteNonQuery();
+            // トランザクション中の検索はそのトランザクションで読む
+            DbCls.sqlStr = "SELECT COUNT(*) AS CNT FROM T_FundingName";
+            DbCls.ExecuteSelect();
+            Assert.Equal("0", DbCls.dataSet.Tables[0].Rows[0]["CNT"]);
             DbCls.Rollback();
             Assert.Equal("1", Scalar("SELECT COUNT(*) FROM T_FundingName"));
         }
