@@ -491,6 +491,8 @@ namespace Tests
             pc.getMonthlyRange(Ym(5), ref start, ref end);
             Assert.Equal(Year + "0421-" + Year + "0520", start + "-" + end);
             Assert.Equal(PeriodTerm.PreviousTerm, pc.getPeriodTermFromTargetDate(Year + "0425"));
+            Exec("UPDATE M_CompanyInfomation SET ClosingDateClassification = 1");   // 翌日: 4/21～5/20 が 4月度
+            Assert.Equal(Ym(3) + " " + Ym(4), pc.getMonthlyFromTaregtDate(Year + "0420") + " " + pc.getMonthlyFromTaregtDate(Year + "0421"));
 
             Exec("UPDATE T_Funding SET ConfirmFlg = 'true' WHERE DepositWithdrawalYM = @p0", Ym(2));
             Assert.True(pc.isConfirmYM(Ym(2)));
