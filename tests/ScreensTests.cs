@@ -325,7 +325,7 @@ namespace Tests
 
         /// <summary>資金繰データのリース返済 (値のある行だけ 年月/旬=金額)</summary>
         private string LeaseRepayments() =>
-            Scalar("SELECT group_concat(DepositWithdrawalYM || '/' || PeriodTerm || '=' || LeaseRepayment) FROM (SELECT * FROM T_Funding WHERE LeaseRepayment IS NOT NULL ORDER BY DepositWithdrawalYM, PeriodTerm)");
+            Scalar("SELECT group_concat(DepositWithdrawalYM || '/' || PeriodTerm || '=' || LeaseRepayment) FROM (SELECT * FROM T_Funding WHERE ManagementNumber = 1 AND LeaseRepayment IS NOT NULL ORDER BY DepositWithdrawalYM, PeriodTerm)");
 
         [Fact]
         public void LeaseSimulationCalculatesReflectsUndoesAndRegistersFromTheList()
@@ -333,6 +333,8 @@ namespace Tests
             Exec("INSERT INTO M_LeaseCompany (ManagementNumber, LeaseCompanyID, LeaseCompanyName, LeaseCompanyBranchName, DeleteFlg) VALUES (1, 1, @p0, @p1, 'false')", "みらいリース", "東京");
             Exec("INSERT INTO M_HolidayCalendar (ManagementNumber, Holiday) VALUES (1, @p0)", Year + "/04/30");
             Exec("UPDATE T_Funding SET ConfirmFlg = 'true' WHERE DepositWithdrawalYM = @p0", Ym(9));
+            // 別の会社 (管理番号 2) の資金繰り表の行は反映・取消で変わらない
+            Exec("INSERT INTO T_Funding (ManagementNumber, FundingNameID, AccountingPeriod, DepositWithdrawalYM, PeriodTerm, LeaseRepayment) VALUES (2, 1, 1, @p0, 2, 9000)", Ym(4));
             var list = Ui.Show(new LeaseRepaymentSimulationList());
             Ui.Answer(Within<LeaseRepaymentSimulation>(f =>
             {
@@ -368,6 +370,7 @@ namespace Tests
             }));
             Click(list, "btnNew");
             Done();
+            Assert.Equal("9000", Scalar("SELECT LeaseRepayment FROM T_Funding WHERE ManagementNumber = 2"));
             Assert.Equal("L-001 複合機 120000 144000 3", Scalar("SELECT group_concat(LeaseSimulationNumber || ' ' || LeaseName || ' ' || LeasePropertyAmount || ' ' || LeaseAmountAll || ' ' || LeasePaymentsNumber) FROM T_LeaseSimulation"));
             Assert.Equal("3", Scalar("SELECT COUNT(*) FROM T_LeaseSimulationList"));
             SheetView rows = list.spdLeaseRepaymentSimulationList.Sheets[0];
