@@ -159,6 +159,15 @@ namespace Tests
             plan.Close();
             Done();
             Assert.Equal(Year + "0511 700 1," + Year + "0520 2500 1", Scalar("SELECT group_concat(DepositWithdrawalYMD || ' ' || Amount || ' ' || PeriodTerm) FROM (SELECT * FROM T_SalesPaymentManagement WHERE SubjectID = 4 ORDER BY DepositWithdrawalYMD)"));
+
+            // A列が空で5列に満たず、末尾に改行の無い貼り付けも、全行を登録する
+            var pay = Ui.Show(new PaymentManagementTable { contents_Data = Month(5, 6) });
+            pay.spdContentsList.Sheets[0].SetActiveCell(0, 0);
+            pay.spdContentsList.PerformPaste("\t" + Year + "/06/03\t仕入C\t300\r\n\t" + Year + "/06/04\t仕入D\t400");
+            Ui.Answer(Ui.OK);
+            pay.btnRegistrarion.PerformClick();
+            pay.Close();
+            Assert.Equal(Year + "0603 仕入C 300," + Year + "0604 仕入D 400", Scalar("SELECT group_concat(DepositWithdrawalYMD || ' ' || Contents || ' ' || Amount) FROM (SELECT * FROM T_SalesPaymentManagement WHERE SubjectID = 5 ORDER BY DepositWithdrawalYMD)"));
         }
     
         [Fact]
