@@ -115,7 +115,14 @@ namespace Tests
             form = Ui.Show(new SalesManagementTable { contents_Data = Month(0, 4) });
             Assert.Equal(3, form.spdContentsList.Sheets[0].RowCount);
             Assert.Equal("店頭売上", form.spdContentsList.Sheets[0].Cells[0, 2].Text);
+
+            // A列が空の3列を改行なしで貼ると、貼った列だけを書き換えて登録する (金額はそのまま)
+            form.spdContentsList.Sheets[0].SetActiveCell(1, 0);
+            form.spdContentsList.PerformPaste("\t" + Year + "/04/26\t店頭売上B");
+            Ui.Answer(Ui.OK);
+            form.btnRegistrarion.PerformClick();
             form.Close();
+            Assert.Equal("店頭売上12000 0,店頭売上B3000 2", Scalar("SELECT group_concat(IFNULL(Contents,'') || Amount || ' ' || PeriodTerm) FROM (SELECT * FROM T_SalesPaymentManagement ORDER BY DepositWithdrawalYMD)"));
         }
     
         [Fact]
