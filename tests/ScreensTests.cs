@@ -207,6 +207,28 @@ namespace Tests
             Assert.Contains("指定した年月は締め処理済みのため、複写できません。", Ui.Messages);
             Assert.NotEqual(ProcessMode.Edit, StaticDataCommon.processMode);   // メニューは Edit を「最新以外の資金繰り表を選択中」と読む
             Assert.Equal(Year + "0415 A社 5000," + Year + "0601 A社 5000", Scalar("SELECT group_concat(DepositWithdrawalYMD || ' ' || Contents || ' ' || Amount) FROM (SELECT * FROM T_SalesPaymentManagement ORDER BY DepositWithdrawalYMD)"));
+
+            // 31日の行を複数月へ複写: その日の無い月は末日、ある月は31日
+            form = Ui.Show(new SalesManagementTable { contents_Data = Month(1, 3) });
+            spd = form.spdContentsList;
+            spd.PerformEdit(0, 1, Year + "/03/31");
+            spd.PerformEdit(0, 2, "B社");
+            spd.PerformEdit(0, 3, "1,000");
+            Ui.Answer(Ui.OK);
+            form.btnRegistrarion.PerformClick();
+            spd.PerformCellClick(0, 0);
+            Ui.Answer(Within<SalesPaymentManagementCopyDialog>(d =>
+            {
+                d.txtCopyYear.Text = Year.ToString();
+                d.txtCopyMonth.Text = "4";
+                d.chkMultipleMonthCopy.Checked = true;
+                d.txtMultipleMonthCopy.Text = "2";
+                Click(d, "btnMaking");
+            }));
+            form.btnPlanCopy.PerformClick();
+            form.Close();
+            Done();
+            Assert.Equal(Year + "0331," + Year + "0430," + Year + "0531", Scalar("SELECT group_concat(DepositWithdrawalYMD) FROM (SELECT * FROM T_SalesPaymentManagement WHERE Contents = 'B社' ORDER BY DepositWithdrawalYMD)"));
         }
     
         [Fact]
