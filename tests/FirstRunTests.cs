@@ -201,6 +201,12 @@ namespace Tests
             list.btnClear.PerformClick();
             list.btnSearch.PerformClick();
             Assert.Equal(1, sheet.RowCount);
+
+            // 該当の無い検索では一覧が空になり、更新・削除・選択は押せない
+            list.txtOrganizationName.Text = "名古屋";
+            list.btnSearch.PerformClick();
+            Assert.Equal(0, sheet.RowCount);
+            Assert.False(list.btnDel.Enabled);
             list.Dispose();
         }
 
