@@ -131,6 +131,7 @@ namespace Tests
             Ui.Answer(Ui.Yes);
             Click(form, "btnDelete");
             Assert.Equal("1", Scalar("SELECT COUNT(*) FROM " + table));
+            Assert.Equal("AB001 120,000", C<TextBox>(form, "txtBillNumber").Text + " " + C<TextBox>(form, "txtAmount").Text);   // 残った1行を表示する
             form.Close();
         }
 
