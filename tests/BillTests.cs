@@ -170,6 +170,16 @@ namespace Tests
         {
             RegisterSearchCorrectCopyDelete(Ui.Show(new BillCollectManagementTable { contents_Data = Contents(2) }), "T_BillCollect", "cmbCashier", "btnCopy");
             SearchByPaymentDate(Ui.Show(new BillCollectManagementTable { contents_Data = Contents(2) }));
+
+            // 資金繰り表の無い期 (第2期) の支払期日: 作成に「はい」で登録できる
+            var form = Ui.Show(new BillCollectManagementTable { contents_Data = Contents(2) });
+            Click(form, "btnNew");
+            Fill(form, "cmbCashier", "NP001", "30,000");
+            C<TextBox>(form, "txtPaymentDate").Text = "2026/05/29";
+            Ui.Answer(Ui.Yes, Ui.OK);
+            Click(form, "btnConfirm");
+            Assert.Equal("30000", Scalar("SELECT Amount FROM T_BillCollect WHERE BillNumber = 'NP001'"));
+            form.Close();
         }
 
         [Fact]
