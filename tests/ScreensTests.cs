@@ -251,6 +251,11 @@ namespace Tests
             Assert.Equal("0", form.lblTotalAmount.Text);
             spd.PerformEdit(0, 1, "900000");
             form.btnRegistrarion.PerformClick();
+            // 金額だけの2行 (名前の列が空、末尾に改行なし) を最後の行へ貼り付ける
+            spd.PerformCellClick(sv.RowCount - 1, 0);
+            int rows = sv.RowCount;
+            spd.PerformPaste("\t300000\r\n\t20000");
+            Assert.Equal(rows + 2 + " 1,220,000", sv.RowCount + " " + form.lblTotalAmount.Text);
             form.Close();
             Assert.Equal(Ym(4) + " 1 普通預金 1200000," + Ym(4) + " 2 現金 50000," + (Year + 1) + "01 1 普通預金 900000," + (Year + 1) + "01 2 現金 0",
                 Scalar("SELECT group_concat(DepositWithdrawalYM || ' ' || LineNumber || ' ' || DepositCashBalanceName || ' ' || DepositCashBalance) FROM T_DepositCashBalance"));
