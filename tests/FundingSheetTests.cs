@@ -109,10 +109,12 @@ namespace Tests
             f.btnConfirm.PerformClick();
             Assert.Equal("指定した年月度は既に締め処理済みです。", Ui.Messages.Last());
 
-            // 第2期を前期複写で作成: 明細は1年後へ
+            // 第2期を前期複写で作成: 明細は1年後へ、期首の繰越金は第1期の期末残高
             Entry("202404", 0, (int)SubjectID.CashSales, 500000);
+            Scalar("UPDATE T_Funding SET CashSales = 500000 WHERE DepositWithdrawalYM = '202404' AND PeriodTerm = 0");
             NewPeriod(f, true);
             Assert.Equal("36", Count("T_Funding", "AccountingPeriod = 2 AND ConfirmFlg = 'false'"));
+            Assert.Equal("1500000", Scalar("SELECT CarryForwardAmount FROM T_Funding WHERE DepositWithdrawalYM = '202504' AND PeriodTerm = 0"));
             Assert.Equal("500000", Scalar("SELECT Amount FROM T_SalesPaymentManagement WHERE DepositWithdrawalYM = '202504'"));
 
             // 第3期 (複写なし) へ第2期の内容を複写
