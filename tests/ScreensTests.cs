@@ -419,7 +419,8 @@ namespace Tests
             SheetView rows = list.spdLeaseRepaymentSimulationList.Sheets[0];
             Assert.Equal("L-001 複合機 みらいリース", rows.Cells[0, 0].Text + " " + rows.Cells[0, 1].Text + " " + rows.Cells[0, 2].Text);
 
-            // 一覧から修正 (登録内容を読み込む)・新規（継続）・削除
+            // 一覧から修正 (登録内容を読み込む。4月にない支払指定日 31日は月末として読む)・新規（継続）・削除
+            Exec("UPDATE T_LeaseSimulation SET LeasePaymentsClassification = 1, LeasePaymentsDate = '31'");
             Ui.Answer(Within<LeaseRepaymentSimulation>(f =>
             {
                 Assert.Equal("複合機 / 48000 / 3", f.txtLeaseName.Text + " / " + f.lblLeaseFeeMonth.Text + " / " + f.spdLeaseList.Sheets[0].RowCount);
