@@ -381,6 +381,9 @@ namespace Tests
             var list = Ui.Show(new LeaseRepaymentSimulationList());
             Ui.Answer(Within<LeaseRepaymentSimulation>(f =>
             {
+                Ui.Answer(Ui.OK);   // 登録前の反映取消は反映が無いと伝える
+                f.btnReflectClear.PerformClick();
+                Assert.Equal("資金繰表に反映されている内容はありません。", Ui.Messages[Ui.Messages.Count - 1]);
                 f.cmbLeasingCompany.SelectedIndex = 1;
                 f.cmbBranchName.SelectedIndex = 1;
                 f.txtLeaseNumber.Text = "L-001";
