@@ -36,7 +36,7 @@ namespace FinancialConditionManagementSystem.Forms
 				FinancialInstitutionMaster_Load_Bz bz = new FinancialInstitutionMaster_Load_Bz();
 				// The business object needs the form itself to reach its controls, so parentForm
 				// must be set before ControlProsess runs.
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 			}
 			catch (Exception ex)
@@ -54,7 +54,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				btnSearch_Click_Bz bz = new btnSearch_Click_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 			}
 			catch (Exception ex)
@@ -69,7 +69,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				btnClear_Click_Bz bz = new btnClear_Click_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 			}
 			catch (Exception ex)
@@ -83,7 +83,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				spdFinancialInstitutionList_CellClick_Bz bz = new spdFinancialInstitutionList_CellClick_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				// Passes the clicked grid row index, zero-based in Spread, so the business object
 				// knows which listed entry was chosen.
 				bz.clickRow = e.Row;
@@ -100,7 +100,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				btnDelete_Click_Bz bz = new btnDelete_Click_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 			}
 			catch (Exception ex)
@@ -114,7 +114,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				btnNew_Click_Bz bz = new btnNew_Click_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 			}
 			catch (Exception ex)
@@ -128,7 +128,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				btnUpdate_Click_Bz bz = new btnUpdate_Click_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 			}
 			catch (Exception ex)
@@ -143,7 +143,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				btnCancel_Click_Bz bz = new btnCancel_Click_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 			}
 			catch (Exception ex)
@@ -158,7 +158,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				btnConfirm_Click_Bz bz = new btnConfirm_Click_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 			}
 			catch (Exception ex)
@@ -173,7 +173,7 @@ namespace FinancialConditionManagementSystem.Forms
 			try
 			{
 				btnClose_Click_Bz bz = new btnClose_Click_Bz();
-				bz.parentForm = (FinancialInstitutionMaster)this;
+				bz.parentForm = this;
 				bz.ControlProsess();
 				// The form closes only when the business object sets controlFlg, which lets the
 				// close logic keep the screen open; an exception still closes it through the

@@ -50,8 +50,8 @@ namespace FinancialConditionManagementSystem.Business.SalesManagementTable_Bz
 
                 // 明細行追加
                 objSheet.AddRows(rowindex, 1);
-                objSheet.Rows[rowindex].Height = (float)20;
-                objSheet.Rows[rowindex].Font = new Font("ＭＳ ゴシック", (float)12);
+                objSheet.Rows[rowindex].Height = 20;
+                objSheet.Rows[rowindex].Font = new Font("ＭＳ ゴシック", 12);
                 objSheet.Rows[rowindex].VerticalAlignment = CellVerticalAlignment.Center;
                 // チェックボックス
                 FarPoint.Win.Spread.CellType.CheckBoxCellType objCheckBox = new FarPoint.Win.Spread.CellType.CheckBoxCellType();
