@@ -279,7 +279,6 @@ namespace FinancialConditionManagementSystem.DB
         {
             try
             {
-                StringUtil strUtl = new StringUtil();
                 StringBuilder sb = new StringBuilder();
 
                 sb.Append("UPDATE T_Funding SET ");

@@ -16,8 +16,6 @@ namespace FinancialConditionManagementSystem.DB
         {
             try
             {
-                StringUtil sqlStr = new StringUtil();
-
                 string depositWithdrawalYMFrom = Convert.ToString(fundingSheet_Data.DepositWithdrawalYMFrom)?.Replace("'", "''");
                 string depositWithdrawalYMTo = Convert.ToString(fundingSheet_Data.DepositWithdrawalYMTo)?.Replace("'", "''");
 

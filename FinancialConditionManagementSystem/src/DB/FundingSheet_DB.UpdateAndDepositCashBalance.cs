@@ -18,7 +18,6 @@ namespace FinancialConditionManagementSystem.DB
         {
             try
             {
-                StringUtil stringUtil = new StringUtil();
                 StringBuilder sql_text = new StringBuilder();
 
                 //////////////////////////////////
@@ -122,7 +121,7 @@ namespace FinancialConditionManagementSystem.DB
                 sql_text.Append("  AND PeriodTerm = " + ((int)fundingSheet_Data.PeriodTerm).ToString() + " ");
 
                 DbCls.sqlStr = sql_text.ToString();
-                int ret = DbCls.ExecuteNonQuery();
+                DbCls.ExecuteNonQuery();
             }
             catch
             {

@@ -143,9 +143,6 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
             {
                 base.MainProcess();
 
-                FarPoint.Win.Spread.SheetView sv = parentForm.spdBillList.Sheets[0];
-                Milestone.Utility.StringUtil calc = new Milestone.Utility.StringUtil();
-
                 #region 約束手形情報の取得
 
                 #region データ取得条件

@@ -41,9 +41,6 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
 
                 if (sv.Rows.Count > 0)
                 {
-                    //選択行を取得
-                    int selectRow = sv.ActiveRowIndex;
-
                     Data.BillCollect_Search_Data biilSearchData = new BillCollect_Search_Data();
 
                     //手形ID

@@ -230,7 +230,6 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
             {
                 base.MainProcess();
 
-                SheetView sv = this.parentForm.spdBillList.Sheets[0];
                 StringUtil stringUtil = new StringUtil();
 
                 BillCollect_Search_Data data = new BillCollect_Search_Data();

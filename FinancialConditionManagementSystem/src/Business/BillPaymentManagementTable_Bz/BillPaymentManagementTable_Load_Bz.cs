@@ -129,9 +129,6 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
                 //親クラスのメインプロセスを呼び出す
                 base.MainProcess();
 
-                //スプレッドを取得
-                FarPoint.Win.Spread.SheetView sheetView = parentForm.spdBillList.Sheets[0];
-
                 //Stringユーティルクラスのインスタンス化
                 Milestone.Utility.StringUtil StringUtil = new Milestone.Utility.StringUtil();
 

@@ -61,7 +61,6 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
 
                 if (sheet.Rows.Count > 0)
                 {
-                    int activeRow = sheet.ActiveRowIndex;
                     //Parameter検索用データに検索対象のデータをセットする
                     BillPayment_Search_Data data = new BillPayment_Search_Data();
 

@@ -228,8 +228,6 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementTable
             {
                 base.MainProcess();
 
-                SheetView sheet = this.parentForm.spdBillList.Sheets[0];
-
                 StringUtil utilStr = new StringUtil();
 
                 BillPayment_Search_Data data = new BillPayment_Search_Data();

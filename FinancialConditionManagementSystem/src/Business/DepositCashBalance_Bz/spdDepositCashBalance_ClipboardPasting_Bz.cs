@@ -117,9 +117,6 @@ namespace FinancialConditionManagementSystem.Business.DepositCashBalance_Bz
                 // 親フォームの設定
                 depositCashBalance_Common_Bz.parentForm = this.parentForm;
 
-                // アクティブ行の行番号取得
-                int pasteRow = sv.ActiveRowIndex;
-
                 for (int i = 0; i < clipTextList.Count; i++)
                 {
                     // アクティブ行 +1(クリップボードの値)がRowCount以上の場合は行インサート

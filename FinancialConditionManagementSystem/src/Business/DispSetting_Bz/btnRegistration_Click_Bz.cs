@@ -31,7 +31,6 @@ namespace FinancialConditionManagementSystem.Business.DispSetting_Bz
 
                 #region 変数宣言
                 bool errFlg = false;
-                StringUtil su = new StringUtil();
                 Dictionary<string, Control> dicControls = null;
                 #endregion
 

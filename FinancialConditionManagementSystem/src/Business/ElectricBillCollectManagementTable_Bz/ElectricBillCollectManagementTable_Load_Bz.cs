@@ -121,9 +121,6 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
             {
                 base.MainProcess();
 
-                SheetView spdSheet = this.parentForm.spdBillList.Sheets[0];
-
-                StringUtil stringUtil = new StringUtil();
                 ElectricBillCollectManagementTable_Common_Bz electricBillCollectManagementTable_Common_Bz = new ElectricBillCollectManagementTable_Common_Bz();
                 Data.ElectricBillCollect_Search_Data electricBillCollect_Search_Data = new Data.ElectricBillCollect_Search_Data();
 

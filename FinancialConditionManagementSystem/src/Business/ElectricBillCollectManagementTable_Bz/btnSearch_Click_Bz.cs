@@ -238,8 +238,6 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
             {
                 base.MainProcess();
 
-                SheetView spdSheet = this.parentForm.spdBillList.Sheets[0];
-
                 StringUtil stringUtil = new StringUtil();
                 Data.ElectricBillCollect_Search_Data electricBillCollect_Search_Data = new Data.ElectricBillCollect_Search_Data();
 

@@ -34,8 +34,6 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
             {
                 base.MainProcess();
 
-                StringUtil stringUtil = new StringUtil();
-
                 StaticDataCommon.BillMode = ProcessMode.Update;
                 ElectricBillCollectManagementTable_Common_Bz electricBillCollectManagementTable_Common_Bz = new ElectricBillCollectManagementTable_Common_Bz();
 

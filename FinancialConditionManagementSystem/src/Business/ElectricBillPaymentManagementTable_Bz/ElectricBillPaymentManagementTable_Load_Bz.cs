@@ -89,8 +89,6 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
             try
             {
                 base.MainProcess();
-                SheetView sheetView = parentForm.spdBillList.Sheets[0];
-                StringUtil StrUtil = new StringUtil();
 
                 ElectricBillPaymentManagementTable_Common_Bz electricBillPaymentManagementTable_Common_Bz
                     = new ElectricBillPaymentManagementTable_Common_Bz();

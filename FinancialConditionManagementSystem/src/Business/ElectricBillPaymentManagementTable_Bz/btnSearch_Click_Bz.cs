@@ -215,7 +215,6 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
             try
             {
                 base.MainProcess();
-                SheetView sheetView = parentForm.spdBillList.Sheets[0];
                 StringUtil StrUtil = new StringUtil();
 
                 ElectricBillPayment_Search_Data electricBillPayment_Search_Data = new ElectricBillPayment_Search_Data();

@@ -557,7 +557,6 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                 SheetView sheetView = parentForm.spdFundingList.Sheets[0];
 
                 //クラス初期化
-                StringUtil stringUtil = new StringUtil();
                 FundingSheet_DB fundingSheet_DB = new FundingSheet_DB();
                 ProcessCommon processCommon = new ProcessCommon();
 

@@ -76,8 +76,6 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                 frm.ShowDialog(parentForm);
                 frm.Dispose();
 
-                // 選択中の会計期を保持
-                string selectedPeriod = parentForm.cmbPeriod.Text;
                 FundingSheet_Common_Bz common = new FundingSheet_Common_Bz();
                 common.parentForm = parentForm;
                 common.SetFuncdingData(int.Parse(parentForm.cmbPeriod.SelectedItem.ToString()));

@@ -34,7 +34,6 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                 parentForm.txtLeaseStartDateYear.BackColor = Color.White;
                 parentForm.txtLeaseStartDateMonth.BackColor = Color.White;
 
-                FarPoint.Win.Spread.SheetView sv = parentForm.spdLeaseList.Sheets[0];
                 ProcessCommon pc = new ProcessCommon();
                 DateTimeUtil dtu = new DateTimeUtil();
 

@@ -34,9 +34,7 @@ namespace FinancialConditionManagementSystem.Business.ManagementList_Bz
                 StaticDataCommon.BackupRestoreMode = BackupRestoreMode.Import;
 
                 SystemUtil clsSystemUtil = new SystemUtil();
-                FileUtil clsFileUtil = new FileUtil();
 
-                var clsDB = new BackupRestore_DB();
                 string[] msgPrm = new string[1];
                 msgPrm[0] = "\"~%~\"";
 

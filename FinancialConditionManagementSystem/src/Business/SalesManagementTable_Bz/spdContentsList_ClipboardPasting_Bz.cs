@@ -103,9 +103,6 @@ namespace FinancialConditionManagementSystem.Business.SalesManagementTable_Bz
                 SalesManagementTable_Common_Bz bz = new SalesManagementTable_Common_Bz();
                 bz.parentForm = this.parentForm;
 
-                // 貼り付け開始行
-                int startrow = sheet.ActiveRowIndex;
-
                 // 貼り付け範囲分の行追加処理(スプレッドでは追加した行が保持されないため)
                 for (int i = 0; i < tempList.Count; i++)
                 {

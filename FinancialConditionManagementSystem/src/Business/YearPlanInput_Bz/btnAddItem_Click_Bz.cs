@@ -69,7 +69,6 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
 
             try
             {
-                StringUtil stringUtil = new StringUtil();
                 Button btn = (Button)sender;
                 string subjectID = (string)btn.Tag;
                 int nyukinShukin = 1 ;
