@@ -65,10 +65,10 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 base.InitialProcess();
 
                 #region 情報取得
-                BillCollectManagementTable_DB bpmt_DB = new BillCollectManagementTable_DB();
+                BillCollectManagementTable_DB billCollectDB = new BillCollectManagementTable_DB();
                 #region 回収・振出先取得
-                bpmt_DB.getCollectPaymentCompany(true);
-                using (DataSet dsPIS = bpmt_DB.dataSet)
+                billCollectDB.getCollectPaymentCompany(true);
+                using (DataSet dsPIS = billCollectDB.dataSet)
                 {
                     if (dsPIS.Tables[0].Rows.Count <= 0)
                     {
@@ -84,8 +84,8 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 }
                 #endregion
                 #region 金融機関取得
-                bpmt_DB.getFinancialInstitution();
-                using (DataSet dsPIS = bpmt_DB.dataSet)
+                billCollectDB.getFinancialInstitution();
+                using (DataSet dsPIS = billCollectDB.dataSet)
                 {
                     if (dsPIS.Tables[0].Rows.Count <= 0)
                     {
@@ -101,8 +101,8 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 }
                 #endregion
                 #region 回収・振出先取得
-                bpmt_DB.getCollectPaymentCompany(false);
-                using (DataSet dsPIS = bpmt_DB.dataSet)
+                billCollectDB.getCollectPaymentCompany(false);
+                using (DataSet dsPIS = billCollectDB.dataSet)
                 {
                     if (dsPIS.Tables[0].Rows.Count <= 0)
                     {
