@@ -68,9 +68,9 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                 BillCollectManagementTable_DB billCollectDB = new BillCollectManagementTable_DB();
                 #region 回収・振出先取得
                 billCollectDB.getCollectPaymentCompany(true);
-                using (DataSet dsPIS = billCollectDB.dataSet)
+                using (DataSet ds = billCollectDB.dataSet)
                 {
-                    if (dsPIS.Tables[0].Rows.Count <= 0)
+                    if (ds.Tables[0].Rows.Count <= 0)
                     {
                         DialogMessage.ShowWarningMessage("{0}が設定されていません。\r\n回収・振出先設定を行ってください。", "振出人", parentForm.Text);
                         this.controlFlg = false;
@@ -78,16 +78,16 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                         return;
                     }
                     //comboリストへ情報取得
-                    parentForm.cmbCashier.DataSource = dsPIS.Tables[0];
+                    parentForm.cmbCashier.DataSource = ds.Tables[0];
                     parentForm.cmbCashier.ValueMember = "CollectPaymentCompanyID";
                     parentForm.cmbCashier.DisplayMember = "CollectPaymentName";
                 }
                 #endregion
                 #region 金融機関取得
                 billCollectDB.getFinancialInstitution();
-                using (DataSet dsPIS = billCollectDB.dataSet)
+                using (DataSet ds = billCollectDB.dataSet)
                 {
-                    if (dsPIS.Tables[0].Rows.Count <= 0)
+                    if (ds.Tables[0].Rows.Count <= 0)
                     {
                         DialogMessage.ShowWarningMessage("金融機関が設定されていません。\r\n金融機関の設定を行ってください。", "", parentForm.Text);
                         this.controlFlg = false;
@@ -95,16 +95,16 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                         return;
                     }
                     //comboリストへ情報取得
-                    parentForm.cmbDiscountFinancialInstitution.DataSource = dsPIS.Tables[0];
+                    parentForm.cmbDiscountFinancialInstitution.DataSource = ds.Tables[0];
                     parentForm.cmbDiscountFinancialInstitution.ValueMember = "FinancialInstitutionID";
                     parentForm.cmbDiscountFinancialInstitution.DisplayMember = "FinancialName";
                 }
                 #endregion
                 #region 回収・振出先取得
                 billCollectDB.getCollectPaymentCompany(false);
-                using (DataSet dsPIS = billCollectDB.dataSet)
+                using (DataSet ds = billCollectDB.dataSet)
                 {
-                    if (dsPIS.Tables[0].Rows.Count <= 0)
+                    if (ds.Tables[0].Rows.Count <= 0)
                     {
                         DialogMessage.ShowWarningMessage("{0}が設定されていません。\r\n回収・振出先設定を行ってください。", "譲渡先", parentForm.Text);
                         this.controlFlg = false;
@@ -112,7 +112,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                         return;
                     }
                     //comboリストへ情報取得
-                    parentForm.cmbTransfer.DataSource = dsPIS.Tables[0];
+                    parentForm.cmbTransfer.DataSource = ds.Tables[0];
                     parentForm.cmbTransfer.ValueMember = "CollectPaymentCompanyID";
                     parentForm.cmbTransfer.DisplayMember = "CollectPaymentName";
                 }

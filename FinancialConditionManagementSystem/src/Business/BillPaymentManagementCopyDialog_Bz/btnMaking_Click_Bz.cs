@@ -151,13 +151,13 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementCopyD
                 int targetFundinAccountingPeriod = processCommon.getAccountingPeriodFromTaregtDate(parentForm.txtCopyYear.Text.Trim() + int.Parse(parentForm.txtCopyMonth.Text).ToString("00") + "01");
                 BillCollectManagementCopyDialog_DB bcmcd_DB = new BillCollectManagementCopyDialog_DB();
                 bcmcd_DB.getPeriodFromFunding();
-                using (DataSet dsPIS = bcmcd_DB.dataSet)
+                using (DataSet ds = bcmcd_DB.dataSet)
                 {
-                    for (int i = 0; i < dsPIS.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
-                        if (!string.IsNullOrEmpty(dsPIS.Tables[0].Rows[i]["AccountingPeriod"].ToString()))
+                        if (!string.IsNullOrEmpty(ds.Tables[0].Rows[i]["AccountingPeriod"].ToString()))
                         {
-                            if (targetFundinAccountingPeriod == int.Parse(dsPIS.Tables[0].Rows[i]["AccountingPeriod"].ToString()))
+                            if (targetFundinAccountingPeriod == int.Parse(ds.Tables[0].Rows[i]["AccountingPeriod"].ToString()))
                             {
                                 targetFlg = true;
                                 break;
@@ -215,11 +215,11 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementCopyD
                 int oldestPeriod = 0;
                 BillCollectManagementCopyDialog_DB bcmcd_DB = new BillCollectManagementCopyDialog_DB();
                 bcmcd_DB.getPeriodFromFunding();
-                using (DataSet dsPIS = bcmcd_DB.dataSet)
+                using (DataSet ds = bcmcd_DB.dataSet)
                 {
-                    if (!string.IsNullOrEmpty(dsPIS.Tables[0].Rows[0]["AccountingPeriod"].ToString()))
+                    if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0]["AccountingPeriod"].ToString()))
                     {
-                        oldestPeriod = int.Parse(dsPIS.Tables[0].Rows[0]["AccountingPeriod"].ToString());
+                        oldestPeriod = int.Parse(ds.Tables[0].Rows[0]["AccountingPeriod"].ToString());
                     }
                 }
                 // 基準年以前の資金繰り表を作成する
@@ -240,11 +240,11 @@ namespace FinancialConditionManagementSystem.Business.BillPaymentManagementCopyD
                 BillPaymentManagementCopyDialog_DB bpmcd_DB = new BillPaymentManagementCopyDialog_DB();
                 long No = 0;
                 bpmcd_DB.getBillPaymentMaxID();
-                using (DataSet dsPIS = bpmcd_DB.dataSet)
+                using (DataSet ds = bpmcd_DB.dataSet)
                 {
-                    if (!string.IsNullOrEmpty(dsPIS.Tables[0].Rows[0]["BillPaymentID_MAX"].ToString()))
+                    if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0]["BillPaymentID_MAX"].ToString()))
                     {
-                        No = long.Parse(dsPIS.Tables[0].Rows[0]["BillPaymentID_MAX"].ToString());
+                        No = long.Parse(ds.Tables[0].Rows[0]["BillPaymentID_MAX"].ToString());
                     }
                 }
                 #endregion
