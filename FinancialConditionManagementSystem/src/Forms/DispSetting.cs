@@ -45,9 +45,9 @@ namespace FinancialConditionManagementSystem.Forms
         {
             try
             {
-                ProcessCommon _sender = new ProcessCommon();
-                _sender.textBox = (TextBox)sender;
-                _sender.SelectAllTextBox();
+                ProcessCommon processCommon = new ProcessCommon();
+                processCommon.textBox = (TextBox)sender;
+                processCommon.SelectAllTextBox();
             }
             catch
             {
@@ -64,9 +64,9 @@ namespace FinancialConditionManagementSystem.Forms
         {
             try
             {
-                ProcessCommon _sender = new ProcessCommon();
-                _sender.textBox = (TextBox)sender;
-                _sender.TextBoxChanged();
+                ProcessCommon processCommon = new ProcessCommon();
+                processCommon.textBox = (TextBox)sender;
+                processCommon.TextBoxChanged();
             }
             catch
             {
