@@ -101,14 +101,14 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillPaymentManagem
                 copyDialog.Dispose();
 
                 //再描画
-                ElectricBillPaymentManagementTable_Load_Bz bst_Load_Bz = new ElectricBillPaymentManagementTable_Load_Bz();
-                bst_Load_Bz.parentForm = parentForm;
+                ElectricBillPaymentManagementTable_Load_Bz load_Bz = new ElectricBillPaymentManagementTable_Load_Bz();
+                load_Bz.parentForm = parentForm;
 
                 //元の状態に戻しておく
                 contents_Data.dataID = d_Temp;
 
-                bst_Load_Bz.contents_Data = this.contents_Data;
-                bst_Load_Bz.ControlProsess();
+                load_Bz.contents_Data = this.contents_Data;
+                load_Bz.ControlProsess();
             }
             catch
             {
