@@ -13,7 +13,7 @@ namespace FinancialConditionManagementSystem.DB
         /// <summary>
         /// 資金繰り表取得（画面より）
         /// </summary>
-        public void getTotalOfItems2()
+        public void getFundingSheetAmounts()
         {
             try
             {

@@ -627,7 +627,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                 fundingSheet_DB.fundingSheet_Data = fundingSheet_Data;
 
                 //データ取得
-                fundingSheet_DB.getTotalOfItems2();
+                fundingSheet_DB.getFundingSheetAmounts();
 
                 //データ整形
                 using (DataSet dataSet = fundingSheet_DB.dataSet)
