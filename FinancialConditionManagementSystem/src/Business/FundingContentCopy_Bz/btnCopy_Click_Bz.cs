@@ -133,18 +133,18 @@ namespace FinancialConditionManagementSystem.Business.FundingContentCopy_Bz
                         Data.SalesPaymentManagement_Data wkData = new Data.SalesPaymentManagement_Data();
                         string wkString = dateTimeUtil.ChangeDateStr(ds.Tables[0].Rows[i]["DepositWithdrawalYM"].ToString() + "01",0);
                         wkData.DepositWithdrawalYM = (DateTime.Parse(wkString).AddYears(minusYear)).ToShortDateString().Replace("/", "").Substring(0,6);
-                        //期間区分（PL：0とBS：1とCF：2）
+                        //期間区分（PreviousTerm：0とMediumTerm：1とLateTerm：2）
                         if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 0)
                         {
-                            wkData.PeriodTerm = PeriodTerm.PL;//0
+                            wkData.PeriodTerm = PeriodTerm.PreviousTerm;//0
                         }
                         if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 1)
                         {
-                            wkData.PeriodTerm = PeriodTerm.BS;//1
+                            wkData.PeriodTerm = PeriodTerm.MediumTerm;//1
                         }
                         if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 2)
                         {
-                            wkData.PeriodTerm = PeriodTerm.CF;//2
+                            wkData.PeriodTerm = PeriodTerm.LateTerm;//2
                         }
                         wkData.SubjectID = int.Parse(ds.Tables[0].Rows[i]["SubjectID"].ToString()) ;
                         string wkString2 = dateTimeUtil.ChangeDateStr(ds.Tables[0].Rows[i]["DepositWithdrawalYMD"].ToString(),0);
@@ -219,21 +219,21 @@ namespace FinancialConditionManagementSystem.Business.FundingContentCopy_Bz
                         DateTime wk = DateTime.Parse(dateTimeUtil.ChangeDateStr(targetYmdString + "01", 0));
                         string depositWithdrawalYM = (wk.AddMonths(month)).ToShortDateString().Replace("/", "").Substring(0, 6);
                         wkFundingSheet_Data.DepositWithdrawalYM = depositWithdrawalYM;
-                        //PL、BS、CFのループ
+                        //PreviousTerm、MediumTerm、LateTermのループ
                         for (int periodTerm = 0; periodTerm < 3; periodTerm++)
                         {
-                             //期間区分（PL：0とBS：1とCF：2）
+                             //期間区分（PreviousTerm：0とMediumTerm：1とLateTerm：2）
                             if (periodTerm == 0)
                             {
-                                wkFundingSheet_Data.PeriodTerm = PeriodTerm.PL;
+                                wkFundingSheet_Data.PeriodTerm = PeriodTerm.PreviousTerm;
                             }
                             if (periodTerm == 1)
                             {
-                                wkFundingSheet_Data.PeriodTerm = PeriodTerm.BS;
+                                wkFundingSheet_Data.PeriodTerm = PeriodTerm.MediumTerm;
                             }
                             if (periodTerm == 2)
                             {
-                                wkFundingSheet_Data.PeriodTerm = PeriodTerm.CF;
+                                wkFundingSheet_Data.PeriodTerm = PeriodTerm.LateTerm;
                             }
                             fundingContentCopy_DB.fundingSheet_Data = wkFundingSheet_Data;
                             fundingContentCopy_DB.UpdateFunding();

@@ -143,23 +143,23 @@ namespace FinancialConditionManagementSystem.Business.FundingSheetNewDataDialog_
                             //1年前から資金繰りデータを取得するので1年後に編集する
                             wkDateTime2 = wkDateTime2.AddYears(1);
                             wkData.DepositWithdrawalYM = wkDateTime2.ToShortDateString().Replace("/", "").Substring(0, 6);
-                            //期間区分（PL：0とBS：1とCF：2）
+                            //期間区分（PreviousTerm：0とMediumTerm：1とLateTerm：2）
                             if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 0)
                             {
-                                wkData.PeriodTerm = PeriodTerm.PL;//0
+                                wkData.PeriodTerm = PeriodTerm.PreviousTerm;//0
                             }
                             if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 1)
                             {
-                                wkData.PeriodTerm = PeriodTerm.BS;//1
+                                wkData.PeriodTerm = PeriodTerm.MediumTerm;//1
                             }
                             if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 2)
                             {
-                                wkData.PeriodTerm = PeriodTerm.CF;//2
+                                wkData.PeriodTerm = PeriodTerm.LateTerm;//2
                             }
                             //確定区分
                             wkData.ConfirmFlg = false;
                             wkData.CarryForwardAmount = StaticDataCommon.NullEmptylongParse(ds.Tables[0].Rows[i]["CarryForwardAmount"].ToString());//0
-                            if (wkData.PeriodTerm == PeriodTerm.PL && wkData.DepositWithdrawalYM == wkDateTime.ToShortDateString().Replace("/", "").Substring(0, 6))
+                            if (wkData.PeriodTerm == PeriodTerm.PreviousTerm && wkData.DepositWithdrawalYM == wkDateTime.ToShortDateString().Replace("/", "").Substring(0, 6))
                             {
                                 wkData.CarryForwardAmount = carryNextAmount;
                             }
@@ -209,18 +209,18 @@ namespace FinancialConditionManagementSystem.Business.FundingSheetNewDataDialog_
                             //1年前から資金繰りデータを取得するので1年後に編集する
                             wkData.DepositWithdrawalYM = (wkDateTime2.AddYears(1)).ToShortDateString().Replace("/", "").Substring(0, 6);
 
-                            //期間区分（PL：0とBS：1とCF：2）
+                            //期間区分（PreviousTerm：0とMediumTerm：1とLateTerm：2）
                             if (ds.Tables[0].Rows[i]["PeriodTerm"].ToString() == "0")
                             {
-                                wkData.PeriodTerm = PeriodTerm.PL;//0
+                                wkData.PeriodTerm = PeriodTerm.PreviousTerm;//0
                             }
                             if (ds.Tables[0].Rows[i]["PeriodTerm"].ToString() == "1")
                             {
-                                wkData.PeriodTerm = PeriodTerm.BS;//1
+                                wkData.PeriodTerm = PeriodTerm.MediumTerm;//1
                             }
                             if (ds.Tables[0].Rows[i]["PeriodTerm"].ToString() == "2")
                             {
-                                wkData.PeriodTerm = PeriodTerm.CF;//2
+                                wkData.PeriodTerm = PeriodTerm.LateTerm;//2
                             }
                             wkData.SubjectID = int.Parse(ds.Tables[0].Rows[i]["SubjectID"].ToString());
                             DateTime wkDateTime3 = DateTime.Parse(ds.Tables[0].Rows[i]["DepositWithdrawalYMD"].ToString().Substring(0, 4) + "/" + ds.Tables[0].Rows[i]["DepositWithdrawalYMD"].ToString().Substring(4, 2) + "/" + ds.Tables[0].Rows[i]["DepositWithdrawalYMD"].ToString().Substring(6, 2));
@@ -288,25 +288,25 @@ namespace FinancialConditionManagementSystem.Business.FundingSheetNewDataDialog_
                     //12ヶ月分のループ
                     for (int month = 0; month < 12; month++)
                     {
-                        //PL、BS、CFのループ
+                        //PreviousTerm、MediumTerm、LateTermのループ
                         for (int periodTerm = 0; periodTerm < 3; periodTerm++)
                         {
                             Data.FundingSheet_Data wkData = new Data.FundingSheet_Data();
                             wkData.FundingNameID = StaticDataCommon.FundingNameID;
                             wkData.AccountingPeriod = period;
                             wkData.DepositWithdrawalYM = wkDateTime.AddMonths(month).ToShortDateString().Replace("/", "").Substring(0,6);
-                            //期間区分（PL：0とBS：1とCF：2）
+                            //期間区分（PreviousTerm：0とMediumTerm：1とLateTerm：2）
                             if (periodTerm == 0)
                             {
-                                wkData.PeriodTerm = PeriodTerm.PL;
+                                wkData.PeriodTerm = PeriodTerm.PreviousTerm;
                             }
                             if (periodTerm == 1)
                             {
-                                wkData.PeriodTerm = PeriodTerm.BS;
+                                wkData.PeriodTerm = PeriodTerm.MediumTerm;
                             }
                             if (periodTerm == 2)
                             {
-                                wkData.PeriodTerm = PeriodTerm.CF;
+                                wkData.PeriodTerm = PeriodTerm.LateTerm;
                             }
                             if(month == 0 && periodTerm == 0)
                             {
