@@ -212,9 +212,9 @@ namespace FinancialConditionManagementSystemCommon.Business
         MediumTerm = 1,    //中旬
         LateTerm = 2,       //下旬
         //別名
-        FirstHalf = PreviousTerm, UpTo10th = PreviousTerm, first = PreviousTerm, FIRST = PreviousTerm, FIRST_TERM_OF_MONTH = PreviousTerm, 前半 = PreviousTerm, 営業 = PreviousTerm,
-        MiddlePeriod = MediumTerm, UpTo20th = MediumTerm, second = MediumTerm, MIDDLE = MediumTerm, MIDDLE_TERM_OF_MONTH = MediumTerm, 後半 = MediumTerm, 公共 = MediumTerm,
-        LaterPeriod = LateTerm, Others = LateTerm, third = LateTerm, LAST = LateTerm, LAST_TERM_OF_MONTH = LateTerm, 末日 = LateTerm, 物件 = LateTerm
+        FirstHalf = PreviousTerm, UpTo10th = PreviousTerm, first = PreviousTerm, FIRST = PreviousTerm, FIRST_TERM_OF_MONTH = PreviousTerm, 前半 = PreviousTerm,
+        MiddlePeriod = MediumTerm, UpTo20th = MediumTerm, second = MediumTerm, MIDDLE = MediumTerm, MIDDLE_TERM_OF_MONTH = MediumTerm, 後半 = MediumTerm,
+        LaterPeriod = LateTerm, Others = LateTerm, third = LateTerm, LAST = LateTerm, LAST_TERM_OF_MONTH = LateTerm, 末日 = LateTerm
     }
 
     /// <summary>

@@ -310,7 +310,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
 
                                 for (int j = 0; j < 12; j++)
                                 {
-                                    // 営業、公共、物件
+                                    // PreviousTerm、MediumTerm、LateTerm
                                     for (int k = 0; k < 3; k++)
                                     {
                                         // 資金繰の対象年月、行区分、管理部署のリストを作成する
@@ -331,15 +331,15 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                                         // [期区分=PeriodTerm]
                                         if (k == 0)
                                         {
-                                            fundingSheet_Data.PeriodTerm = PeriodTerm.営業;
+                                            fundingSheet_Data.PeriodTerm = PeriodTerm.PreviousTerm;
                                         }
                                         if (k == 1)
                                         {
-                                            fundingSheet_Data.PeriodTerm = PeriodTerm.公共;
+                                            fundingSheet_Data.PeriodTerm = PeriodTerm.MediumTerm;
                                         }
                                         if (k == 2)
                                         {
-                                            fundingSheet_Data.PeriodTerm = PeriodTerm.物件;
+                                            fundingSheet_Data.PeriodTerm = PeriodTerm.LateTerm;
                                         }
 
                                         // [前月繰越金額]　期首はすべて「0」
