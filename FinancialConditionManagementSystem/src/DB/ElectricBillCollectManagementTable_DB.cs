@@ -198,7 +198,7 @@ namespace FinancialConditionManagementSystem.DB
                 if (string.IsNullOrEmpty(electricBillCollect_Search_Data.ElectricBillCollectID)) {
                     sb.Append(" AND T_BillCollect_Child.FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
                     // 決済/未決済判定
-                    if (contents_Data.dataID == DataID.ID000) {
+                    if (contents_Data.dataID == DataID.CollectionOfPayment) {
                         // 未決済
                         sb.Append(" AND (( T_BillCollect_Child.PaymentDate >= '" + stringUtil.ConvertSingleQuoteString(electricBillCollect_Search_Data.PaymentDateFrom ?? string.Empty) + "' ");
                         sb.Append(" AND T_BillCollect_Child.PaymentDate <= '" + stringUtil.ConvertSingleQuoteString(electricBillCollect_Search_Data.PaymentDateTo ?? string.Empty) + "' ");
@@ -208,7 +208,7 @@ namespace FinancialConditionManagementSystem.DB
                         sb.Append(" AND T_BillCollect_Child.DiscountFlg = 'true')) ");
                     }
                     // 決済/未決済判定
-                    if (contents_Data.dataID == DataID.ID001) {
+                    if (contents_Data.dataID == DataID.ExpectedToReceive) {
                         // 決済
                         if (!string.IsNullOrEmpty(electricBillCollect_Search_Data.PaymentDateFrom)) {
                             sb.Append(" AND T_BillCollect_Child.PaymentDate >= '" + stringUtil.ConvertSingleQuoteString(electricBillCollect_Search_Data.PaymentDateFrom) + "' ");

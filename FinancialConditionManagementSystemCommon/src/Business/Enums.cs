@@ -198,8 +198,6 @@ namespace FinancialConditionManagementSystemCommon.Business
         Month = FUNDING_SHEET,
         CollectionOfPayment = FUNDING_SHEET,          //月次 (入金日/割引日でその月に絞る)
         ExpectedToReceive = FundingInfo,              //メニューから (入金日/割引日は検索の指定で絞る)
-        ID000 = FUNDING_SHEET,                        //月次 (入金日/割引日でその月に絞る)
-        ID001 = FundingInfo,                          //メニューから (入金日/割引日は検索の指定で絞る)
         SalesManagementTable = 45
     }
 
