@@ -145,8 +145,7 @@ namespace FinancialConditionManagementSystemCommon.Business
         SalesManagement = 1,           //売上、仕入システム
         PaymentManagement = 2,         //売上、仕入システム(現金明細)
         BillCollect = 3,              //手形回収
-        BillPayment = 4,              //手形支払
-        SBAIL = SalesManagement, PAYMENT = PaymentManagement, CBAIL = BillCollect, BILL = BillPayment
+        BillPayment = 4               //手形支払
     }
 
     /// <summary>

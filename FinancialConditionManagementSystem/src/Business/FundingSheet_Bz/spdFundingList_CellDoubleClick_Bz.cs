@@ -1,6 +1,5 @@
 using FinancialConditionManagementSystemCommon.Business;
 using FundingItem = FinancialConditionManagementSystemCommon.Business.SubjectID;
-using FundingItemType = FinancialConditionManagementSystemCommon.Business.StartScreenID;
 using FinancialConditionManagementSystem.Data;
 using Milestone.Dialog;
 using System;
@@ -196,7 +195,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         }
                     }
 
-                    if (subjectType == (int)FundingItemType.SBAIL)
+                    if (subjectType == (int)StartScreenID.SalesManagement)
                     {
                         // 売上等一覧
                         FinancialConditionManagementSystem.Forms.SalesManagementTable frm = new Forms.SalesManagementTable();
@@ -204,7 +203,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         frm.ShowDialog(parentForm);
                         frm.Dispose();
                     }
-                    if (subjectType == (int)FundingItemType.PAYMENT)
+                    if (subjectType == (int)StartScreenID.PaymentManagement)
                     {
                         // 仕入等一覧
                         FinancialConditionManagementSystem.Forms.PaymentManagementTable frm = new Forms.PaymentManagementTable();
@@ -213,7 +212,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         frm.ShowDialog(parentForm);
                         frm.Dispose();
                     }
-                    if (subjectType == (int)FundingItemType.CBAIL)
+                    if (subjectType == (int)StartScreenID.BillCollect)
                     {
                         FinancialConditionManagementSystem.Forms.BillSelect billSelect = new Forms.BillSelect();
                         billSelect.ShowDialog(parentForm);
@@ -239,7 +238,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         }
                         billSelect.Dispose();
                     }
-                    if (subjectType == (int)FundingItemType.BILL)
+                    if (subjectType == (int)StartScreenID.BillPayment)
                     {
                         FinancialConditionManagementSystem.Forms.BillSelect billSelect = new Forms.BillSelect();
                         billSelect.ShowDialog(parentForm);
