@@ -121,8 +121,6 @@ namespace FinancialConditionManagementSystemCommon.Business
         , AddItem51 = 76, AddItem52 = 77, AddItem53 = 78, AddItem54 = 79, AddItem55 = 80
         , AddItem56 = 81, AddItem57 = 82, AddItem58 = 83, AddItem59 = 84, AddItem60 = 85,
         Deposit = DepositDeposit,               //科目ID - 預金預入
-        BILLET_COLLECT = BillCollection,        //科目ID - 手形回収・割引
-        BILLET_PAYMENT = BillPickingUp,         //科目ID - 手形振出
         ElectricBill = ElectricBillCollection   //科目ID - 電子手形回収・割引
     }
 

@@ -1,5 +1,4 @@
 using FinancialConditionManagementSystemCommon.Business;
-using FundingItem = FinancialConditionManagementSystemCommon.Business.SubjectID;
 using FinancialConditionManagementSystem.Data;
 using Milestone.Dialog;
 using System;
@@ -129,11 +128,11 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
 
                         for (int i = 0; i < StaticDataCommon.SubjectListData.GetLength(0); i++)
                         {
-                            if (int.Parse(StaticDataCommon.SubjectListData[i, 3]) == (int)FundingItem.BILLET_COLLECT)
+                            if (int.Parse(StaticDataCommon.SubjectListData[i, 3]) == (int)SubjectID.BillCollection)
                             {
                                 collectRow = int.Parse(StaticDataCommon.SubjectListData[i, 1]);
                             }
-                            if (int.Parse(StaticDataCommon.SubjectListData[i, 3]) == (int)FundingItem.BILLET_PAYMENT)
+                            if (int.Parse(StaticDataCommon.SubjectListData[i, 3]) == (int)SubjectID.BillPickingUp)
                             {
                                 paymentRow = int.Parse(StaticDataCommon.SubjectListData[i, 1]);
                             }
