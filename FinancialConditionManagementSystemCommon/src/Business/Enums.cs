@@ -28,7 +28,6 @@ namespace FinancialConditionManagementSystemCommon.Business
         None = 11,
         Confirm = 12,   //確定
         Tree = 13,
-        Summary = EditMode,   //メニューで最新以外の資金繰り表名を選択中 (削除判定は Edit で読む)
         Submenu = 15,
         Select = 16,   //選択
         EXECUTION = 17,   //実行

@@ -42,7 +42,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 }
                 else
                 {
-                    StaticDataCommon.processMode = ProcessMode.Summary;
+                    StaticDataCommon.processMode = ProcessMode.EditMode;
                 }
             }
             catch
