@@ -58,7 +58,6 @@ namespace FinancialConditionManagementSystemCommon.Business
         MainDataModeByMenu = 4,   //メニューからの本体データ
         CapturePlanModeByMenu = 5,//メニューからの計画取込
         Menu = 6,                 //メニューから
-        None = ALL,               //指定なし (管理一覧の「バックアップ／リストア」: 会社を選ばない全システム)
         Import = MainDataModeByMenu, //新規取込 (本体データを新しい管理番号で取り込む)
         Restore_ch_pc = ALL       //他のPCへ復元 (全管理番号を対象)
     }

@@ -28,7 +28,7 @@ namespace FinancialConditionManagementSystem.Business.ManagementList_Bz
             try
             {
                 base.MainProcess();
-                StaticDataCommon.BackupRestoreMode = BackupRestoreMode.None;
+                StaticDataCommon.BackupRestoreMode = BackupRestoreMode.ALL;
                 BackupRestore bankupRestoreForm = new BackupRestore();
                 //バックアップ処理画面を開く
                 bankupRestoreForm.ShowDialog(parentForm);
