@@ -162,7 +162,6 @@ namespace FinancialConditionManagementSystemCommon.Business
         AnnualFundingSheet = FundingData,
         YEARLY_INPUT = FundingData,
         MonthData = FUNDING_SHEET,
-        PERFORMANCE = FundingData,
         資金繰り表 = FundingData,
         BillPaymentManagementTable = FUNDING_SHEET,   //月次 (資金繰り表から。手形支払一覧で読む)
         BillAccordPlanInput = FUNDING_SHEET,          //月次 (資金繰り表から。電子手形支払一覧で読む)

@@ -81,7 +81,7 @@ namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
                 #region 締め処理済みか
 
                 // 締め処理済みかのチェックは年間表示画面のみ行う
-                if (contents_Data.dataID == DataID.PERFORMANCE && parentForm.cmdMonth.Text == "年間表示")
+                if (contents_Data.dataID == DataID.FundingData && parentForm.cmdMonth.Text == "年間表示")
                 {
                     bool closedFlg = false;
 

@@ -120,7 +120,7 @@ namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
 
                 sv.RowCount = 0;
 
-                if (contents_Data.dataID == DataID.PERFORMANCE)
+                if (contents_Data.dataID == DataID.FundingData)
                 {
 
                     #region ラベル（選択期間)
@@ -232,7 +232,7 @@ namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
 
                     }
 
-                    if (contents_Data.dataID == DataID.PERFORMANCE)
+                    if (contents_Data.dataID == DataID.FundingData)
                     {
                         String p_YearMonth = processCommon.getMonthlyFromTaregtDate(sv.Cells[0, 1].Text.Replace("/", ""));
 
