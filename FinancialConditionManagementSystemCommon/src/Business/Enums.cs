@@ -216,7 +216,7 @@ namespace FinancialConditionManagementSystemCommon.Business
     {
         SelectTypeSheet = 0,                  //手形
         SelectTypeEle = 1,                    //電子手形,
-        BILL = SelectTypeSheet, In = SelectTypeSheet   //手形
+        BILL = SelectTypeSheet   //手形
     }
 
 }

@@ -39,7 +39,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 if (billSelect.selectOKFlg)
                 {
                     //手形の場合
-                    if (billSelect.selectType == BillSelectTypeID.In)
+                    if (billSelect.selectType == BillSelectTypeID.SelectTypeSheet)
                     {
                         //手形回収なのでそれに応じた科目IDを設定
                         contentsData.SubjectID = 2;
