@@ -1,5 +1,4 @@
 using FinancialConditionManagementSystemCommon.Business;
-using FinancialConditionManagementSystemCommon.Common;
 using Milestone.DB;
 using System.Data.SqlClient;
 using System.Linq;
@@ -222,7 +221,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.CASHSALES + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.CashSales + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -243,7 +242,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.SALESRECEIVABLES + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.SalesProceedsCollection + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -264,8 +263,8 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND (SubjectID = " + (int)Enums.Fanding.Subject.NOTESCOLLECTIONS);
-                sb.Append(" OR SubjectID = " + (int)Enums.Fanding.Subject.NOTESCOLLECTIONS2 + ") ");
+                sb.Append("      AND (SubjectID = " + (int)SubjectID.BillCollection);
+                sb.Append(" OR SubjectID = " + (int)SubjectID.ElectricBillCollection + ") ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -286,7 +285,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU1 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem01 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -307,7 +306,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU2 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem02 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -328,7 +327,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU3 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem03 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -349,7 +348,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU4 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem04 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -370,7 +369,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU5 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem05 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -391,7 +390,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU6 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem06 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -412,7 +411,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU7 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem07 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -433,7 +432,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU8 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem08 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -454,7 +453,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU9 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem09 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -475,7 +474,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU10 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem10 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -496,7 +495,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME3 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.EtcIncome + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -517,7 +516,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.CASHPAYMENT + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.CashPayment + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -538,7 +537,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.ACCOUNTSPAYABLE + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AccountsPayablePayment + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -559,8 +558,8 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND (SubjectID = " + (int)Enums.Fanding.Subject.NOTESPICKEDUP);
-                sb.Append(" OR SubjectID = " + (int)Enums.Fanding.Subject.NOTESPICKEDUP2 + ") ");
+                sb.Append("      AND (SubjectID = " + (int)SubjectID.BillPickingUp);
+                sb.Append(" OR SubjectID = " + (int)SubjectID.ElectricBillPickingUp + ") ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -581,7 +580,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.PERSONNELCOST + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.PersonnelExpenses + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -602,7 +601,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU1 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem11 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -623,7 +622,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU2 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem12 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -644,7 +643,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU3 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem13 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -665,7 +664,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU4 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem14 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -686,7 +685,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU5 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem15 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -707,7 +706,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU6 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem16 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -728,7 +727,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU7 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem17 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -749,7 +748,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU8 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem18 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -770,7 +769,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU9 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem19 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -791,7 +790,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU10 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem20 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -812,7 +811,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT8 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.EtcPayment + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -833,7 +832,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT9 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.InterestPayment + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -854,7 +853,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.EQUIPMENTSALES + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.EquipmentSaleIncom + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -875,7 +874,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT1 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem21 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -896,7 +895,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT2 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem22 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -917,7 +916,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT3 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem23 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -938,7 +937,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT4 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem24 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -959,7 +958,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT5 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem25 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -980,7 +979,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT6 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem26 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1001,7 +1000,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT7 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem27 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1022,7 +1021,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT8 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem28 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1043,7 +1042,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT9 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem29 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1064,7 +1063,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEEQUIPMENT10 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem30 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1085,7 +1084,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME11 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.EtcEquipmentSaleIncom + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1106,7 +1105,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME12 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.EquipmentPurchaseSpending + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1127,7 +1126,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU11 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem31 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1148,7 +1147,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU12 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem32 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1169,7 +1168,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTEQUIPMENT13 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem33 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1190,7 +1189,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTEQUIPMENT14 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem34 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1211,7 +1210,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTEQUIPMENT15 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem35 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1232,7 +1231,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTEQUIPMENT16 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem36 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1253,7 +1252,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTEQUIPMENT17 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem37 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1274,7 +1273,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTEQUIPMENT18 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem38 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1295,7 +1294,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTEQUIPMENT19 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem39 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1316,7 +1315,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTEQUIPMENT20 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem40 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1337,7 +1336,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT13 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.EtcEquipmentPurchaseSpending + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1460,7 +1459,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME14 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.LoanFinancialInstitution + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1481,7 +1480,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME15 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.LoanEtc + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1502,7 +1501,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME16 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.DepositDeposit + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1523,7 +1522,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME21 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem41 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1544,7 +1543,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME22 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem42 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1565,7 +1564,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME23 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem43 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1586,7 +1585,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME24 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem44 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1607,7 +1606,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME25 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem45 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1628,7 +1627,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME26 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem46 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1649,7 +1648,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME27 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem47 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1670,7 +1669,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU28 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem48 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1691,7 +1690,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU29 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem49 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1712,7 +1711,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOMEMARU30 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem50 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1733,7 +1732,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERINCOME17 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.EtcFinancialIncome + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1754,7 +1753,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT18 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.LoanRepaymentFinancialInstitution + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1775,7 +1774,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT19 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.LoanRepaymentEtc + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1796,7 +1795,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT20 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.LeaseRepayment + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1817,7 +1816,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT21 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.SavingsExpenses + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1838,7 +1837,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT22 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.TaxPayment + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1859,7 +1858,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU23 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem51 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1880,7 +1879,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU24 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem52 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1901,7 +1900,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU25 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem53 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1922,7 +1921,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU26 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem54 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1943,7 +1942,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU27 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem55 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1964,7 +1963,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU28 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem56 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -1985,7 +1984,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU29 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem57 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -2006,7 +2005,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU30 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem58 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -2027,7 +2026,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU31 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem59 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -2048,7 +2047,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENTMARU32 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.AddItem60 + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
@@ -2069,7 +2068,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("      AND FundingNameID = " + StaticDataCommon.FundingNameID + " ");
                 sb.Append("      AND DepositWithdrawalYM >= '" + fundingSheet_Data.DepositWithdrawalYMFrom + "' ");
                 sb.Append("      AND DepositWithdrawalYM <= '" + fundingSheet_Data.DepositWithdrawalYMTo + "' ");
-                sb.Append("      AND SubjectID = " + (int)Enums.Fanding.Subject.OTHERPAYMENT23 + " ");
+                sb.Append("      AND SubjectID = " + (int)SubjectID.OtherFinancialExpenditure + " ");
                 sb.Append("    GROUP BY ");
                 sb.Append("        FundingNameID,  ");
                 sb.Append("        DepositWithdrawalYM,  ");
