@@ -616,7 +616,7 @@ namespace FinancialConditionManagementSystem.Business.BillCollectManagementTable
                     //期間区分
                     pBillpaymentData.PeriodTerm = pBillCollectData.PeriodTerm;
                     //科目ID
-                    pBillpaymentData.SubjectID = 6;
+                    pBillpaymentData.SubjectID = (int)SubjectID.BillPickingUp;
                     //日付
                     pBillpaymentData.DepositWithdrawalYMD = pBillCollectData.DepositWithdrawalYMD;
                     //手形番号

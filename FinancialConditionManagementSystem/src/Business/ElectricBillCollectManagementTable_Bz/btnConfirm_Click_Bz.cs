@@ -523,7 +523,7 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                     billPaymentData.DepositWithdrawalYM = billData.DepositWithdrawalYM;
                     billPaymentData.PlanPerformanceClassification = billData.PlanPerformanceClassification;
                     billPaymentData.PeriodTerm = billData.PeriodTerm;
-                    billPaymentData.SubjectID = 25;
+                    billPaymentData.SubjectID = (int)SubjectID.ElectricBillPickingUp;
                     billPaymentData.DepositWithdrawalYMD = billData.DepositWithdrawalYMD;
                     billPaymentData.BillNumber = billData.BillNumber;
                     billPaymentData.SettlementDate = billData.SettlementDate;

@@ -68,7 +68,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                 // 計画値
                 contents_Data.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                 // 科目ID
-                contents_Data.SubjectID = 2;
+                contents_Data.SubjectID = (int)SubjectID.BillCollection;
 
                 using (BillCollectManagementTable billCollectManagementTable = new BillCollectManagementTable())
                 {

@@ -72,7 +72,7 @@ namespace FinancialConditionManagementSystem.Business.FinancialConditionManageme
                     // 計画値
                     contents_Data.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                     // 科目ID
-                    contents_Data.SubjectID = 25;
+                    contents_Data.SubjectID = (int)SubjectID.ElectricBillPickingUp;
 
                     ElectricBillPaymentManagementTable electricBillPaymentManagementTable = new ElectricBillPaymentManagementTable();
                     electricBillPaymentManagementTable.contents_Data = contents_Data;

@@ -229,7 +229,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                             {
                                 // 電子記録債権入金一覧
                                 FinancialConditionManagementSystem.Forms.ElectricBillCollectManagementTable frm = new Forms.ElectricBillCollectManagementTable();
-                                workContents_Data.SubjectID = 24;
+                                workContents_Data.SubjectID = (int)SubjectID.ElectricBillCollection;
                                 frm.contents_Data = workContents_Data;
                                 frm.ShowDialog(parentForm);
                                 frm.Dispose();
@@ -256,7 +256,7 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                             {
                                 // 電子記録債務支払一覧
                                 FinancialConditionManagementSystem.Forms.ElectricBillPaymentManagementTable frm = new Forms.ElectricBillPaymentManagementTable();
-                                workContents_Data.SubjectID = 25;
+                                workContents_Data.SubjectID = (int)SubjectID.ElectricBillPickingUp;
                                 frm.contents_Data = workContents_Data;
                                 frm.ShowDialog(parentForm);
                                 frm.Dispose();

@@ -236,7 +236,7 @@ namespace FinancialConditionManagementSystem.Business.LeaseRepaymentSimulation_B
                     salesPaymentManagement_Data.PeriodTerm = pc.getPeriodTermFromTargetDate(dtLoanPaymentDate.ToShortDateString().Replace("/", ""));
 
                     // [科目グループID] = ("20"リース返済予定)
-                    salesPaymentManagement_Data.SubjectID = 20;
+                    salesPaymentManagement_Data.SubjectID = (int)SubjectID.LeaseRepayment;
 
                     // [入出金予定日]
                     salesPaymentManagement_Data.DepositWithdrawalYMD = dtu.ChangeDateStr(dtLoanPaymentDate.ToShortDateString(), 1);

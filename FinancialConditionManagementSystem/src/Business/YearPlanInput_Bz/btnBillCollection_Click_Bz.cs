@@ -42,7 +42,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                     if (billSelect.selectType == BillSelectTypeID.SelectTypeSheet)
                     {
                         //手形回収なのでそれに応じた科目IDを設定
-                        contentsData.SubjectID = 2;
+                        contentsData.SubjectID = (int)SubjectID.BillCollection;
                         //起動画面を設定
                         BillCollectManagementTable billCollectManagementTable = new BillCollectManagementTable();
                         //コンテング情報を設定
@@ -55,7 +55,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                     else
                     {
                         //電子手形回収なので科目IDを設定
-                        contentsData.SubjectID = 24;
+                        contentsData.SubjectID = (int)SubjectID.ElectricBillCollection;
                         //起動画面を設定
                         ElectricBillCollectManagementTable billCollectManagementTable = new ElectricBillCollectManagementTable();
                         //コンテング情報を設定

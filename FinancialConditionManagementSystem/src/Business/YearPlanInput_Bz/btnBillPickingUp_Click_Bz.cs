@@ -42,7 +42,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                     if (billSelect.selectType == BillSelectTypeID.SelectTypeSheet)
                     {
                         //手形支払なので科目IDを設定
-                        contentsData.SubjectID = 6;
+                        contentsData.SubjectID = (int)SubjectID.BillPickingUp;
                         //起動画面を設定
                         BillPaymentManagementTable billPaymentManagementTable = new BillPaymentManagementTable();
                         //コンテング情報を設定
@@ -55,7 +55,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                     else
                     {
                         //電子手形支払なので科目IDを設定
-                        contentsData.SubjectID = 25;
+                        contentsData.SubjectID = (int)SubjectID.ElectricBillPickingUp;
                         //起動画面を設定
                         ElectricBillPaymentManagementTable billPaymentManagementTable = new ElectricBillPaymentManagementTable();
                         //コンテング情報を設定

@@ -33,7 +33,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //計画実績区分を計画指定
                 contentsData.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                 //現金売上なので科目IDを設定
-                contentsData.SubjectID = 0;
+                contentsData.SubjectID = (int)SubjectID.CashSales;
                 //起動画面を設定
                 SalesManagementTable salesManagementTable = new SalesManagementTable();
                 //コンテング情報を設定

@@ -33,7 +33,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //計画実績区分を計画指定
                 contentsData.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                 //設備購入・普請支出なので科目IDを設定
-                contentsData.SubjectID = 12;
+                contentsData.SubjectID = (int)SubjectID.EquipmentPurchaseSpending;
                 //起動画面を設定
                 PaymentManagementTable paymentManagementTable = new PaymentManagementTable();
                 //コンテング情報を設定

@@ -33,7 +33,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //計画実績区分を計画指定
                 contentsData.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                 //支払利息なので科目IDを設定
-                contentsData.SubjectID = 9;
+                contentsData.SubjectID = (int)SubjectID.InterestPayment;
                 //起動画面を設定
                 PaymentManagementTable paymentManagementTable = new PaymentManagementTable();
                 //コンテング情報を設定

@@ -33,7 +33,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //計画実績区分を計画指定
                 contentsData.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                 //借入（その他）なので科目IDを設定
-                contentsData.SubjectID = 15;
+                contentsData.SubjectID = (int)SubjectID.LoanEtc;
                 //起動画面を設定
                 using (SalesManagementTable salesManagementTable = new SalesManagementTable())
                 {

@@ -33,7 +33,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //計画実績区分を計画指定
                 contentsData.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                 //借入（金融機関）なので科目IDを設定
-                contentsData.SubjectID = 14;
+                contentsData.SubjectID = (int)SubjectID.LoanFinancialInstitution;
                 //起動画面を設定
                 using (SalesManagementTable salesManagementTable = new SalesManagementTable())
                 {

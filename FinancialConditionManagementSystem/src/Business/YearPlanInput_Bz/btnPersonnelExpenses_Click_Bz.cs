@@ -33,7 +33,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //計画実績区分を計画指定
                 contentsData.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                 //人件費なので科目IDを設定
-                contentsData.SubjectID = 7;
+                contentsData.SubjectID = (int)SubjectID.PersonnelExpenses;
                 //起動画面を設定
                 using (PaymentManagementTable paymentManagementTable = new PaymentManagementTable())
                 {

@@ -33,7 +33,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
                 //計画実績区分を計画指定
                 contentsData.PlanPerformanceClassification = PlanPerformanceClassification.Plan;
                 //売上代金回収なので科目IDを設定
-                contentsData.SubjectID = 1;
+                contentsData.SubjectID = (int)SubjectID.SalesProceedsCollection;
                 //起動画面を設定
                 using (SalesManagementTable salesManagementTable = new SalesManagementTable())
                 {

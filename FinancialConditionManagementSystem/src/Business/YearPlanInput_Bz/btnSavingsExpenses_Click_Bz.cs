@@ -62,7 +62,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
 
                 contents_Data_New.dataID = DataID.Year;
                 contents_Data_New.PlanPerformanceClassification = PlanPerformanceClassification.Planning;
-                contents_Data_New.SubjectID = 21;
+                contents_Data_New.SubjectID = (int)SubjectID.SavingsExpenses;
 
                 using (PaymentManagementTable frmPaymentManagementTable = new PaymentManagementTable())
                 {

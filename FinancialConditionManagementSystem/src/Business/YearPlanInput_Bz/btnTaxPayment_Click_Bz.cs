@@ -62,7 +62,7 @@ namespace FinancialConditionManagementSystem.Business.YearPlanInput_Bz
 
                 contents_Data_New.dataID = DataID.Year;
                 contents_Data_New.PlanPerformanceClassification = PlanPerformanceClassification.Planning;
-                contents_Data_New.SubjectID = 22;
+                contents_Data_New.SubjectID = (int)SubjectID.TaxPayment;
                 
                 using (PaymentManagementTable frmPaymentManagementTable = new PaymentManagementTable())
                 {
