@@ -134,15 +134,15 @@ namespace FinancialConditionManagementSystem.Business.FundingContentCopy_Bz
                         string wkString = dateTimeUtil.ChangeDateStr(ds.Tables[0].Rows[i]["DepositWithdrawalYM"].ToString() + "01",0);
                         wkData.DepositWithdrawalYM = (DateTime.Parse(wkString).AddYears(minusYear)).ToShortDateString().Replace("/", "").Substring(0,6);
                         //期間区分（PreviousTerm：0とMediumTerm：1とLateTerm：2）
-                        if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 0)
+                        if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.PreviousTerm)
                         {
                             wkData.PeriodTerm = PeriodTerm.PreviousTerm;//0
                         }
-                        if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 1)
+                        if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.MediumTerm)
                         {
                             wkData.PeriodTerm = PeriodTerm.MediumTerm;//1
                         }
-                        if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 2)
+                        if (int.Parse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.LateTerm)
                         {
                             wkData.PeriodTerm = PeriodTerm.LateTerm;//2
                         }

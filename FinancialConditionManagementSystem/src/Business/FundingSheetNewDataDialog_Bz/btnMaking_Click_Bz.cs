@@ -144,15 +144,15 @@ namespace FinancialConditionManagementSystem.Business.FundingSheetNewDataDialog_
                             wkDateTime2 = wkDateTime2.AddYears(1);
                             wkData.DepositWithdrawalYM = wkDateTime2.ToShortDateString().Replace("/", "").Substring(0, 6);
                             //期間区分（PreviousTerm：0とMediumTerm：1とLateTerm：2）
-                            if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 0)
+                            if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.PreviousTerm)
                             {
                                 wkData.PeriodTerm = PeriodTerm.PreviousTerm;//0
                             }
-                            if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 1)
+                            if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.MediumTerm)
                             {
                                 wkData.PeriodTerm = PeriodTerm.MediumTerm;//1
                             }
-                            if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 2)
+                            if (FinancialConditionManagementSystemCommon.Business.StaticDataCommon.NullEmptyIntParse(ds.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.LateTerm)
                             {
                                 wkData.PeriodTerm = PeriodTerm.LateTerm;//2
                             }

@@ -638,17 +638,17 @@ namespace FinancialConditionManagementSystem.Business.FundingSheet_Bz
                         FundingSheet_Data param = new FundingSheet_Data();
 
                         param.AccountingPeriod = fundingSheet_Data.AccountingPeriod;
-                        if (int.Parse(dataSet.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 0)
+                        if (int.Parse(dataSet.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.PreviousTerm)
                         {
                             param.PeriodTerm = PeriodTerm.FirstHalf;
                         }
 
-                        if (int.Parse(dataSet.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 1)
+                        if (int.Parse(dataSet.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.MediumTerm)
                         {
                             param.PeriodTerm = PeriodTerm.MiddlePeriod;
                         }
 
-                        if (int.Parse(dataSet.Tables[0].Rows[i]["PeriodTerm"].ToString()) == 2)
+                        if (int.Parse(dataSet.Tables[0].Rows[i]["PeriodTerm"].ToString()) == (int)PeriodTerm.LateTerm)
                         {
                             param.PeriodTerm = PeriodTerm.LaterPeriod;
                         }
