@@ -186,7 +186,7 @@ namespace FinancialConditionManagementSystem.Business.InitialSetting_Bz
                         parentForm.txtClosingDate.Text = dataSet.Tables[0].Rows[0]["ClosingDate"].ToString();
                         if (!string.IsNullOrEmpty(dataSet.Tables[0].Rows[0]["ClosingDateClassification"].ToString()))
                         {
-                            if (int.Parse(dataSet.Tables[0].Rows[0]["ClosingDateClassification"].ToString()) == 0)
+                            if (int.Parse(dataSet.Tables[0].Rows[0]["ClosingDateClassification"].ToString()) == (int)ClosingDateClassification.Current)
                             {
                                 parentForm.radCurrentMonth.Checked = true;
                                 parentForm.radPreMonth.Checked = false;
