@@ -109,7 +109,7 @@ namespace FinancialConditionManagementSystem.Business.PaymentManagementTable_Bz
                     foreach (string chenge_list in congList)
                     {
                         String[] chargetext = chenge_list.Split('\t');
-                        chenge_str = chenge_str + string.Join("\t", chargetext.Take(5).ToArray());
+                        chenge_str = chenge_str + string.Join("\t", chargetext, 0, Math.Min(chargetext.Length, 5));
 
                         if (!chenge_str.EndsWith("\r\n"))
                         {
