@@ -608,12 +608,16 @@ namespace FinancialConditionManagementSystem.Business.ElectricBillCollectManagem
                 {
                     electricBillDB.UpdateBillCollect();
                 }
+                if (StaticDataCommon.BillMode == ProcessMode.Delete)
+                {
+                    electricBillDB.DeleteBillCollect();
+                }
                 if (!string.IsNullOrEmpty(parentForm.txtSplitManagementNumber.Text.Trim()))
                 {
                     electricBillDB.electricBillCollect_Data = parentBillData;
                     electricBillDB.UpdateElectricBillCollectAmount();
                 }
-                if (parentForm.chkTransfer.Checked)
+                if (parentForm.chkTransfer.Checked && StaticDataCommon.BillMode != ProcessMode.Delete)
                 {
                     electricBillDB.billPayment_Data = billPaymentData;
                     if (!(electricBillDB.UpdateBillPayment() > 0))
