@@ -461,7 +461,7 @@ CREATE TABLE IF NOT EXISTS T_DepositCashBalance (
 
 -- 借入金返済データ (借入弁済シミュレーション)
 -- ManagementNumber 列は持たない: 一覧の SQL が M_FinancialInstitution と結合したうえで
--- ManagementNumber を表名なしで指すため (BorrowingsRepaymentSimulationList_DB.getLoansSimulationData)。
+-- ManagementNumber を表名なしで指すため (BorrowingsRepaymentSimulationList_DB と BorrowingsRepaymentSimulation_DB の getLoansSimulationData)。
 CREATE TABLE IF NOT EXISTS T_LoansRepaymentSimulation (
     FundingNameID               INTEGER,
     LoansRepaymentSimulationID  INTEGER PRIMARY KEY AUTOINCREMENT,

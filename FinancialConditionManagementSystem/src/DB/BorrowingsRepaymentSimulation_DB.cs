@@ -80,6 +80,7 @@ namespace FinancialConditionManagementSystem.DB
                 sb.Append("ON ");
                 sb.Append("    T_LoansRepaymentSimulation.LoanFinancialInstitutionID = M_FinancialInstitution.FinancialInstitutionID ");
                 sb.Append("WHERE 1 = 1 ");
+                sb.Append("AND ManagementNumber = " + StaticDataCommon.ManagementNumber.ToString() + " ");
                 // ver5.0.2.2 add
                 sb.Append("AND FundingNameID = " + StaticDataCommon.FundingNameID.ToString() + " ");
 
